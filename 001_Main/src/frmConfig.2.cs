@@ -946,7 +946,7 @@ namespace Main
 
         private void btnImportItemMaster_Click(object sender, EventArgs e)
         {
-            frmExcelItemImport frm = new frmExcelItemImport();
+            frmExcelItemImportInv frm = new frmExcelItemImportInv();
             frm.ShowDialog();
         }
 
@@ -979,7 +979,7 @@ namespace Main
 
         private void btnimportmanufacture_Click(object sender, EventArgs e)
         {
-            frmExcelItemImport frm = new frmExcelItemImport();
+            frmExcelItemImportInv frm = new frmExcelItemImportInv();
             // The same import form serves both item and manufacturer imports. openoption "MNF"
             // selects the manufacturer mode, and btnImportItemMaster_Click leaves it unset.
             frm.openoption = "MNF";

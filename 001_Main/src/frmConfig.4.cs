@@ -21,7 +21,7 @@ namespace Main
 
         private void btnITemImport_Click(object sender, EventArgs e)
         {
-            frmExcelItemImport Frm = new frmExcelItemImport();
+            frmExcelItemImportInv Frm = new frmExcelItemImportInv();
             Frm.ShowDialog();
         }
 

@@ -880,15 +880,15 @@ namespace Main
                 // succeeds.
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
-                Marshal.ReleaseComObject(range);
-                Marshal.ReleaseComObject(xlWorkSheet);
+                if (Marshal.IsComObject(range)) Marshal.ReleaseComObject(range);
+                if (Marshal.IsComObject(xlWorkSheet)) Marshal.ReleaseComObject(xlWorkSheet);
                 // close and release
 
                 xlWorkBook.Close();
-                Marshal.ReleaseComObject(xlWorkBook);
+                if (Marshal.IsComObject(xlWorkBook)) Marshal.ReleaseComObject(xlWorkBook);
                 // quit and release
                 xlApp.Quit();
-                Marshal.ReleaseComObject(xlApp);
+                if (Marshal.IsComObject(xlApp)) Marshal.ReleaseComObject(xlApp);
             }
             catch (Exception e)
             {
@@ -1010,7 +1010,7 @@ namespace Main
         {
             try
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(obj)) System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
                 obj = null;
             }
             catch (Exception ex)

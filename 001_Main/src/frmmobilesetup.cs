@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using DbDll;
 using System.Data.SqlClient;
 
 

@@ -12,7 +12,6 @@ using System.Security.Cryptography;
 using System.IO;
 using Main;
 using System.Threading;
-using DayBook;
 
 namespace Main
 {

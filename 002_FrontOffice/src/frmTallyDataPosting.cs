@@ -616,11 +616,5 @@ namespace FrontOffice
             ResumeLayout(false);
             PerformLayout();
         }
-
-        public class TallyData
-        {
-            public string LedgerName { get; set; }
-            public double Amount { get; set; }
-        }
     }
 }

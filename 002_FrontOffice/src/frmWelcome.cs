@@ -28,6 +28,10 @@ namespace FrontOffice
         {
         }
 
+        private void frmWelcome_Load(object sender, EventArgs e)
+        {
+        }
+
         /// <summary>
         /// Adds to a process-wide static callback, so it affects every HTTPS request in the
         /// application. Each call adds another copy of the handler.

@@ -400,10 +400,10 @@ namespace FrontOffice
                         httpResponse1.Close();
                         streamReader.Close();
                         response response = Newtonsoft.Json.JsonConvert.DeserializeObject<response>(result);
-                        List<Message> lstresult = response.messages;
+                        List<Restaurant.Model.Message> lstresult = response.messages;
                         string strres = "";
                         // Only the status of the last returned message is kept for the log row.
-                        foreach (Message item in lstresult)
+                        foreach (Restaurant.Model.Message item in lstresult)
                         {
                             strres = item.message_status;
                         }

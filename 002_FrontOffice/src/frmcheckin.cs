@@ -7,7 +7,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Zuby;
 
 namespace FrontOffice
 {

@@ -117,6 +117,14 @@ namespace FrontOffice
             }
         }
 
+        /// <summary>
+        /// The Rebuild Database worker; setting threadresponse ends Progressthread's loop.
+        /// </summary>
+        private void updatethread()
+        {
+            threadresponse = true;
+        }
+
         private void mnuconfigsetting_Click(object sender, EventArgs e)
         {
             global.objmain.ShowConfig(global.objmain.Get_Mdifo());

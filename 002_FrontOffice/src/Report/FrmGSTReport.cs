@@ -6,7 +6,6 @@ using FrontOffice.Report.Report;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
-using Config;
 namespace FrontOffice.Report
 {
 	public class frmgstreport : System.Windows.Forms.Form

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
+using gOperations = FrontOffice.global;
 
 
 namespace FrontOffice.Report

@@ -50,13 +50,13 @@ namespace FrontOffice.Report
             using (Graphics graphics = Graphics.FromImage((Image)bitmap))
             {
                 Rectangle rect = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
-                using (System.Drawing.Drawing2D.LinearGradientBrush linearGradientBrush = new LinearGradientBrush(rect, global::global.objmain.Get_btnbackcolor1(), global::global.objmain.Get_btnbackcolor2(), System.Drawing.Drawing2D.LinearGradientMode.Vertical))
+                using (System.Drawing.Drawing2D.LinearGradientBrush linearGradientBrush = new LinearGradientBrush(rect, global.objmain.Get_btnbackcolor1(), global.objmain.Get_btnbackcolor2(), System.Drawing.Drawing2D.LinearGradientMode.Vertical))
                     graphics.FillRectangle((Brush)linearGradientBrush, rect);
             }
             foreach (Control control in this.Controls.OfType<Button>())
             {
                 control.BackgroundImage = (Image)bitmap;
-                control.ForeColor = global::global.objmain.Get_btnForecolor();
+                control.ForeColor = global.objmain.Get_btnForecolor();
             }
             // The Close button is repainted red after the loop on purpose. The loop also gave it
             // the shared gradient, and this step overrides that.
@@ -73,9 +73,9 @@ namespace FrontOffice.Report
         private void frmCompanyWiseRceiptLedger_Load(object sender, EventArgs e)
         {
             // Both pickers start on the application date, so the default range is a single day.
-            dateTimePicker1.Value = global::global.AppDate;
-            dateTimePicker2.Value = global::global.AppDate;
-            var ds1 = global::global.GetDataset("select ID,Name from FO_Company_Master", "tbl");
+            dateTimePicker1.Value = global.AppDate;
+            dateTimePicker2.Value = global.AppDate;
+            var ds1 = global.GetDataset("select ID,Name from FO_Company_Master", "tbl");
             cbocompany.DataSource = ds1.Tables[0];
             cbocompany.DisplayMember = "Name";
             cbocompany.ValueMember = "ID";
@@ -91,7 +91,7 @@ namespace FrontOffice.Report
             try
             {
                 using (System.Drawing.Drawing2D.LinearGradientBrush linearGradientBrush = new LinearGradientBrush(this.ClientRectangle,
-                global::global.objmain.Get_FormBackColor1(), global::global.objmain.Get_FormBackColor2(), 90f))
+                global.objmain.Get_FormBackColor1(), global.objmain.Get_FormBackColor2(), 90f))
                     e.Graphics.FillRectangle((Brush)linearGradientBrush, this.ClientRectangle);
             }
 
@@ -130,7 +130,7 @@ namespace FrontOffice.Report
                   // selection, so this is the default.
                   if (cbocompany.Text == "")
                   {
-                      var ds = global::global.GetDataset("select * from FO_Company_Master", "tbl");
+                      var ds = global.GetDataset("select * from FO_Company_Master", "tbl");
                       foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
                       {
                           double opening = 0;
@@ -139,7 +139,7 @@ namespace FrontOffice.Report
                           // the start gives an opening of 3000. When the company has no earlier
                           // entries, SUM returns NULL, which arrives as an empty string, so
                           // opening stays 0.
-                          var ds2 = global::global.GetDataset("select sum(recAmount-PayAmount) from FO_Company_Ledger where DT<'" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
+                          var ds2 = global.GetDataset("select sum(recAmount-PayAmount) from FO_Company_Ledger where DT<'" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
                           foreach (DataRow dr1 in ds2.Tables[0].Rows)
                           {
                               if (dr1[0].ToString() != "")
@@ -150,7 +150,7 @@ namespace FrontOffice.Report
 
                           // Both ends of the range are inclusive. The dates go in as yyyy/MM/dd
                           // text, while the report heading shows them as dd/MM/yyyy.
-                          var dss = global::global.GetDataset("select * from FO_Company_Ledger where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
+                          var dss = global.GetDataset("select * from FO_Company_Ledger where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
 
                           foreach (System.Data.DataRow dr2 in dss.Tables[0].Rows)
                           {
@@ -181,11 +181,11 @@ namespace FrontOffice.Report
                   {
                        // This branch is the same as the all-companies branch, but only the master
                        // row matching the selected ID is read.
-                       var ds = global::global.GetDataset("select * from FO_Company_Master where ID='" + SqlText(cbocompany.SelectedValue) + "'", "tbl");
+                       var ds = global.GetDataset("select * from FO_Company_Master where ID='" + SqlText(cbocompany.SelectedValue) + "'", "tbl");
                       foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
                       {
                           double opening = 0;
-                          var ds2 = global::global.GetDataset("select sum(recAmount-PayAmount) from FO_Company_Ledger where DT<'" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
+                          var ds2 = global.GetDataset("select sum(recAmount-PayAmount) from FO_Company_Ledger where DT<'" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
                           foreach (DataRow dr1 in ds2.Tables[0].Rows)
                           {
                               if (dr1[0].ToString() != "")
@@ -195,7 +195,7 @@ namespace FrontOffice.Report
                           }
 
 
-                          var dss = global::global.GetDataset("select * from FO_Company_Ledger where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
+                          var dss = global.GetDataset("select * from FO_Company_Ledger where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
 
                           foreach (System.Data.DataRow dr2 in dss.Tables[0].Rows)
                           {
@@ -221,7 +221,7 @@ namespace FrontOffice.Report
                 rd = new Report.FO_Company_Receipt_Ledger_Detail();
                 rd.SetDataSource(dt);
 
-                var ds1 = global::global.GetDataset("Select comp_Name,Add1,Add2,Add3 from POS_COMP ", "tbl");
+                var ds1 = global.GetDataset("Select comp_Name,Add1,Add2,Add3 from POS_COMP ", "tbl");
                 // Subreport 0 receives the property name and address lines from POS_COMP.
                 rd.Subreports[0].SetDataSource(ds1.Tables[0]);
                 // The heading is wrapped in single quotes so the formula evaluates to a string
@@ -229,7 +229,7 @@ namespace FrontOffice.Report
                 rd.DataDefinition.FormulaFields["hd"].Text = "'" + "Company Wise Receipt/Payment Ledger From " + dateTimePicker1.Value.ToString("dd/MM/yyyy") + " To " + dateTimePicker2.Value.ToString("dd/MM/yyyy") + " " + "'";
 
 
-                global::global.objmain.showReportViewer(rd);
+                global.objmain.showReportViewer(rd);
                 
 
             }
@@ -247,13 +247,13 @@ namespace FrontOffice.Report
                
                 if (cbocompany.Text == "")
                 {
-                    var ds = global::global.GetDataset("select * from FO_Company_Master", "tbl");
+                    var ds = global.GetDataset("select * from FO_Company_Master", "tbl");
                     foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
                     {
                         double opening = 0;
                         double rec = 0;
                         double pay = 0;
-                        var ds2 = global::global.GetDataset("select sum(recAmount-PayAmount) from FO_Company_Ledger where DT<'" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
+                        var ds2 = global.GetDataset("select sum(recAmount-PayAmount) from FO_Company_Ledger where DT<'" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
                         foreach (DataRow dr1 in ds2.Tables[0].Rows)
                         {
                             if (dr1[0].ToString() != "")
@@ -265,7 +265,7 @@ namespace FrontOffice.Report
 
                         // Summary mode totals the range in the query instead of reading each
                         // ledger line.
-                        var dss = global::global.GetDataset("select sum(RecAmount) as rec,sum(PayAmount) as pay from FO_Company_Ledger where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
+                        var dss = global.GetDataset("select sum(RecAmount) as rec,sum(PayAmount) as pay from FO_Company_Ledger where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
 
                         foreach (System.Data.DataRow dr2 in dss.Tables[0].Rows)
                         {
@@ -300,13 +300,13 @@ namespace FrontOffice.Report
                 }
                 else
                 {
-                    var ds = global::global.GetDataset("select * from FO_Company_Master where ID='" + SqlText(cbocompany.SelectedValue) + "'", "tbl");
+                    var ds = global.GetDataset("select * from FO_Company_Master where ID='" + SqlText(cbocompany.SelectedValue) + "'", "tbl");
                     foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
                     {
                         double opening = 0;
                         double rec = 0;
                         double pay = 0;
-                        var ds2 = global::global.GetDataset("select sum(recAmount-PayAmount) from FO_Company_Ledger where DT<'" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
+                        var ds2 = global.GetDataset("select sum(recAmount-PayAmount) from FO_Company_Ledger where DT<'" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
                         foreach (DataRow dr1 in ds2.Tables[0].Rows)
                         {
                             if (dr1[0].ToString() != "")
@@ -316,7 +316,7 @@ namespace FrontOffice.Report
                         }
 
 
-                        var dss = global::global.GetDataset("select sum(RecAmount) as rec,sum(PayAmount) as pay from FO_Company_Ledger where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
+                        var dss = global.GetDataset("select sum(RecAmount) as rec,sum(PayAmount) as pay from FO_Company_Ledger where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and COMPID='" + SqlText(dr["ID"]) + "'", "tbl");
 
                         foreach (System.Data.DataRow dr2 in dss.Tables[0].Rows)
                         {
@@ -351,12 +351,12 @@ namespace FrontOffice.Report
                 rd = new Report.FO_Company_Receipt_Ledger_Summary();
                 rd.SetDataSource(dt);
 
-                var ds1 = global::global.GetDataset("Select comp_Name,Add1,Add2,Add3 from POS_COMP ", "tbl");
+                var ds1 = global.GetDataset("Select comp_Name,Add1,Add2,Add3 from POS_COMP ", "tbl");
                 rd.Subreports[0].SetDataSource(ds1.Tables[0]);
                 rd.DataDefinition.FormulaFields["hd"].Text = "'" + "Company Wise Receipt/Payment Ledger Summary From " + dateTimePicker1.Value.ToString("dd/MM/yyyy") + " To " + dateTimePicker2.Value.ToString("dd/MM/yyyy") + " " + "'";
 
 
-                global::global.objmain.showReportViewer(rd);
+                global.objmain.showReportViewer(rd);
             }
         }
 

@@ -1,4 +1,3 @@
-using DbDLL;
 using System;
 using System.Data;
 using System.Drawing;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
+using gOperations = FrontOffice.global;
 
 
 namespace FrontOffice.Report

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using DbDll;
 using System.Drawing.Drawing2D;
 using FrontOffice.Report.Report;
 using System.Drawing;

@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace Main
+{
+    public partial class frmMultiColumnHelpItem : Form
+    {
+        public string HelpQuery;
+        public System.Collections.ArrayList fieldname;
+        public System.Collections.ArrayList fieldDescription;
+        public System.Collections.ArrayList fieldLength;
+        public string caption;
+        public string returnstring;
+
+        public frmMultiColumnHelpItem()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FrontOffice.Report.Report
+{
+    /// <summary>Typed report: its data tables, subreports and formula texts are set by the form that shows it.</summary>
+    public class FO_BILL_TAX_COLLECTION : CrystalDecisions.CrystalReports.Engine.ReportClass
+    {
+    }
+}

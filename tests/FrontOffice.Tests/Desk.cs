@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace FrontOffice.Tests
+{
+    /// <summary>
+    /// Runs the program's forms for the tests: one UI thread, a fresh database made from database/ and reached
+    /// through the SQL Server stand-in exactly as the program connects, message boxes answered and logged, and
+    /// handlers for dialogs the program opens with ShowDialog.
+    /// </summary>
+    public static class Desk
+    {
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>Button texts to press on the next message boxes, in order; a box with none queued is closed.</summary>
+        public static readonly Queue<string> Answers = new Queue<string>();
+        private static readonly List<KeyValuePair<Type, Action<Form>>> handlers = new List<KeyValuePair<Type, Action<Form>>>();
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        private static System.Windows.Forms.Timer timer;
+
+        static Desk()
+        {
+            var t = new Thread(() =>
+            {
+                timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => Watch();
+                timer.Start();
+                foreach (var a in work.GetConsumingEnumerable()) a();
+            });
+            t.IsBackground = true;
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+        }
+
+        public static string Root
+        {
+            get
+            {
+                var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+                while (!File.Exists(Path.Combine(d.FullName, "FrontOffice.slnx"))) d = d.Parent;
+                return d.FullName;
+            }
+        }
+
+        /// <summary>Runs the body on the UI thread and passes its exception on.</summary>
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            var done = new ManualResetEventSlim();
+            work.Add(() =>
+            {
+                try { body(); Pump(); }
+                catch (Exception ex) { error = ex; }
+                finally { done.Set(); }
+            });
+            if (!done.Wait(TimeSpan.FromMinutes(3))) throw new TimeoutException("UI thread did not finish");
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        /// <summary>The test database: hotel_test, or the name in FO_TEST_DB.</summary>
+        public static string Database { get { return Environment.GetEnvironmentVariable("FO_TEST_DB") ?? "hotel_test"; } }
+
+        /// <summary>Makes the test database afresh from database/ and connects to it the way the program starts.</summary>
+        public static void FreshDatabase()
+        {
+            var p = Process.Start(new ProcessStartInfo("bash", "database/create.sh " + Database) { WorkingDirectory = Root, UseShellExecute = false });
+            p.WaitForExit();
+            if (p.ExitCode != 0) throw new Exception("database/create.sh failed");
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            File.WriteAllLines(Path.Combine(dir, "startup.sys"), new[] { Database, "127.0.0.1", "sa", "frontoffice" });
+            Run(() =>
+            {
+                Main.globalclass.conn.Close();
+                global.conn.Close();
+                if (!global.objmain.Alreadyconnect(dir.TrimEnd('/'), 1, "FO", "admin")) throw new Exception("connect failed");
+                global.ConnectionOpen();
+            });
+            Messages.Clear();
+        }
+
+        /// <summary>Opens the front-office window as the program's start does (its Load opens frmStart).</summary>
+        public static frmmdifo OpenDesk()
+        {
+            frmmdifo mdi = null;
+            Run(() => { mdi = new frmmdifo(); mdi.Show(); });
+            return mdi;
+        }
+
+        /// <summary>The next time a form of type T is open, runs the action on it (inside its ShowDialog).</summary>
+        public static void When<T>(Action<T> action) where T : Form
+        {
+            handlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => action((T)f)));
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            var f = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
+            return (T)f.GetValue(owner);
+        }
+
+        public static void Click(object owner, string name)
+        {
+            object c = Get<object>(owner, name);
+            if (c is Button b) b.PerformClick();
+            else ((ToolStripItem)c).PerformClick();
+            Pump();
+        }
+
+        public static DataTable Query(string sql)
+        {
+            DataTable t = null;
+            Run(() => t = Main.globalclass.GetDataset(sql, "tbl").Tables[0]);
+            return t;
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+        }
+
+        private static void Watch()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Visible) continue;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                    string answer = Answers.Count > 0 ? Answers.Dequeue() : null;
+                    var b = f.Controls.OfType<Button>().FirstOrDefault(x => x.Text == answer);
+                    if (b != null) b.PerformClick(); else f.Close();
+                    return;
+                }
+                int i = handlers.FindIndex(h => h.Key == f.GetType());
+                if (i >= 0)
+                {
+                    var h = handlers[i];
+                    handlers.RemoveAt(i);
+                    h.Value(f);
+                    return;
+                }
+            }
+        }
+    }
+}
