@@ -67,6 +67,9 @@ namespace FrontOffice.Tests
         /// <summary>The test database: hotel_test, or the name in FO_TEST_DB.</summary>
         public static string Database { get { return Environment.GetEnvironmentVariable("FO_TEST_DB") ?? "hotel_test"; } }
 
+        /// <summary>The stand-in: 127.0.0.1, on the port in TDS_PORT when set.</summary>
+        public static string Server { get { string port = Environment.GetEnvironmentVariable("TDS_PORT"); return string.IsNullOrEmpty(port) ? "127.0.0.1" : "127.0.0.1," + port; } }
+
         /// <summary>Makes the test database afresh from database/ and connects to it the way the program starts.</summary>
         public static void FreshDatabase()
         {
@@ -74,7 +77,7 @@ namespace FrontOffice.Tests
             p.WaitForExit();
             if (p.ExitCode != 0) throw new Exception("database/create.sh failed");
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            File.WriteAllLines(Path.Combine(dir, "startup.sys"), new[] { Database, "127.0.0.1", "sa", "frontoffice" });
+            File.WriteAllLines(Path.Combine(dir, "startup.sys"), new[] { Database, Server, "sa", "frontoffice" });
             Run(() =>
             {
                 Main.globalclass.conn.Close();
