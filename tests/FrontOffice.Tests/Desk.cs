@@ -123,6 +123,11 @@ namespace FrontOffice.Tests
             return t;
         }
 
+        public static void Exec(string sql)
+        {
+            Run(() => new System.Data.SqlClient.SqlCommand(sql, Main.globalclass.conn).ExecuteNonQuery());
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 5; i++) Application.DoEvents();

@@ -10,8 +10,8 @@ namespace FrontOffice.Tests
         public void DeskShowsApplicationDateAndRoomCounts()
         {
             Desk.FreshDatabase();
-            Desk.Query("insert into FO_Room_Type_MST(Room_Type) values('Deluxe')");
-            Desk.Query("insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1),('102',1,'A','O',1),('103',1,'A','V',1)");
+            Desk.Exec("insert into FO_Room_Type_MST(Room_Type) values('Deluxe')");
+            Desk.Exec("insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1),('102',1,'A','O',1),('103',1,'A','V',1)");
             DateTime appDate = Convert.ToDateTime(Desk.Query("select App_Date from FO_Config").Rows[0][0]);
             var mdi = Desk.OpenDesk();
             Desk.Run(() =>
