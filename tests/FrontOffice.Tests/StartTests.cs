@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,8 +18,7 @@ namespace FrontOffice.Tests
             Desk.Run(() =>
             {
                 Assert.Contains("Application Date: " + appDate.ToString("dd/MMM/yyyy"), mdi.Text);
-                var start = (frmStart)Application.OpenForms["frmStart"];
-                Assert.Equal(mdi, start.MdiParent);
+                var start = mdi.MdiChildren.OfType<frmStart>().Single();
                 Assert.Equal("3", Desk.Get<Label>(start, "lbltotalrooms").Text);
                 Assert.Equal("2", Desk.Get<Label>(start, "lblvacantrooms").Text);
                 Assert.Equal("1", Desk.Get<Label>(start, "lbloccrooms").Text);
