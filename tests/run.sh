@@ -8,7 +8,7 @@ export MONO_IOMAP=all
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 mkdir -p run
 rc=0
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/FrontOffice.Tests/bin/Debug/FrontOffice.Tests.dll -noshadow -parallel none -xml run/tests.xml || rc=$?
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/FrontOffice.Tests/bin/Debug/FrontOffice.Tests.dll -noshadow -appdomains required -parallel none -xml run/tests.xml || rc=$?
 python3 - <<'PY' || true
 import xml.etree.ElementTree as E
 a = E.parse('run/tests.xml').getroot().find('assembly')
