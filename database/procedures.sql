@@ -274,6 +274,72 @@ BEGIN
   COMMIT;
 END //
 
+-- Bill settlement: a receipt (FO_REC_TRN, number from FO_Config.Rec_No) of amt in payment mode settid
+-- against bill BillNo of registration regno; a bill-to-company mode (Sett_Typ 'B') also charges the
+-- company (the mode's company, else the stay's) in FO_COMPANY_LEDGER.
+CREATE PROCEDURE BillSettlement(IN propertyid INT, IN uid VARCHAR(50), IN regno VARCHAR(20), IN BillNo VARCHAR(20),
+  IN dt DATETIME(3), IN settid INT, IN amt DOUBLE, IN remark VARCHAR(200))
+BEGIN
+  DECLARE own INT DEFAULT NOT @@in_transaction;
+  DECLARE v_no VARCHAR(20);
+  DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN IF own THEN ROLLBACK; END IF; RESIGNAL; END;
+  IF own THEN START TRANSACTION; END IF;
+  SET v_no = IFNULL(NULLIF((SELECT c.Rec_No FROM FO_CONFIG c LIMIT 1 FOR UPDATE), ''), '1');
+  WHILE EXISTS (SELECT 1 FROM FO_REC_TRN x WHERE x.Ref_No = v_no) DO SET v_no = GenNextNumber(v_no); END WHILE;
+  UPDATE FO_CONFIG c SET c.Rec_No = GenNextNumber(v_no);
+  INSERT INTO FO_REC_TRN (Ref_No, DT, GR_No, Bill_No, Pay_Mode, Amount, Remark, UID, Room_No, Status)
+  VALUES (v_no, DATE(dt), regno, BillNo, settid, amt, remark, uid,
+    (SELECT d.Room_No FROM FO_CHECKIN_DETAIL d WHERE d.GR_No = regno AND d.SN = 1 LIMIT 1), 'A');
+  INSERT INTO FO_COMPANY_LEDGER (Ref_No, DT, COMPID, RecAmount, PayAmount, SETTID, Remark, Flag, UID, Bill_No, Bill_Date)
+  SELECT (SELECT IFNULL(MAX(l.Ref_No), 0) + 1 FROM FO_COMPANY_LEDGER l), DATE(dt), IFNULL(NULLIF(s.COMPID, 0),
+    (SELECT d.CompID FROM FO_CHECKIN_DETAIL d WHERE d.GR_No = regno AND d.SN = 1 LIMIT 1)), 0, amt, settid, remark, 'B',
+    uid, BillNo, (SELECT b.DT FROM FO_BILL_MST b WHERE b.Bill_No = BillNo)
+  FROM POS_SETTLEMENT_MST s WHERE s.ID = settid AND s.Sett_Typ = 'B';
+  IF own THEN COMMIT; END IF;
+END //
+
+-- Checkout: bills the stay's unbilled postings and receipts under a new number from FO_Config.Bill_No
+-- (FO_BILL_MST: Amount = postings less discount plus taxes, rounded, Total unrounded; FO_BILL_TAX: the
+-- postings' FO_TRN_TAX per tax code), settles settamt in mode settid, sets the stay and its rooms checked
+-- out on dt and the rooms vacant, and returns the bill number.
+CREATE PROCEDURE Checkout(IN propertyid INT, IN uid VARCHAR(50), IN regno VARCHAR(20), IN dt DATETIME(3),
+  IN deptime DATETIME(3), IN remark VARCHAR(200), IN settid INT, IN settamt DOUBLE, IN settremark VARCHAR(200))
+BEGIN
+  DECLARE v_bill VARCHAR(20);
+  DECLARE v_amt, v_disc, v_c, v_s, v_i, v_x DOUBLE;
+  DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+  START TRANSACTION;
+  SET v_bill = IFNULL(NULLIF((SELECT c.Bill_No FROM FO_CONFIG c LIMIT 1 FOR UPDATE), ''), '1');
+  WHILE EXISTS (SELECT 1 FROM FO_BILL_MST b WHERE b.Bill_No = v_bill) DO SET v_bill = GenNextNumber(v_bill); END WHILE;
+  UPDATE FO_CONFIG c SET c.Bill_No = GenNextNumber(v_bill);
+  UPDATE FO_BILL_TRN t SET t.Bill_No = v_bill WHERE t.REG_NO = regno AND t.Status <> 'C' AND IFNULL(t.Bill_No, '') = '';
+  UPDATE FO_REC_TRN x SET x.Bill_No = v_bill WHERE x.GR_No = regno AND x.Status <> 'C' AND IFNULL(x.Bill_No, '') = '';
+  SELECT IFNULL(SUM(t.Amount), 0), IFNULL(SUM(t.Amount * t.Disc / 100), 0), IFNULL(SUM(t.CGST), 0),
+    IFNULL(SUM(t.SGST), 0), IFNULL(SUM(t.IGST), 0), IFNULL(SUM(t.CESS), 0)
+  INTO v_amt, v_disc, v_c, v_s, v_i, v_x FROM FO_BILL_TRN t WHERE t.Bill_No = v_bill AND t.Status <> 'C';
+  SET v_amt = v_amt - v_disc + v_c + v_s + v_i + v_x;
+  INSERT INTO FO_BILL_MST (Bill_No, Reg_No, DT, Amount, Discount, Status, CGST, SGST, IGST, Cess, Total, Property_ID,
+    UID, TRN_Time, Remark, IS_Split, IS_Food)
+  VALUES (v_bill, regno, DATE(dt), ROUND(v_amt, 0), ROUND(v_disc, 2), 'A', v_c, v_s, v_i, v_x, ROUND(v_amt, 2),
+    propertyid, uid, NOW(3), remark, 0, 0);
+  INSERT INTO FO_BILL_TAX (Property_ID, Bill_No, DT, TAXCODE, TAXONAMT, TAXAMT, TAXPER)
+  SELECT propertyid, v_bill, DATE(dt), x.TaxCode, SUM(x.TaxOnAmt), SUM(x.TaxAmt), 0
+  FROM FO_TRN_TAX x JOIN FO_BILL_TRN t ON t.TRN_REFNO = x.TRN_REFNO
+  WHERE t.Bill_No = v_bill AND t.Status <> 'C' GROUP BY x.TaxCode;
+  IF IFNULL(settamt, 0) <> 0 THEN
+    CALL BillSettlement(propertyid, uid, regno, v_bill, dt, settid, settamt, settremark);
+  END IF;
+  UPDATE FO_CHECKIN c SET c.Status = 'O', c.Dep_Date = DATE(dt), c.Dep_Time = deptime, c.CO_UID = uid,
+    c.Bill_No = v_bill
+  WHERE c.GR_No = regno AND c.Property_ID = propertyid;
+  UPDATE FO_ROOM_MST r JOIN FO_CHECKIN_DETAIL d ON r.RoomNo = d.Room_No SET r.Room_Status = 'V'
+  WHERE d.GR_No = regno AND d.Property_ID = propertyid AND d.Status = 'I';
+  UPDATE FO_CHECKIN_DETAIL d SET d.Status = 'O', d.Dep_Date = DATE(dt), d.Dep_Time = deptime
+  WHERE d.GR_No = regno AND d.Property_ID = propertyid AND d.Status = 'I';
+  COMMIT;
+  SELECT v_bill AS Bill_No;
+END //
+
 -- Undo checkout: the registration and its checked-out rooms are in house again, the rooms occupied,
 -- the bill (and its split 'F' bill) cancelled and its postings, receipts and company charge unbilled.
 CREATE PROCEDURE undocheckout(IN propertyid VARCHAR(20), IN uid VARCHAR(50), IN regno VARCHAR(20), IN BillNo VARCHAR(20),

@@ -312,8 +312,8 @@ namespace FrontOffice
                 string a =cryRpt.Subreports[1].Name;
                 cryRpt.Subreports[1].SetDataSource(dth);
                 cryRpt.Subreports[0].SetDataSource(dtbillprint);
-                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/Doc"))
-                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/Doc");
+                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/DOC"))
+                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/DOC");
 
                 if (File.Exists(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF"))
                     File.Delete(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF");
@@ -619,8 +619,8 @@ namespace FrontOffice
                 // query result.
                 cryRpt.Subreports[2].SetDataSource(dssett.Tables[0]);
                 cryRpt.Subreports[0].SetDataSource(dtbillprint);
-                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/Doc"))
-                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/Doc");
+                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/DOC"))
+                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/DOC");
 
                 if (File.Exists(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF"))
                     File.Delete(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF");
@@ -942,8 +942,8 @@ namespace FrontOffice
                 cryRpt.Subreports[0].SetDataSource(dtbillprint);
                 cryRpt.Subreports[3].SetDataSource(dttax);
 
-                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/Doc"))
-                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/Doc");
+                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/DOC"))
+                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/DOC");
 
                 if (File.Exists(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF"))
                     File.Delete(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF");
@@ -1250,8 +1250,8 @@ namespace FrontOffice
                 cryRpt.Subreports[0].SetDataSource(dtbillprint);
                 cryRpt.Subreports[3].SetDataSource(dttax);
 
-                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/Doc"))
-                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/Doc");
+                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/DOC"))
+                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/DOC");
 
                 if (File.Exists(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF"))
                     File.Delete(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF");
@@ -1572,8 +1572,8 @@ namespace FrontOffice
                 cryRpt.Subreports[0].SetDataSource(dtbillprint);
                 cryRpt.Subreports[3].SetDataSource(dttax);
 
-                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/Doc"))
-                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/Doc");
+                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/DOC"))
+                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/DOC");
 
                 if (File.Exists(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF"))
                     File.Delete(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF");
@@ -1900,8 +1900,8 @@ namespace FrontOffice
                 cryRpt.Subreports[0].SetDataSource(dtbillprint);
                 cryRpt.Subreports[4].SetDataSource(dttax);
                 cryRpt.Subreports[2].SetDataSource(dsextrapax);
-                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/Doc"))
-                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/Doc");
+                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/DOC"))
+                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/DOC");
 
                 if (File.Exists(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF"))
                     File.Delete(System.Windows.Forms.Application.StartupPath + "/DOC/fobill.PDF");
@@ -2294,8 +2294,8 @@ namespace FrontOffice
                 cryRpt.Subreports[1].SetDataSource(dth);
                 cryRpt.Subreports[2].SetDataSource(dssett.Tables[0]);
                 cryRpt.Subreports[0].SetDataSource(dtbillprint);
-                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/Doc"))
-                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/Doc");
+                if (!Directory.Exists(System.Windows.Forms.Application.StartupPath + "/DOC"))
+                    Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/DOC");
 
                 // The old PDF is removed first so the export always writes a fresh fobill.PDF.
                 // Every format shares this path, so each print replaces the previous one.

@@ -70,6 +70,9 @@ namespace FrontOffice
             dt.Columns.Add("Extra3", typeof(string));
             dt.Columns.Add("COMP_TYPE", typeof(string));
             dt.Columns.Add("STS", typeof(string));
+            dt.Columns.Add("ITEM_CODE", typeof(string));
+            dt.Columns.Add("ITEM_DESC", typeof(string));
+            dt.Columns.Add("TAX_STRU", typeof(string));
 
 
             return dt;

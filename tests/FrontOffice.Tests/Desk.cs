@@ -151,7 +151,9 @@ namespace FrontOffice.Tests
                 {
                     var h = handlers[i];
                     handlers.RemoveAt(i);
-                    h.Value(f);
+                    // Run from the form's message loop, not inside this Tick, so that the boxes and dialogs the
+                    // handler opens are watched too.
+                    f.BeginInvoke(new Action(() => h.Value(f)));
                     return;
                 }
             }
