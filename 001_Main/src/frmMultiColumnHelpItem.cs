@@ -3,17 +3,15 @@ using System.Windows.Forms;
 
 namespace Main
 {
-    public partial class frmMultiColumnHelpItem : Form
+    /// <summary>
+    /// The item help of objmain.Help_MultiColumnItem. It takes the same query, column, heading
+    /// and width lists as frmMultiColumnHelp and behaves the same way, so it reuses that form.
+    /// </summary>
+    public partial class frmMultiColumnHelpItem : frmMultiColumnHelp
     {
-        public string HelpQuery;
-        public System.Collections.ArrayList fieldname;
-        public System.Collections.ArrayList fieldDescription;
-        public System.Collections.ArrayList fieldLength;
-        public string caption;
-        public string returnstring;
-
         public frmMultiColumnHelpItem()
         {
+            InitializeComponent();
         }
     }
 }
