@@ -626,7 +626,7 @@ namespace FrontOffice
                     DataRow dr = dt.NewRow();
                     // Blank date, room, registration and name cells take the value from the
                     // previous copied row.
-                    if (grd.Rows[i].Cells[0].FormattedValue.ToString() != "") date1 = Convert.ToDateTime(grd.Rows[i].Cells[0].FormattedValue);
+                    if (grd.Rows[i].Cells[0].FormattedValue.ToString() != "") date1 = DateTime.ParseExact(grd.Rows[i].Cells[0].FormattedValue.ToString(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     if (grd.Rows[i].Cells[1].FormattedValue.ToString() != "") room = grd.Rows[i].Cells[1].FormattedValue.ToString();
                     if (grd.Rows[i].Cells[2].FormattedValue.ToString() != "") regno = grd.Rows[i].Cells[2].FormattedValue.ToString();
                     if (grd.Rows[i].Cells[3].FormattedValue.ToString() != "") guestname = grd.Rows[i].Cells[3].FormattedValue.ToString();
