@@ -1524,6 +1524,8 @@ namespace Main
         
         public void Set_IPADD()
         {
+            System.Net.IPAddress ip = System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName()).FirstOrDefault(a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
+            IPADD = (ip ?? System.Net.IPAddress.Loopback).ToString();
         }
        
         public string Get_Shift()
@@ -2216,6 +2218,7 @@ namespace Main
                     globalclass.conn.Open();
 
                     globalclass.UID = uid;
+                    Set_IPADD();
                     connectflag = true;
                     SqlDataReader dr;
                     SqlCommand cmd = new SqlCommand();

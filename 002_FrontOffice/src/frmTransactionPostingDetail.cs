@@ -739,7 +739,7 @@ namespace FrontOffice
             if (txtcodel.Text != "")
             {
                 DataSet ds1 = new DataSet();
-                ds1 = GetDatasetByCode(@"Select code,Name,b.taxstruname,a.rate,a.rate1,a.rate2,a.rate3,a.isopen,a.status from FO_TRANSACTION_sub_HEAD_MST a,POS_TAXSTRU b where a.Tax_Stru=b.taxStruCode and Code=@code", this.txtcodel.Text);
+                ds1 = GetDatasetByCode(@"Select code,Name,b.taxstruname,a.rate,a.rate1,a.rate2,a.rate3,a.rate4,a.isopen,a.status from FO_TRANSACTION_sub_HEAD_MST a,POS_TAXSTRU b where a.Tax_Stru=b.taxStruCode and Code=@code", this.txtcodel.Text);
                 foreach (DataRow dr in ds1.Tables[0].Rows)
                 {
                     this.txtnamel.Text = dr["Name"].ToString();

@@ -47,6 +47,7 @@ namespace FrontOffice
             this.mnuReceiptEntry = new System.Windows.Forms.ToolStripMenuItem();
             this.toolpaidout = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTransactionPosting = new System.Windows.Forms.ToolStripMenuItem();
+            this.detailToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.updateInformationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tooltransfertransaction = new System.Windows.Forms.ToolStripMenuItem();
             this.roomSplitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -317,6 +318,7 @@ namespace FrontOffice
             this.mnuReceiptEntry,
             this.toolpaidout,
             this.mnuTransactionPosting,
+            this.detailToolStripMenuItem,
             this.updateInformationToolStripMenuItem,
             this.tooltransfertransaction,
             this.roomSplitToolStripMenuItem,
@@ -394,6 +396,13 @@ namespace FrontOffice
             this.mnuTransactionPosting.Size = new System.Drawing.Size(325, 22);
             this.mnuTransactionPosting.Text = "Charge Posting";
             this.mnuTransactionPosting.Click += new System.EventHandler(this.mnuTransactionPosting_Click);
+            // 
+            // detailToolStripMenuItem
+            // 
+            this.detailToolStripMenuItem.Name = "detailToolStripMenuItem";
+            this.detailToolStripMenuItem.Size = new System.Drawing.Size(325, 22);
+            this.detailToolStripMenuItem.Text = "Item-wise Charge Posting";
+            this.detailToolStripMenuItem.Click += new System.EventHandler(this.detailToolStripMenuItem_Click_1);
             // 
             // updateInformationToolStripMenuItem
             // 
@@ -1025,6 +1034,7 @@ namespace FrontOffice
         private System.Windows.Forms.ToolStripMenuItem mnucheckout;
         private System.Windows.Forms.ToolStripMenuItem mnuReceiptEntry;
         private System.Windows.Forms.ToolStripMenuItem mnuTransactionPosting;
+        private System.Windows.Forms.ToolStripMenuItem detailToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mnuhousekeeping;
         private System.Windows.Forms.ToolStripMenuItem mnublockroom;
         private System.Windows.Forms.ToolStripMenuItem mnuhousekeepingoperation;

@@ -37,6 +37,18 @@ namespace FrontOffice.Tests
             t.IsBackground = true;
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
+            // Forms left open would hold up the unloading of the test domain.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                var closed = new ManualResetEventSlim();
+                work.Add(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                    closed.Set();
+                });
+                closed.Wait(TimeSpan.FromSeconds(20));
+                work.CompleteAdding();
+            };
         }
 
         public static string Root
