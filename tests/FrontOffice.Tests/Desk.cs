@@ -92,6 +92,10 @@ namespace FrontOffice.Tests
             File.WriteAllLines(Path.Combine(dir, "startup.sys"), new[] { Database, Server, "sa", "frontoffice" });
             Run(() =>
             {
+                // Each test starts with no form of an earlier test open (the program finds its forms by name).
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                handlers.Clear();
+                Answers.Clear();
                 Main.globalclass.conn.Close();
                 global.conn.Close();
                 if (!global.objmain.Alreadyconnect(dir.TrimEnd('/'), 1, "FO", "admin")) throw new Exception("connect failed");
