@@ -76,6 +76,7 @@ namespace FrontOffice
             this.receiptReprintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolcformprint = new System.Windows.Forms.ToolStripMenuItem();
             this.tooltransactionprint = new System.Windows.Forms.ToolStripMenuItem();
+            this.detailedTransactionReprintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolReservationPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.toolreservationreport = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -591,6 +592,7 @@ namespace FrontOffice
             this.receiptReprintToolStripMenuItem,
             this.toolcformprint,
             this.tooltransactionprint,
+            this.detailedTransactionReprintToolStripMenuItem,
             this.toolReservationPrint});
             this.documentPrintToolStripMenuItem.Name = "documentPrintToolStripMenuItem";
             this.documentPrintToolStripMenuItem.Size = new System.Drawing.Size(211, 22);
@@ -630,6 +632,13 @@ namespace FrontOffice
             this.tooltransactionprint.Size = new System.Drawing.Size(185, 22);
             this.tooltransactionprint.Text = "Transaction Print";
             this.tooltransactionprint.Click += new System.EventHandler(this.tooltransactionprint_Click);
+            // 
+            // detailedTransactionReprintToolStripMenuItem
+            // 
+            this.detailedTransactionReprintToolStripMenuItem.Name = "detailedTransactionReprintToolStripMenuItem";
+            this.detailedTransactionReprintToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
+            this.detailedTransactionReprintToolStripMenuItem.Text = "Detailed Transaction Reprint";
+            this.detailedTransactionReprintToolStripMenuItem.Click += new System.EventHandler(this.detailedTransactionReprintToolStripMenuItem_Click);
             // 
             // toolReservationPrint
             // 
@@ -1115,6 +1124,7 @@ namespace FrontOffice
         private System.Windows.Forms.ToolStripMenuItem toolcompanyReceipt;
         private System.Windows.Forms.ToolStripMenuItem toolCompanyWiseReceiptLedger;
         private System.Windows.Forms.ToolStripMenuItem tooltransactionprint;
+        private System.Windows.Forms.ToolStripMenuItem detailedTransactionReprintToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolfolio;
         private System.Windows.Forms.ToolStripMenuItem updateFolioToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolReservationPrint;

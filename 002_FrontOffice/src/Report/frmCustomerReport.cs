@@ -530,7 +530,7 @@ namespace FrontOffice.Report
                                                     ",DOB " +
                                                     ",b.City " +
                                                     " from POS_Guest a left outer join POS_Geography b on a.City=b.ID" +
-                                                    " and b.Flag='T' where flag='F'  order by GuestName ", global.conn);
+                                                    " and b.Flag='T' where a.flag='F'  order by GuestName ", global.conn);
                     }
                     else
                     {
@@ -543,7 +543,7 @@ namespace FrontOffice.Report
                                                     ",DOB " +
                                                     ",b.City" +
                                                     " from POS_Guest a left outer join POS_Geography b on a.City=b.ID" +
-                                                    " and b.Flag='T' where flag='F' and b.city=@city order by a.ID ", global.conn);
+                                                    " and b.Flag='T' where a.flag='F' and b.city=@city order by a.ID ", global.conn);
                         else
 
                             da = new SqlDataAdapter("SELECT  a.ID as GuestID" +
@@ -554,7 +554,7 @@ namespace FrontOffice.Report
                                                     ",DOB " +
                                                     ",b.City " +
                                                     " from POS_Guest a left outer join POS_Geography b on a.City=b.ID" +
-                                                    " and b.Flag='T'  where flag='F' and b.city=@city  order by GuestName ", global.conn);
+                                                    " and b.Flag='T'  where a.flag='F' and b.city=@city  order by GuestName ", global.conn);
                         // The displayed text is sent, so a name typed into the box filters as
                         // well, provided it equals a stored city value.
                         da.SelectCommand.Parameters.AddWithValue("@city", comboBox1.Text);
