@@ -29,6 +29,7 @@ namespace FrontOffice
             this.mnuRoomMaster = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCompanyMaster = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuGuestMaster = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuImportGuest = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuagentmaster = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTransactionHead = new System.Windows.Forms.ToolStripMenuItem();
             this.toolfolio = new System.Windows.Forms.ToolStripMenuItem();
@@ -98,9 +99,11 @@ namespace FrontOffice
             this.tariffDifferenceReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolotatravelagentwisesale = new System.Windows.Forms.ToolStripMenuItem();
             this.toolCompanyWiseReceiptLedger = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolLaundrySales = new System.Windows.Forms.ToolStripMenuItem();
             this.miscReportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.roomOccupancyAnalysisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tooltransactionchecklist = new System.Windows.Forms.ToolStripMenuItem();
+            this.tooltransactionchecklistdetail = new System.Windows.Forms.ToolStripMenuItem();
             this.pendingBillReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dailyPostingReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolhousekeepingreport = new System.Windows.Forms.ToolStripMenuItem();
@@ -204,6 +207,7 @@ namespace FrontOffice
             this.mnuRoomMaster,
             this.mnuCompanyMaster,
             this.mnuGuestMaster,
+            this.mnuImportGuest,
             this.mnuagentmaster,
             this.mnuTransactionHead,
             this.toolfolio,
@@ -239,6 +243,13 @@ namespace FrontOffice
             this.mnuGuestMaster.Size = new System.Drawing.Size(206, 22);
             this.mnuGuestMaster.Text = "Guest Master";
             this.mnuGuestMaster.Click += new System.EventHandler(this.mnuGuestMaster_Click);
+            // 
+            // mnuImportGuest
+            // 
+            this.mnuImportGuest.Name = "mnuImportGuest";
+            this.mnuImportGuest.Size = new System.Drawing.Size(206, 22);
+            this.mnuImportGuest.Text = "Import Guest";
+            this.mnuImportGuest.Click += new System.EventHandler(this.mnuImportGuest_Click);
             // 
             // mnuagentmaster
             // 
@@ -722,7 +733,8 @@ namespace FrontOffice
             this.totalCollectionReportToolStripMenuItem,
             this.tariffDifferenceReportToolStripMenuItem,
             this.toolotatravelagentwisesale,
-            this.toolCompanyWiseReceiptLedger});
+            this.toolCompanyWiseReceiptLedger,
+            this.toolLaundrySales});
             this.auditReportToolStripMenuItem.Name = "auditReportToolStripMenuItem";
             this.auditReportToolStripMenuItem.Size = new System.Drawing.Size(211, 22);
             this.auditReportToolStripMenuItem.Text = "Audit Report";
@@ -804,11 +816,19 @@ namespace FrontOffice
             this.toolCompanyWiseReceiptLedger.Text = "Company Wise Receipt/Payment Ledger";
             this.toolCompanyWiseReceiptLedger.Click += new System.EventHandler(this.toolCompanyWiseReceiptLedger_Click);
             // 
+            // toolLaundrySales
+            // 
+            this.toolLaundrySales.Name = "toolLaundrySales";
+            this.toolLaundrySales.Size = new System.Drawing.Size(287, 22);
+            this.toolLaundrySales.Text = "Laundry Sales Report";
+            this.toolLaundrySales.Click += new System.EventHandler(this.toolLaundrySales_Click);
+            // 
             // miscReportsToolStripMenuItem
             // 
             this.miscReportsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.roomOccupancyAnalysisToolStripMenuItem,
             this.tooltransactionchecklist,
+            this.tooltransactionchecklistdetail,
             this.pendingBillReportToolStripMenuItem,
             this.dailyPostingReportToolStripMenuItem,
             this.toolhousekeepingreport});
@@ -829,6 +849,13 @@ namespace FrontOffice
             this.tooltransactionchecklist.Size = new System.Drawing.Size(215, 22);
             this.tooltransactionchecklist.Text = "Transaction Checklist";
             this.tooltransactionchecklist.Click += new System.EventHandler(this.tooltransactionchecklist_Click);
+            // 
+            // tooltransactionchecklistdetail
+            // 
+            this.tooltransactionchecklistdetail.Name = "tooltransactionchecklistdetail";
+            this.tooltransactionchecklistdetail.Size = new System.Drawing.Size(215, 22);
+            this.tooltransactionchecklistdetail.Text = "Detailed Transaction Checklist";
+            this.tooltransactionchecklistdetail.Click += new System.EventHandler(this.tooltransactionchecklistdetail_Click);
             // 
             // pendingBillReportToolStripMenuItem
             // 
@@ -1036,6 +1063,7 @@ namespace FrontOffice
         private System.Windows.Forms.ToolStripMenuItem mnuRoomMaster;
         private System.Windows.Forms.ToolStripMenuItem mnuCompanyMaster;
         private System.Windows.Forms.ToolStripMenuItem mnuGuestMaster;
+        private System.Windows.Forms.ToolStripMenuItem mnuImportGuest;
         private System.Windows.Forms.ToolStripMenuItem mnuTransactionHead;
         private System.Windows.Forms.ToolStripMenuItem mnuMiscMaster;
         private System.Windows.Forms.ToolStripMenuItem mnuReservation;
@@ -1095,6 +1123,7 @@ namespace FrontOffice
         private System.Windows.Forms.ToolStripMenuItem toolreservationreport;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem tooltransactionchecklist;
+        private System.Windows.Forms.ToolStripMenuItem tooltransactionchecklistdetail;
         private System.Windows.Forms.ToolStripMenuItem receiptReprintToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tooltransfertransaction;
         private System.Windows.Forms.ToolStripMenuItem tooloperationlog;
@@ -1123,6 +1152,7 @@ namespace FrontOffice
         private System.Windows.Forms.ToolStripMenuItem toolSplitMerge;
         private System.Windows.Forms.ToolStripMenuItem toolcompanyReceipt;
         private System.Windows.Forms.ToolStripMenuItem toolCompanyWiseReceiptLedger;
+        private System.Windows.Forms.ToolStripMenuItem toolLaundrySales;
         private System.Windows.Forms.ToolStripMenuItem tooltransactionprint;
         private System.Windows.Forms.ToolStripMenuItem detailedTransactionReprintToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolfolio;

@@ -47,6 +47,12 @@ namespace FrontOffice
             lstfrmGuestMaster.ShowDialog();
         }
 
+        private void mnuImportGuest_Click(object sender, EventArgs e)
+        {
+            FrontOffice.frmImportGuest lstfrmImportGuest = new frmImportGuest();
+            lstfrmImportGuest.ShowDialog();
+        }
+
         private void mnuTransactionHead_Click(object sender, EventArgs e)
         {
             FrontOffice.frmTransactionHeadMaster lstfrmTransactionHeadMaster = new frmTransactionHeadMaster();

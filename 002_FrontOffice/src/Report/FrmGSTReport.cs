@@ -134,7 +134,7 @@ namespace FrontOffice.Report
 		}
 		private void btnprint_Click(object sender, System.EventArgs e)
 		{
-			// optbill starts checked and its panel is hidden, so users cannot leave this branch.
+			// optbill starts checked; opttransaction lists the postings instead of the bills.
 			if (optbill.Checked)
 			{
 				// All New prints one row per bill. The other options print one row per head for
@@ -319,7 +319,16 @@ namespace FrontOffice.Report
 					global.objmain.showReportViewer(a);
 				}
 			}
-			
+			else if (opttransaction.Checked)
+			{
+				// One row per posting of the period that is not cancelled, with its head, guest and taxes.
+				DataTable dtble = global.GetDataset("select a.DT as dt,a.TRN_REFNO as billno,g.GuestName as guestname,a.Room_No as roomno,b.Name as head,a.Amount as amount,a.Tax_Stru as taxstru,a.CGST as cgstamount,a.SGST as sgstamount,a.IGST as igstamount,a.CESS as othamount,a.Amount+a.CGST+a.SGST+a.IGST+a.CESS as Total from FO_Bill_Trn a join FO_Transaction_Head_Mst b on a.TRN_TYPE=b.Code left join FO_Checkin_Detail c on c.GR_No=a.REG_NO and c.SN=1 left join POS_Guest g on g.ID=c.GuestID where a.Status<>'C' and a.DT>=@from and a.DT<@to order by a.DT,a.TRN_REFNO", "TrnGst", new System.Data.SqlClient.SqlParameter("@from", dateTimePicker1.Value.Date), new System.Data.SqlClient.SqlParameter("@to", dateTimePicker2.Value.Date.AddDays(1))).Tables[0];
+				ReportDocument a = fO_GST_Report_Detail1;
+				a.SetDataSource(dtble);
+				a.Subreports[0].SetDataSource(global.GetDataset("Select comp_Name,Add1,Add2,Add3 from POS_COMP ", "tbl").Tables[0]);
+				a.DataDefinition.FormulaFields["header"].Text = "'GST Report(Transaction Wise) From " + this.dateTimePicker1.Value.ToString("dd/MM/yyyy") + " To " + this.dateTimePicker2.Value.ToString("dd/MM/yyyy") + " '";
+				global.objmain.showReportViewer(a);
+			}
 		}
 		
 		/// <summary>
@@ -443,7 +452,6 @@ namespace FrontOffice.Report
 			this.panel1.Name = "panel1";
 			this.panel1.Size = new System.Drawing.Size(432, 38);
 			this.panel1.TabIndex = 90;
-			this.panel1.Visible = false;
 			// 
 			// optbill
 			// 
