@@ -24,6 +24,9 @@ namespace FrontOffice.Tests
         private static readonly List<KeyValuePair<Type, Action<Form>>> handlers = new List<KeyValuePair<Type, Action<Form>>>();
         private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         private static System.Windows.Forms.Timer timer;
+        /// <summary>Every form seen open, disposed before the next test: Mono's finalizer of an undisposed
+        /// owned form fails and holds up the unloading of the test domain.</summary>
+        private static readonly HashSet<Form> seen = new HashSet<Form>();
 
         static Desk()
         {
@@ -43,7 +46,7 @@ namespace FrontOffice.Tests
                 var closed = new ManualResetEventSlim();
                 work.Add(() =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                    DisposeForms();
                     closed.Set();
                 });
                 closed.Wait(TimeSpan.FromSeconds(20));
@@ -93,7 +96,7 @@ namespace FrontOffice.Tests
             Run(() =>
             {
                 // Each test starts with no form of an earlier test open (the program finds its forms by name).
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                DisposeForms();
                 handlers.Clear();
                 Answers.Clear();
                 Main.globalclass.conn.Close();
@@ -149,11 +152,19 @@ namespace FrontOffice.Tests
             for (int i = 0; i < 5; i++) Application.DoEvents();
         }
 
+        private static void DisposeForms()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(seen).ToList())
+                if (!f.IsDisposed) f.Dispose();
+            seen.Clear();
+        }
+
         private static void Watch()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!f.Visible) continue;
+                seen.Add(f);
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
