@@ -547,7 +547,7 @@ namespace FrontOffice
                 cmd.Parameters.AddWithValue("@visatype", global.CFORM.visa_type);
                 cmd.Parameters.AddWithValue("@visaregno", global.CFORM.visa_reg_no);
                 cmd.Parameters.AddWithValue("@visaissueplace", global.CFORM.v_issue_place);
-                cmd.Parameters.AddWithValue("@visaissdate", global.CFORM.v_issue_place);
+                cmd.Parameters.AddWithValue("@visaissdate", global.CFORM.v_issue_Date);
                 cmd.Parameters.AddWithValue("@visaexpdate", global.CFORM.v_expiry_Date);
                 cmd.Parameters.AddWithValue("@existing", existing);
                 cmd.Parameters.AddWithValue("@oldguestid", txtGuestID.Text);

@@ -284,22 +284,22 @@ namespace FrontOffice
                             // Empty values keep whatever the guest fields already hold.
                             if (row1["city"].ToString() != "")
                             {
-                                cbocity.SelectedValue = row1["city"].ToString();
+                                cbocity.SelectedValue = Convert.ToInt32(row1["city"]);
                                 // Text is reset from the selected item so the box shows the
                                 // display name. If the stored ID is not in the list, SelectedItem
                                 // is null and the text becomes empty.
-                                cbocity.Text = cbocity.GetItemText(cbocity.SelectedItem);
+                                cbocity.Text = cbocity.SelectedIndex == -1 ? "" : cbocity.GetItemText(cbocity.SelectedItem);
                             }
                             if (row1["state"].ToString() != "")
                             {
-                                cboState.SelectedValue = row1["state"].ToString();
-                                cboState.Text = cboState.GetItemText(cboState.SelectedItem);
+                                cboState.SelectedValue = Convert.ToInt32(row1["state"]);
+                                cboState.Text = cboState.SelectedIndex == -1 ? "" : cboState.GetItemText(cboState.SelectedItem);
                             }
 
                             if (row1["country"].ToString() != "")
                             {
-                                cbocountry.SelectedValue = row1["country"].ToString();
-                                cbocountry.Text = cbocountry.GetItemText(cbocountry.SelectedItem);
+                                cbocountry.SelectedValue = Convert.ToInt32(row1["country"]);
+                                cbocountry.Text = cbocountry.SelectedIndex == -1 ? "" : cbocountry.GetItemText(cbocountry.SelectedItem);
                             }
 
                         }
@@ -361,15 +361,18 @@ namespace FrontOffice
             {
 
                 // existing is set only when the guest is found. If nothing is found, the fields
-                // and the flag keep their earlier values.
+                // and the flag keep their earlier values. The stored IDs are given as numbers,
+                // the type of the combos' ID columns, and an ID not in a list (0 = none) leaves
+                // the box empty: Mono matches SelectedValue only by type and its GetItemText(null)
+                // throws.
                 existing = "y";
 
                 txtguestname.Text = row["GuestName"].ToString();
 
                 if (row["company"].ToString() != "")
                 {
-                    cbocompanyName.SelectedValue = row["Company"].ToString();
-                    cbocompanyName.Text = cbocompanyName.GetItemText(cbocompanyName.SelectedItem);
+                    cbocompanyName.SelectedValue = Convert.ToInt32(row["Company"]);
+                    cbocompanyName.Text = cbocompanyName.SelectedIndex == -1 ? "" : cbocompanyName.GetItemText(cbocompanyName.SelectedItem);
                 }
 
                 txtAddressLine1.Text = row["Address_Line1"].ToString();
@@ -377,19 +380,19 @@ namespace FrontOffice
 
                 if (row["city"].ToString() != "")
                 {
-                    cbocity.SelectedValue = row["City"].ToString();
-                    cbocity.Text = cbocity.GetItemText(cbocity.SelectedItem);
+                    cbocity.SelectedValue = Convert.ToInt32(row["City"]);
+                    cbocity.Text = cbocity.SelectedIndex == -1 ? "" : cbocity.GetItemText(cbocity.SelectedItem);
                 }
                 if (row["state"].ToString() != "")
                 {
-                    cboState.SelectedValue = row["state"].ToString();
-                    cboState.Text = cboState.GetItemText(cboState.SelectedItem);
+                    cboState.SelectedValue = Convert.ToInt32(row["state"]);
+                    cboState.Text = cboState.SelectedIndex == -1 ? "" : cboState.GetItemText(cboState.SelectedItem);
                 }
 
                 if (row["country"].ToString() != "")
                 {
-                    cbocountry.SelectedValue = row["country"].ToString();
-                    cbocountry.Text = cbocountry.GetItemText(cbocountry.SelectedItem);
+                    cbocountry.SelectedValue = Convert.ToInt32(row["country"]);
+                    cbocountry.Text = cbocountry.SelectedIndex == -1 ? "" : cbocountry.GetItemText(cbocountry.SelectedItem);
                 }
 
                 txtage.Text= row["Age"].ToString();
@@ -408,8 +411,8 @@ namespace FrontOffice
 
                 if (row["Nationality"].ToString() != "")
                 {
-                    cboNationality.SelectedValue = row["Nationality"].ToString();
-                    cboNationality.Text = cboNationality.GetItemText(cboNationality.SelectedItem);
+                    cboNationality.SelectedValue = Convert.ToInt32(row["Nationality"]);
+                    cboNationality.Text = cboNationality.SelectedIndex == -1 ? "" : cboNationality.GetItemText(cboNationality.SelectedItem);
                 }
             }
         }
@@ -715,7 +718,10 @@ namespace FrontOffice
                         // column 6 is true, a tariff the user typed is kept even if the plan or
                         // adult count changes. A null rate in the database leaves the current
                         // tariff as it is.
-                        if (r[0].ToString() != "") if (!Convert.ToBoolean(grdrooms.Rows[e.RowIndex].Cells[6].FormattedValue.ToString()))grdrooms.Rows[e.RowIndex].Cells[4].Value = Convert.ToDouble(r[0]).ToString("0.00");
+                        // Mono's grid raises CellValueChanged again when an equal value is set
+                        // (.NET does not), so cells 4 and 5 are set only when their text changes;
+                        // otherwise this handler would call itself without end.
+                        if (r[0].ToString() != "") if (!Convert.ToBoolean(grdrooms.Rows[e.RowIndex].Cells[6].FormattedValue.ToString()) && grdrooms.Rows[e.RowIndex].Cells[4].FormattedValue.ToString() != Convert.ToDouble(r[0]).ToString("0.00"))grdrooms.Rows[e.RowIndex].Cells[4].Value = Convert.ToDouble(r[0]).ToString("0.00");
                     }
 
                     if (grdrooms.Rows[e.RowIndex].Cells[4].FormattedValue.ToString() != "")
@@ -732,7 +738,8 @@ namespace FrontOffice
 
                             // Column 5 shows the tax structure name, not its ID. If no slab
                             // matches, the old name stays in the cell.
-                            grdrooms.Rows[e.RowIndex].Cells[5].Value = findtaxName(r["TAXID"].ToString());
+                            string taxname = findtaxName(r["TAXID"].ToString());
+                            if (grdrooms.Rows[e.RowIndex].Cells[5].FormattedValue.ToString() != taxname) grdrooms.Rows[e.RowIndex].Cells[5].Value = taxname;
                         }
 
                     }

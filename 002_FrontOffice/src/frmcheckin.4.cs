@@ -307,12 +307,19 @@ namespace FrontOffice
                     }
 
                     // The order must match the grid columns: room 0, meal plan 1, adults 2,
-                    // children 3, rate 4, tax template 5, Delete 6. The row checks and the rate
-                    // conversion read cells by these indices.
+                    // children 3, rate 4, tax template 5, rate-inclusive tick 6 (left off: the
+                    // rate above is already exclusive), Delete button 7. The row checks and the
+                    // rate conversion read cells by these indices.
                     string[] row = {cboroomNo.Text,
-                    cbomealplan.Text,txtadult.Text,txtchild.Text,rate.ToString("0.00"),cbotaxtemplate.Text ,"Delete"
+                    cbomealplan.Text,txtadult.Text,txtchild.Text,rate.ToString("0.00"),cbotaxtemplate.Text ,"False"
                     };
-                    grdrooms.Rows.Add(row);
+                    // The row is filled before it is added, as .NET's Rows.Add(values) does.
+                    // Mono's adds an empty row first: entering its room cell begins an edit of
+                    // the empty value (grdrooms_CellEnter), which is later committed over the
+                    // room, and each value then raises CellValueChanged.
+                    DataGridViewRow newrow = new DataGridViewRow();
+                    newrow.CreateCells(grdrooms, row);
+                    grdrooms.Rows.Add(newrow);
                     clearrooms();
 
 
@@ -336,7 +343,7 @@ namespace FrontOffice
             {
                 // The template is chosen by value, then Text is set from the selected item so the
                 // box shows its display name.
-                cbotaxtemplate.SelectedValue = defaulttaxtemplate;
+                cbotaxtemplate.SelectedValue = Convert.ToInt32(defaulttaxtemplate);
                 cbotaxtemplate.Text = cbotaxtemplate.GetItemText(cbotaxtemplate.SelectedItem);
             }
             txtadult.Text = "1";

@@ -127,6 +127,7 @@ namespace FrontOffice
             this.Child = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Rate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TaxTemp = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Inclusive = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.DeleteRoom = new System.Windows.Forms.DataGridViewButtonColumn();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.picPhoto = new System.Windows.Forms.PictureBox();
@@ -1398,6 +1399,7 @@ namespace FrontOffice
             this.Child,
             this.Rate,
             this.TaxTemp,
+            this.Inclusive,
             this.DeleteRoom});
             this.grdrooms.Location = new System.Drawing.Point(10, 88);
             this.grdrooms.Name = "grdrooms";
@@ -1430,25 +1432,31 @@ namespace FrontOffice
             // 
             this.Adult.HeaderText = "Adult";
             this.Adult.Name = "Adult";
-            this.Adult.Width = 55;
+            this.Adult.Width = 50;
             // 
             // Child
             // 
             this.Child.HeaderText = "Child";
             this.Child.Name = "Child";
-            this.Child.Width = 55;
+            this.Child.Width = 50;
             // 
             // Rate
             // 
             this.Rate.HeaderText = "Rate";
             this.Rate.Name = "Rate";
-            this.Rate.Width = 80;
+            this.Rate.Width = 70;
             // 
             // TaxTemp
             // 
             this.TaxTemp.HeaderText = "Tax Template";
             this.TaxTemp.Name = "TaxTemp";
-            this.TaxTemp.Width = 140;
+            this.TaxTemp.Width = 100;
+            // 
+            // Inclusive (column 6: ticking it makes the row's rate tax-exclusive, grdrooms_CellBeginEdit)
+            // 
+            this.Inclusive.HeaderText = "Incl. Tax";
+            this.Inclusive.Name = "Inclusive";
+            this.Inclusive.Width = 60;
             // 
             // DeleteRoom
             // 
@@ -1644,5 +1652,6 @@ namespace FrontOffice
         private System.Windows.Forms.ComboBox cboCheckinType;
         private System.Windows.Forms.Button btncityhelp;
         private System.Windows.Forms.Button btnAddRooms;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Inclusive;
     }
 }

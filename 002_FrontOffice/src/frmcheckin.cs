@@ -365,6 +365,8 @@ namespace FrontOffice
                 bindcompanymaster();
                 bindNationalityCombo();
                 bindroomno();
+                // The room chosen on frmStart or the room chart is the one offered.
+                if (roomNo != "") cboroomNo.Text = roomNo;
                 fillRegNo();
                 ColorButton();
                 bindtaxstructurecombo();
@@ -405,7 +407,7 @@ namespace FrontOffice
                         // The Def_Folio default can only be applied after bindfolio has given
                         // cboFolio its data source. The Text line then shows the name of the
                         // selected item.
-                        cboFolio.SelectedValue = dr["Def_Folio"].ToString();
+                        cboFolio.SelectedValue = Convert.ToInt32(dr["Def_Folio"]);
                         cboFolio.Text = cboFolio.GetItemText(cboFolio.SelectedItem);
                     }
                     // Each required-field flag stays false unless its column holds a value. A
@@ -461,18 +463,20 @@ namespace FrontOffice
                 if (defaultnationality != "")
                 {
                     // SelectedValue is matched against the ID column (ValueMember). The next line
-                    // copies the matching display name into Text.
-                    cboNationality.SelectedValue = defaultnationality;
+                    // copies the matching display name into Text. The configured ID is given as a
+                    // number, the ID column's type: Mono matches only a value of that type (a
+                    // string finds no item and GetItemText(null) then throws), .NET converts it.
+                    cboNationality.SelectedValue = Convert.ToInt32(defaultnationality);
                     cboNationality.Text = cboNationality.GetItemText(cboNationality.SelectedItem);
                 }
                 if (defaultcountry != "")
                 {
-                    cbocountry.SelectedValue = defaultcountry;
+                    cbocountry.SelectedValue = Convert.ToInt32(defaultcountry);
                     cbocountry.Text = cbocountry.GetItemText(cbocountry.SelectedItem);
                 }
                 if (defaultstate != "")
                 {
-                    cboState.SelectedValue = defaultstate;
+                    cboState.SelectedValue = Convert.ToInt32(defaultstate);
                     cboState.Text = cboState.GetItemText(cboState.SelectedItem);
                 }
                 fillgridroom();
@@ -482,7 +486,7 @@ namespace FrontOffice
                 // the list filled by bindtaxstructurecombo earlier in this method.
                 if (defaulttaxtemplate != "")
                 {
-                    cbotaxtemplate.SelectedValue = defaulttaxtemplate;
+                    cbotaxtemplate.SelectedValue = Convert.ToInt32(defaulttaxtemplate);
                     cbotaxtemplate.Text = cbotaxtemplate.GetItemText(cbotaxtemplate.SelectedItem);
                 }
                 cbomealplan.Text = defaultmealplan;
@@ -607,17 +611,17 @@ namespace FrontOffice
             dtadpax.Rows.Clear();
             if (defaultnationality != "")
             {
-                cboNationality.SelectedValue = defaultnationality;
+                cboNationality.SelectedValue = Convert.ToInt32(defaultnationality);
                 cboNationality.Text = cboNationality.GetItemText(cboNationality.SelectedItem);
             }
             if (defaultcountry != "")
             {
-                cbocountry.SelectedValue = defaultcountry;
+                cbocountry.SelectedValue = Convert.ToInt32(defaultcountry);
                 cbocountry.Text = cbocountry.GetItemText(cbocountry.SelectedItem);
             }
             if (defaultstate != "")
             {
-                cboState.SelectedValue = defaultstate;
+                cboState.SelectedValue = Convert.ToInt32(defaultstate);
                 cboState.Text = cboState.GetItemText(cboState.SelectedItem);
             }
             cborefby.Text = defaultcheckintype;
