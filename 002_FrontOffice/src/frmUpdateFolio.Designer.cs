@@ -36,6 +36,7 @@ namespace FrontOffice
             this.cboFolioCheckout = new System.Windows.Forms.ComboBox();
             this.label4 = new System.Windows.Forms.Label();
             this.btnbillhelp = new System.Windows.Forms.Button();
+            this.btngrhelp = new System.Windows.Forms.Button();
             this.txtGuestNameCO = new System.Windows.Forms.TextBox();
             this.txtRegNoCO = new System.Windows.Forms.TextBox();
             this.txtBillNoCO = new System.Windows.Forms.TextBox();
@@ -142,6 +143,7 @@ namespace FrontOffice
             this.pnlcheckin.Controls.Add(this.label5);
             this.pnlcheckin.Controls.Add(this.txtGuestNameCI);
             this.pnlcheckin.Controls.Add(this.txtRegNoCI);
+            this.pnlcheckin.Controls.Add(this.btngrhelp);
             this.pnlcheckin.Controls.Add(this.label6);
             this.pnlcheckin.Controls.Add(this.label7);
             this.pnlcheckin.Location = new System.Drawing.Point(27, 92);
@@ -199,6 +201,18 @@ namespace FrontOffice
             this.txtRegNoCI.Name = "txtRegNoCI";
             this.txtRegNoCI.Size = new System.Drawing.Size(174, 25);
             this.txtRegNoCI.TabIndex = 12;
+            // 
+            // btngrhelp
+            // 
+            this.btngrhelp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.btngrhelp.ForeColor = System.Drawing.Color.Black;
+            this.btngrhelp.Location = new System.Drawing.Point(316, 54);
+            this.btngrhelp.Name = "btngrhelp";
+            this.btngrhelp.Size = new System.Drawing.Size(32, 27);
+            this.btngrhelp.TabIndex = 19;
+            this.btngrhelp.Text = "...";
+            this.btngrhelp.UseVisualStyleBackColor = false;
+            this.btngrhelp.Click += new System.EventHandler(this.btngrhelp_Click);
             // 
             // label6
             // 
@@ -362,6 +376,7 @@ namespace FrontOffice
         private System.Windows.Forms.ComboBox cboFolioCheckout;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Button btnbillhelp;
+        private System.Windows.Forms.Button btngrhelp;
         private System.Windows.Forms.ComboBox CboFolioCI;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox txtGuestNameCI;

@@ -128,11 +128,11 @@ namespace FrontOffice
         private void btngrhelp_Click(object sender, EventArgs e)
         {
             System.Collections.ArrayList sqlcol = new System.Collections.ArrayList();
-            sqlcol.Add("a.Bill_No");
+            sqlcol.Add("a.REG_No");
             sqlcol.Add("a.DT");
             sqlcol.Add("c.GuestName");
             System.Collections.ArrayList hdrcol = new System.Collections.ArrayList();
-            hdrcol.Add("Bill No");
+            hdrcol.Add("Reg No");
             hdrcol.Add("Date");
             hdrcol.Add("Guest Name");
 
@@ -202,10 +202,10 @@ namespace FrontOffice
                 txtGuestNameCO.Text = dr["GuestName"].ToString();
                 if (dr["Folio"].ToString() != "")
                 {
-                    cboFolioCheckout.SelectedValue = dr["Folio"].ToString();
+                    cboFolioCheckout.SelectedValue = dr["Folio"];
                     // Text is copied from the selected item so the blank-Text check on save
                     // reflects whether the stored folio matched a list entry.
-                    cboFolioCheckout.Text = cboFolioCheckout.GetItemText(cboFolioCheckout.SelectedItem);
+                    cboFolioCheckout.Text = cboFolioCheckout.SelectedItem == null ? "" : cboFolioCheckout.GetItemText(cboFolioCheckout.SelectedItem);
                 }
             }
         }
@@ -228,8 +228,8 @@ namespace FrontOffice
                         txtGuestNameCI.Text =dr["GuestName"].ToString();
                         if (dr["Folio"].ToString() != "")
                         {
-                            CboFolioCI.SelectedValue = dr["Folio"].ToString();
-                            CboFolioCI.Text = CboFolioCI.GetItemText(CboFolioCI.SelectedItem);
+                            CboFolioCI.SelectedValue = dr["Folio"];
+                            CboFolioCI.Text = CboFolioCI.SelectedItem == null ? "" : CboFolioCI.GetItemText(CboFolioCI.SelectedItem);
                         }
                     }
                 }
