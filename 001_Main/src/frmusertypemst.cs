@@ -724,9 +724,10 @@ namespace Main
         private void IDHelp_Click(object sender, EventArgs e)
         {
             objmain hlp = new objmain();
-            // The help dialog returns the chosen role's ID, which is converted to int before the
-            // role is loaded.
-            id = Convert.ToInt32(hlp.Help_TwoColumn("POS_user_typ", "ID", "Description", "ID", "Description", "User Role Help", 200, 300, ""));
+            // The help dialog returns the chosen role's ID ("" when closed without a pick).
+            string pick = hlp.Help_TwoColumn("POS_user_typ", "ID", "Description", "ID", "Description", "User Role Help", 200, 300, "");
+            if (pick == "") return;
+            id = Convert.ToInt32(pick);
             // The handler is called directly, so picking a role always reloads the form, even when
             // the same id is chosen again.
             cboCode_SelectedIndexChanged(this, new EventArgs());

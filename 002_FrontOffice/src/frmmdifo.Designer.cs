@@ -24,6 +24,9 @@ namespace FrontOffice
             this.toolBillModify = new System.Windows.Forms.ToolStripMenuItem();
             this.tooltallyposting = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRebuildDatabase = new System.Windows.Forms.ToolStripMenuItem();
+            this.uOMMasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.summaryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MasterMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRoomTypeMaster = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRoomMaster = new System.Windows.Forms.ToolStripMenuItem();
@@ -159,6 +162,7 @@ namespace FrontOffice
             this.tooluserrole,
             this.toolBillModify,
             this.tooltallyposting,
+            this.mnuRebuildDatabase,
             this.mnuExit});
             this.AdminMenu.ImageTransparentColor = System.Drawing.SystemColors.ActiveBorder;
             this.AdminMenu.Name = "AdminMenu";
@@ -199,6 +203,13 @@ namespace FrontOffice
             this.mnuExit.Size = new System.Drawing.Size(188, 22);
             this.mnuExit.Text = "Exit";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            // 
+            // mnuRebuildDatabase
+            // 
+            this.mnuRebuildDatabase.Name = "mnuRebuildDatabase";
+            this.mnuRebuildDatabase.Size = new System.Drawing.Size(188, 22);
+            this.mnuRebuildDatabase.Text = "Rebuild Database";
+            this.mnuRebuildDatabase.Click += new System.EventHandler(this.mnuRebuildDatabase_Click);
             // 
             // MasterMenu
             // 
@@ -279,7 +290,8 @@ namespace FrontOffice
             this.taxTemplateMasterToolStripMenuItem,
             this.settlementDaybookMasterToolStripMenuItem,
             this.geographyMasterToolStripMenuItem,
-            this.taxTemplateSettingToolStripMenuItem});
+            this.taxTemplateSettingToolStripMenuItem,
+            this.uOMMasterToolStripMenuItem});
             this.mnuMiscMaster.Name = "mnuMiscMaster";
             this.mnuMiscMaster.Size = new System.Drawing.Size(206, 22);
             this.mnuMiscMaster.Text = "Misc. Master";
@@ -319,6 +331,13 @@ namespace FrontOffice
             this.taxTemplateSettingToolStripMenuItem.Text = "Tax Template Setting";
             this.taxTemplateSettingToolStripMenuItem.Click += new System.EventHandler(this.taxTemplateSettingToolStripMenuItem_Click);
             // 
+            // uOMMasterToolStripMenuItem
+            // 
+            this.uOMMasterToolStripMenuItem.Name = "uOMMasterToolStripMenuItem";
+            this.uOMMasterToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
+            this.uOMMasterToolStripMenuItem.Text = "UOM Master";
+            this.uOMMasterToolStripMenuItem.Click += new System.EventHandler(this.uOMMasterToolStripMenuItem_Click);
+            // 
             // TransactionMenu
             // 
             this.TransactionMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -331,6 +350,7 @@ namespace FrontOffice
             this.toolpaidout,
             this.mnuTransactionPosting,
             this.detailToolStripMenuItem,
+            this.summaryToolStripMenuItem,
             this.updateInformationToolStripMenuItem,
             this.tooltransfertransaction,
             this.roomSplitToolStripMenuItem,
@@ -415,6 +435,13 @@ namespace FrontOffice
             this.detailToolStripMenuItem.Size = new System.Drawing.Size(325, 22);
             this.detailToolStripMenuItem.Text = "Item-wise Charge Posting";
             this.detailToolStripMenuItem.Click += new System.EventHandler(this.detailToolStripMenuItem_Click_1);
+            // 
+            // summaryToolStripMenuItem
+            // 
+            this.summaryToolStripMenuItem.Name = "summaryToolStripMenuItem";
+            this.summaryToolStripMenuItem.Size = new System.Drawing.Size(325, 22);
+            this.summaryToolStripMenuItem.Text = "Charge Posting Summary";
+            this.summaryToolStripMenuItem.Click += new System.EventHandler(this.summaryToolStripMenuItem_Click);
             // 
             // updateInformationToolStripMenuItem
             // 
@@ -1059,6 +1086,9 @@ namespace FrontOffice
         private System.Windows.Forms.ToolTip toolTip;
         private System.Windows.Forms.ToolStripMenuItem mnuconfigsetting;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuRebuildDatabase;
+        private System.Windows.Forms.ToolStripMenuItem uOMMasterToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem summaryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mnuRoomTypeMaster;
         private System.Windows.Forms.ToolStripMenuItem mnuRoomMaster;
         private System.Windows.Forms.ToolStripMenuItem mnuCompanyMaster;

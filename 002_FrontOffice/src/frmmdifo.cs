@@ -124,10 +124,50 @@ namespace FrontOffice
         }
 
         /// <summary>
-        /// The Rebuild Database worker; setting threadresponse ends Progressthread's loop.
+        /// The Rebuild Database worker: creates the tables and columns of database/schema.sql (beside the
+        /// program or in a folder above it) that information_schema says are missing; setting threadresponse
+        /// ends Progressthread's loop.
         /// </summary>
         private void updatethread()
         {
+            try
+            {
+                System.IO.DirectoryInfo dir = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+                while (dir != null && !System.IO.File.Exists(System.IO.Path.Combine(dir.FullName, "database/schema.sql"))) dir = dir.Parent;
+                if (dir == null) throw new System.IO.FileNotFoundException("database/schema.sql");
+                DataTable cols = global.GetDataset("select TABLE_NAME, COLUMN_NAME from information_schema.COLUMNS where TABLE_SCHEMA = DATABASE()", "tbl").Tables[0];
+                string schema = System.IO.File.ReadAllText(System.IO.Path.Combine(dir.FullName, "database/schema.sql"));
+                foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(schema, @"^CREATE TABLE (\w+) \((.*?)\);\s*$", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.Singleline))
+                {
+                    string table = m.Groups[1].Value;
+                    if (cols.Select("TABLE_NAME='" + table + "'").Length == 0)
+                    {
+                        global.ExecuteNonQuery(m.Value);
+                        continue;
+                    }
+                    // Column definitions are the parts between commas outside brackets.
+                    int depth = 0, start = 0;
+                    string body = m.Groups[2].Value + ",";
+                    for (int i = 0; i < body.Length; i++)
+                    {
+                        if (body[i] == '(') depth++;
+                        else if (body[i] == ')') depth--;
+                        else if (body[i] == ',' && depth == 0)
+                        {
+                            string def = body.Substring(start, i - start).Trim();
+                            start = i + 1;
+                            string col = def.Split(' ')[0].Trim('`');
+                            if (col == "PRIMARY" || col == "KEY" || col == "UNIQUE" || col == "INDEX" || col == "CONSTRAINT") continue;
+                            if (cols.Select("TABLE_NAME='" + table + "' and COLUMN_NAME='" + col + "'").Length == 0)
+                                global.ExecuteNonQuery("ALTER TABLE " + table + " ADD COLUMN " + def);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Rebuild Database");
+            }
             threadresponse = true;
         }
 
