@@ -8,6 +8,7 @@ using System.Data.Common;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using MySqlConnector;
 
 namespace SqlServerStandin;
@@ -63,6 +64,7 @@ sealed class Session
     readonly NetworkStream _net;
     readonly TdsWriter _w;
     MySqlConnection _db;
+    string _user, _password, _database = "";
     MySqlTransaction _tx;
     byte[] _txDescriptor;
     bool _fmtOnly, _browse;
@@ -155,6 +157,7 @@ sealed class Session
         }
         int packetSize = BitConverter.ToInt32(p, 8);
         string user = Field(40), password = Field(44, true), database = Field(68);
+        (_user, _password, _database) = (user, password, database);
         var csb = new MySqlConnectionStringBuilder
         {
             Server = Program.DbHost, Port = uint.Parse(Program.DbPort), UserID = user, Password = password, Database = database,
@@ -217,6 +220,7 @@ sealed class Session
         try
         {
             var values = (parms ?? new()).ToDictionary(x => x.Name, x => x.Value, StringComparer.OrdinalIgnoreCase);
+            if (ServerCommand(sql, values, doneToken)) return true;
             var boolParams = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             var statements = Rewriter.Rewrite(sql, values, LookupColumns, boolParams);
             if (statements.Count == 0) _w.Done(doneToken, 0, 0, 0); // an empty batch still ends with DONE
@@ -251,6 +255,52 @@ sealed class Session
             SendError(e, doneToken);
             return false;
         }
+    }
+
+    static readonly Regex UseDb = new(@"^\s*use\s+\[?(\w+)\]?\s*;?\s*$", RegexOptions.IgnoreCase),
+        BackupDb = new(@"^\s*(backup|restore)\s+database\s+\[?(\w+)\]?\s+(to|from)\s+disk\s*=\s*(@\w+|N?'([^']*)')", RegexOptions.IgnoreCase);
+
+    /// <summary>USE, BACKUP DATABASE … TO DISK and RESTORE DATABASE … FROM DISK, which the server itself does:
+    /// USE switches the session's database (master is the server's own: the session keeps none), a backup is
+    /// mariadb-dump of the database to the file, a restore re-creates the database and loads the file.</summary>
+    bool ServerCommand(string sql, Dictionary<string, object> values, byte doneToken)
+    {
+        var use = UseDb.Match(sql);
+        if (use.Success)
+        {
+            string db = use.Groups[1].Value;
+            if (!db.Equals("master", StringComparison.OrdinalIgnoreCase)) _db.ChangeDatabase(db);
+            _w.EnvChange(1, db, _database);
+            _database = db;
+            _w.Done(doneToken, 0, 0, 0);
+            return true;
+        }
+        var m = BackupDb.Match(sql);
+        if (!m.Success) return false;
+        string name = m.Groups[2].Value;
+        string path = m.Groups[4].Value.StartsWith("@") ? Convert.ToString(values[m.Groups[4].Value]) : m.Groups[5].Value;
+        string login = $"--protocol=TCP -h{Program.DbHost} -P{Program.DbPort} -u{_user} -p{_password}";
+        if (m.Groups[1].Value.Equals("backup", StringComparison.OrdinalIgnoreCase))
+            Shell($"mariadb-dump {login} --routines --single-transaction {name} > \"{path}\"");
+        else
+        {
+            using (var cmd = Command($"DROP DATABASE IF EXISTS `{name}`; CREATE DATABASE `{name}` CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci"))
+                cmd.ExecuteNonQuery();
+            Shell($"mariadb {login} {name} < \"{path}\"");
+        }
+        _w.Done(doneToken, 0, 0, 0);
+        return true;
+    }
+
+    static void Shell(string command)
+    {
+        var psi = new System.Diagnostics.ProcessStartInfo("sh") { RedirectStandardError = true };
+        psi.ArgumentList.Add("-c");
+        psi.ArgumentList.Add(command);
+        using var proc = System.Diagnostics.Process.Start(psi);
+        string err = proc.StandardError.ReadToEnd();
+        proc.WaitForExit();
+        if (proc.ExitCode != 0) throw new TdsError(3013, err.Trim());
     }
 
     void SendError(Exception e, byte doneToken)
