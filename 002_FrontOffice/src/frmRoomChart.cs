@@ -16,7 +16,9 @@ namespace FrontOffice
         }
 
         TabControl tab = new TabControl();
-        public Form frmmain = new Form();
+        // The front-office window unless the caller hands another; room clicks open their form
+        // as its MDI child.
+        public Form frmmain = Application.OpenForms["frmmdifo"];
 
         DataSet getdataset(string sql, params SqlParameter[] prms)
         {

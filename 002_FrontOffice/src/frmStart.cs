@@ -57,6 +57,7 @@ namespace FrontOffice {
         private Button btnreservationchart;
         private Button btnrefresh;
         private Button btnroomchart;
+        private Panel pnlroom;
         private Color vacantbackcolor = Color.FromArgb(192, 255, 192);
         private Color vacantforecolor = Color.Black;
         private Color occbackcolor = Color.FromArgb(255, 192, 192);
@@ -134,6 +135,34 @@ namespace FrontOffice {
         }
         public void createGroupcolor() {
             try {
+                // One button per room of FO_Room_Mst in pnlroom, coloured by the room's state on
+                // the application date; a block outranks occupancy.
+                foreach (Button o in pnlroom.Controls.OfType<Button>().ToList()) o.Dispose();
+                DataSet ds = @global.GetDataset("select RoomNo,Room_Status from FO_Room_Mst order by RoomNo", "tbl");
+                int cols = Math.Max(1, (pnlroom.ClientSize.Width - 20) / 84), i = 0;
+                foreach (DataRow dr in ds.Tables[0].Rows) {
+                    Button b = new Button();
+                    b.Tag = dr["RoomNo"].ToString();
+                    b.Text = b.Tag.ToString();
+                    b.Size = new Size(80, 50);
+                    b.Location = new Point(2 + (i % cols) * 84, 2 + (i / cols) * 54);
+                    b.BackColor = vacantbackcolor;
+                    b.ForeColor = vacantforecolor;
+                    if (dr["Room_Status"].ToString() == "O") {
+                        string dep;
+                        b.Text = b.Tag + "\n" + findguestname(b.Tag.ToString(), out dep);
+                        bool leaving = dep == @global.AppDate.ToString("yyyy/MM/dd");
+                        b.BackColor = leaving ? expbackcolor : occbackcolor;
+                        b.ForeColor = leaving ? expforecolor : occforecolor;
+                    }
+                    if (findblockedroom(b.Tag.ToString())) {
+                        b.BackColor = blockbackcolor;
+                        b.ForeColor = blockforecolor;
+                    }
+                    b.Click += btngrp_Click;
+                    pnlroom.Controls.Add(b);
+                    i++;
+                }
             }
             catch (Exception ex) {
                 MessageBox.Show(ex.Message.ToString(), "Error");
@@ -173,6 +202,9 @@ namespace FrontOffice {
                 createGroup();
                 ColorButton();
                 @global.ResizeAllMdi(this);
+                // Under Mono the child's first Activated comes before Load, i.e. before AppDate is
+                // read, so the grids, counters and room buttons are filled again here.
+                fillcheckinguest();
                 // Compares calendar days only, with both dates formatted as yyyy/MM/dd. A mismatch
                 // shows a warning but loading continues.
                 if (@global.AppDate.ToString("yyyy/MM/dd") != System.DateTime.Now.ToString("yyyy/MM/dd")) {
@@ -254,6 +286,7 @@ namespace FrontOffice {
             return adv;
         }
         public void fillcheckinguest() {
+            createGroupcolor();
             try {
                 // Each grid is cleared before it is refilled, so a refresh does not append
                 // duplicates.
@@ -703,6 +736,7 @@ namespace FrontOffice {
             btnreservationchart = new Button();
             btnrefresh = new Button();
             btnroomchart = new Button();
+            pnlroom = new Panel();
             panel6 = new Panel();
             lbltotalrooms = new Label();
             label6 = new Label();
@@ -1044,6 +1078,7 @@ namespace FrontOffice {
             lbltotalrooms.ForeColor = Color.Black;
             lbltotalrooms.Location = new Point(5, 7);
             lbltotalrooms.Name = "lbltotalrooms";
+            lbltotalrooms.MinimumSize = new Size(0, 24);
             lbltotalrooms.Size = new Size(89, 21);
             lbltotalrooms.TabIndex = 3;
             lbltotalrooms.TextAlign = ContentAlignment.MiddleCenter;
@@ -1078,6 +1113,7 @@ namespace FrontOffice {
             lblvacantrooms.ForeColor = Color.Black;
             lblvacantrooms.Location = new Point(4, 7);
             lblvacantrooms.Name = "lblvacantrooms";
+            lblvacantrooms.MinimumSize = new Size(0, 24);
             lblvacantrooms.Size = new Size(89, 21);
             lblvacantrooms.TabIndex = 3;
             lblvacantrooms.TextAlign = ContentAlignment.MiddleCenter;
@@ -1112,6 +1148,7 @@ namespace FrontOffice {
             lblblockrooms.ForeColor = Color.Black;
             lblblockrooms.Location = new Point(6, 6);
             lblblockrooms.Name = "lblblockrooms";
+            lblblockrooms.MinimumSize = new Size(0, 24);
             lblblockrooms.Size = new Size(89, 21);
             lblblockrooms.TabIndex = 2;
             lblblockrooms.TextAlign = ContentAlignment.MiddleCenter;
@@ -1146,6 +1183,7 @@ namespace FrontOffice {
             lbloccrooms.ForeColor = Color.Black;
             lbloccrooms.Location = new Point(5, 6);
             lbloccrooms.Name = "lbloccrooms";
+            lbloccrooms.MinimumSize = new Size(0, 24);
             lbloccrooms.Size = new Size(89, 21);
             lbloccrooms.TabIndex = 2;
             lbloccrooms.TextAlign = ContentAlignment.MiddleCenter;
@@ -1180,6 +1218,7 @@ namespace FrontOffice {
             lblexpecteddepartures.ForeColor = Color.Black;
             lblexpecteddepartures.Location = new Point(4, 6);
             lblexpecteddepartures.Name = "lblexpecteddepartures";
+            lblexpecteddepartures.MinimumSize = new Size(0, 24);
             lblexpecteddepartures.Size = new Size(89, 21);
             lblexpecteddepartures.TabIndex = 2;
             lblexpecteddepartures.TextAlign = ContentAlignment.MiddleCenter;
@@ -1214,6 +1253,7 @@ namespace FrontOffice {
             lblexpectedarrivals.ForeColor = Color.Black;
             lblexpectedarrivals.Location = new Point(5, 6);
             lblexpectedarrivals.Name = "lblexpectedarrivals";
+            lblexpectedarrivals.MinimumSize = new Size(0, 24);
             lblexpectedarrivals.Size = new Size(89, 21);
             lblexpectedarrivals.TabIndex = 1;
             lblexpectedarrivals.TextAlign = ContentAlignment.MiddleCenter;
@@ -1400,6 +1440,15 @@ namespace FrontOffice {
             Advance.Name = "Advance";
             Advance.Width = 80;
             // 
+            // pnlroom
+            // 
+            pnlroom.AutoScroll = true;
+            pnlroom.BackColor = Color.Transparent;
+            pnlroom.Location = new Point(0, 578);
+            pnlroom.Name = "pnlroom";
+            pnlroom.Size = new Size(1024, 190);
+            pnlroom.TabIndex = 3;
+            // 
             // frmStart
             // 
             AutoScaleDimensions = new SizeF(7F, 15F);
@@ -1407,6 +1456,7 @@ namespace FrontOffice {
             ClientSize = new Size(1024, 768);
             ControlBox = false;
             Controls.Add(toolmain);
+            Controls.Add(pnlroom);
             Controls.Add(groupBox1);
             Controls.Add(tabControl1);
             Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
