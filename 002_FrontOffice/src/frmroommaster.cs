@@ -343,13 +343,14 @@ namespace FrontOffice
         /// </summary>
         private void fillroomdetails()
         {
-            DataSet ds = global.GetDataset("select RoomNo,b.Room_Type,a.Remark,a.Status from FO_Room_Mst a,FO_ROOM_Type_Mst b where a.Room_Type=b.ID and RoomNo='" + EscapeSql(cboroomno .Text) + "' and Property_ID='" + global.objmain.Get_PropertyId().ToString() + "'", "tbl");
+            DataSet ds = global.GetDataset("select RoomNo,b.Room_Type,a.Remark,a.Status,a.Floor from FO_Room_Mst a,FO_ROOM_Type_Mst b where a.Room_Type=b.ID and RoomNo='" + EscapeSql(cboroomno .Text) + "' and Property_ID='" + global.objmain.Get_PropertyId().ToString() + "'", "tbl");
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 cboroomno.Text = dr["RoomNo"].ToString();
                 cboroomtype.Text = dr["Room_Type"].ToString();
                
                 txtRemark.Text = dr["Remark"].ToString();
+                cboFloor.SelectedValue = dr["Floor"];
                 if (dr["Status"].ToString() == "A")
                     cboStatus.Text = "Active";
                 else
