@@ -1166,9 +1166,8 @@ namespace Main
 			cboStateCity.DataSource = dataTable;
 			cboStateCity.DisplayMember = "State";
 			cboStateCity.ValueMember = "ID";
-			// This preselects the second listed state. ComboBox throws on an index past the end,
-			// so this needs at least two state rows.
-			cboStateCity.SelectedIndex = 1;
+			// This preselects the second listed state, or the only one (none when there is none).
+			cboStateCity.SelectedIndex = Math.Min(1, dataTable.Rows.Count - 1);
 		}
 
 		/// <summary>

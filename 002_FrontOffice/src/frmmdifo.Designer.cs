@@ -505,7 +505,6 @@ namespace FrontOffice
             this.toolSplitMerge.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.M)));
             this.toolSplitMerge.Size = new System.Drawing.Size(325, 22);
             this.toolSplitMerge.Text = "Bill Split/Merge";
-            this.toolSplitMerge.Visible = false;
             this.toolSplitMerge.Click += new System.EventHandler(this.toolSplitMerge_Click);
             // 
             // toolcompanyReceipt

@@ -557,9 +557,10 @@ namespace FrontOffice
                 brepostdt = Convert.ToDateTime(dr1["DT"]);
                 double cgst = 0, sgst = 0, igst = 0, cess = 0; double amt = 0;
                 // The tax and amount columns are summed over live (Status not 'C') non-food
-                // transactions of the same registration. SUM over no rows returns NULL, which
+                // transactions of the same registration, each amount less its Disc percentage
+                // (as BillRepost reads it). SUM over no rows returns NULL, which
                 // becomes "" through ToString, so each guard leaves that total at 0.
-                DataSet ds1 = GetDataset("Select sum(CGST) as cgst,sum(SGST) as sgst,sum(IGST) as Igst,sum(Cess) as cess,sum(Amount) as amount from FO_Bill_Trn where Status<>'C' and reg_No=@RegNo and TRN_Type Not in(Select Code from FO_Transaction_Head_Mst  where Head='Food & Beverage')", "tbl", SqlPrm("@RegNo", dr1["Reg_No"]));
+                DataSet ds1 = GetDataset("Select sum(CGST) as cgst,sum(SGST) as sgst,sum(IGST) as Igst,sum(Cess) as cess,sum(Amount-Amount*Disc/100) as amount from FO_Bill_Trn where Status<>'C' and reg_No=@RegNo and TRN_Type Not in(Select Code from FO_Transaction_Head_Mst  where Head='Food & Beverage')", "tbl", SqlPrm("@RegNo", dr1["Reg_No"]));
                 foreach (DataRow dr in ds1.Tables[0].Rows)
                 {
                     if (dr["cgst"].ToString() != "") cgst = Convert.ToDouble(dr["cgst"]);
@@ -577,7 +578,7 @@ namespace FrontOffice
                 // The food totals are read before the food rows are moved to the F bill. After the
                 // move they would no longer match the query on Bill_No, but this query filters on
                 // reg_No, so the order is not what makes it work.
-                DataSet ds2 = GetDataset("Select sum(CGST) as cgst,sum(SGST) as sgst,sum(IGST) as Igst,sum(Cess) as cess,sum(Amount) as amount from FO_Bill_Trn where reg_No=@RegNo and Status<>'C' and TRN_Type  in(Select Code from FO_Transaction_Head_Mst  where Head='Food & Beverage')", "tbl", SqlPrm("@RegNo", dr1["Reg_No"]));
+                DataSet ds2 = GetDataset("Select sum(CGST) as cgst,sum(SGST) as sgst,sum(IGST) as Igst,sum(Cess) as cess,sum(Amount-Amount*Disc/100) as amount from FO_Bill_Trn where reg_No=@RegNo and Status<>'C' and TRN_Type  in(Select Code from FO_Transaction_Head_Mst  where Head='Food & Beverage')", "tbl", SqlPrm("@RegNo", dr1["Reg_No"]));
                 // This line moves the food rows off the main bill. It has to run before
                 // BillRepost(BillNo), so that the repost leaves the food rows out of the main
                 // bill's taxes.
@@ -623,7 +624,7 @@ namespace FrontOffice
             {
                 brepostdt = Convert.ToDateTime(dr1["DT"]);
                 double cgst = 0, sgst = 0, igst = 0, cess = 0; double amt = 0;
-                DataSet ds1 = GetDataset("Select sum(CGST) as cgst,sum(SGST) as sgst,sum(IGST) as Igst,sum(Cess) as cess,sum(Amount) as amount from FO_Bill_Trn where Status<>'C' and reg_No=@RegNo", "tbl", SqlPrm("@RegNo", dr1["Reg_No"]));
+                DataSet ds1 = GetDataset("Select sum(CGST) as cgst,sum(SGST) as sgst,sum(IGST) as Igst,sum(Cess) as cess,sum(Amount-Amount*Disc/100) as amount from FO_Bill_Trn where Status<>'C' and reg_No=@RegNo", "tbl", SqlPrm("@RegNo", dr1["Reg_No"]));
                 foreach (DataRow dr in ds1.Tables[0].Rows)
                 {
                     if (dr["cgst"].ToString() != "") cgst = Convert.ToDouble(dr["cgst"]);

@@ -1,0 +1,268 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using Xunit;
+
+namespace FrontOffice.Tests
+{
+    /// <summary>Company Receipt (J24), Bill Split/Merge (J23), Payment Mode Master (J46) and Geography (J47).</summary>
+    public class ReceiptsAndMastersTests
+    {
+        static void Exec(string sql)
+        {
+            foreach (string s in sql.Split(';')) Desk.Exec(s);
+        }
+
+        static string Row(string sql) => string.Join("|", Desk.Query(sql).Rows[0].ItemArray);
+
+        static string[] Items(ComboBox cbo) => cbo.Items.Cast<object>().Select(cbo.GetItemText).ToArray();
+
+        static void Set(Form f, string field, string text)
+        {
+            var c = Desk.Get<Control>(f, field);
+            // Under Mono a combo whose text was blanked keeps its index, so the pick starts from none.
+            if (c is ComboBox cbo && cbo.FindStringExact(text) >= 0) { cbo.SelectedIndex = -1; cbo.SelectedIndex = cbo.FindStringExact(text); }
+            else c.Text = text;
+        }
+
+        // As CheckoutTests: room 101, GST 12 on the discounted amount, heads Room Rent (Lodging) and Restaurant
+        // (Food & Beverage), modes Cash and Bill to company "Acme Travels" (company 1); a guest of that company
+        // checked in (Checkin as frmcheckin calls it, 500 cash advance), room rent 1000 less 10% and restaurant
+        // 500 posted (FOTRANSACTIONDETAIL as the posting form calls it).
+        static string GuestInHouse()
+        {
+            Exec("insert into FO_Room_Type_Mst(Room_Type,Status,TotalRooms) values('Deluxe','A',10);" +
+                 "insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1);" +
+                 "insert into POS_TAXCODE(TaxName,TaxType,Status,PrnOrd,Is_Manual) values('CGST',0,'A',1,0),('SGST',1,'A',2,0);" +
+                 "insert into POS_TAXSTRU(TaxStruName,Status,Modules) values('GST 12','A','F');" +
+                 "insert into POS_TAXSTRUTRN(TaxStruID,TaxSrNo,TaxCodeID,Factor,TaxOn,TaxNo,Base) values(1,1,1,6,'Disc',0,0),(1,2,2,6,'Disc',0,0);" +
+                 "insert into FO_Transaction_Head_Mst(Code,Name,Head,HSN,ORD,Status,Current_No) values('LD','Room Rent','Lodging','996311',1,'A','LD0001'),('FB','Restaurant','Food & Beverage','996331',2,'A','FB0001');" +
+                 "insert into POS_SETTLEMENT_MST(Sett_Desc,Sett_Typ,Status) values('Cash','C','A'),('Company','B','A');" +
+                 "insert into FO_Company_Master(Name,Status) values('Acme Travels','A')");
+            string regno = null;
+            Desk.Run(() =>
+            {
+                var rooms = global.dtadrrom();
+                rooms.Rows.Add("101", "EP", "2", "0", 1000.0, "1");
+                var cmd = new SqlCommand("Checkin", global.conn) { CommandType = CommandType.StoredProcedure };
+                foreach (string p in "regno refno remark fddisc visitpurpose ratetype resno idtype idno addline1 addline2 gstno phone email dob dom age cnationality arrivedfrom preceedingto stayduration passportno pissueplace pissuedate pexpirydate visatype visaregno visaissueplace visaissdate visaexpdate oldguestid".Split(' '))
+                    cmd.Parameters.AddWithValue("@" + p, "");
+                foreach (string p in "agent city state country nationality folio".Split(' '))
+                    cmd.Parameters.AddWithValue("@" + p, 0);
+                cmd.Parameters.AddWithValue("@compid", 1);
+                cmd.Parameters.AddWithValue("@checkintype", "D");
+                cmd.Parameters.Add("@arrdate", SqlDbType.DateTime).Value = global.AppDate;
+                cmd.Parameters.Add("@arrtime", SqlDbType.DateTime).Value = global.AppDate.AddHours(12);
+                cmd.Parameters.Add("@expdepdate", SqlDbType.DateTime).Value = global.AppDate.AddDays(1);
+                cmd.Parameters.Add("@expdeptime", SqlDbType.DateTime).Value = global.AppDate.AddDays(1).AddHours(12);
+                cmd.Parameters.Add("@advamt", SqlDbType.Float).Value = 500;
+                cmd.Parameters.AddWithValue("@advsett", "1");
+                cmd.Parameters.AddWithValue("@advremark", "Checkin Advance");
+                cmd.Parameters.AddWithValue("@edit", "n");
+                cmd.Parameters.AddWithValue("@uid", global.objmain.GetUID());
+                cmd.Parameters.Add("@dt", SqlDbType.DateTime).Value = global.AppDate;
+                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
+                cmd.Parameters.AddWithValue("@tmproom", rooms);
+                cmd.Parameters.AddWithValue("@tmppaxpaxinfo", global.dtadpax());
+                cmd.Parameters.AddWithValue("@guesttitle", "Mr.");
+                cmd.Parameters.AddWithValue("@guestName", "Arun Kumar");
+                cmd.Parameters.AddWithValue("@sex", "M");
+                cmd.Parameters.AddWithValue("@existing", "n");
+                regno = cmd.ExecuteScalar().ToString();
+            });
+            Post(regno, "LD", 1000, 10);
+            Post(regno, "FB", 500, 0);
+            return regno;
+        }
+
+        static void Post(string regno, string head, double rate, double disc)
+        {
+            Desk.Run(() =>
+            {
+                var items = global.Item();
+                var r = items.NewRow();
+                r["ITEM_CODE"] = head; r["ITEM_DESC"] = head; r["ITEM_QTY"] = 1; r["ITEM_RATE"] = rate; r["ACT_RATE"] = rate;
+                r["DISC"] = disc; r["SN"] = 1; r["TAXID"] = 1; r["TAX_STRU"] = "1";
+                items.Rows.Add(r);
+                var cmd = new SqlCommand("FOTRANSACTIONDETAIL", global.conn) { CommandType = CommandType.StoredProcedure };
+                cmd.Parameters.Add("@Remark", SqlDbType.NVarChar).Value = "";
+                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
+                cmd.Parameters.Add("@dt", SqlDbType.Date).Value = global.AppDate.ToString("yyyy/MM/dd");
+                cmd.Parameters.Add("@ROOM", SqlDbType.NVarChar).Value = "101";
+                cmd.Parameters.Add("@regno", SqlDbType.NVarChar).Value = regno;
+                cmd.Parameters.Add("@uid", SqlDbType.NVarChar).Value = global.objmain.GetUID();
+                cmd.Parameters.Add("@TransactionHead", SqlDbType.NVarChar).Value = head;
+                cmd.Parameters.AddWithValue("@tmpitem", items);
+                cmd.ExecuteNonQuery();
+            });
+        }
+
+        // Transaction > Check Out of room 101, settled in the given mode for the balance the form proposes.
+        static void CheckOut(frmmdifo mdi, string mode)
+        {
+            Desk.When<frmprintBill>(f => f.Close());
+            Desk.Run(() =>
+            {
+                Desk.Click(mdi, "mnucheckout");
+                var f = mdi.MdiChildren.OfType<frmcheckout>().Single();
+                Set(f, "cboroomNo", "101");
+                Set(f, "cbosettlement", mode);
+                Desk.Click(f, "btnok");
+                if (!f.IsDisposed) f.Close();
+            });
+        }
+
+        // Transaction > Check In, for the lists it offers.
+        static frmcheckin OpenCheckin(frmmdifo mdi)
+        {
+            frmcheckin f = null;
+            Desk.Run(() =>
+            {
+                Desk.Click(mdi, "mnuCheckin");
+                f = mdi.MdiChildren.OfType<frmcheckin>().Last();
+            });
+            return f;
+        }
+
+        [Fact]
+        public void J24_Company_receipt_is_taken_against_a_bill_to_company_checkout_and_printed()
+        {
+            Desk.FreshDatabase();
+            var mdi = Desk.OpenDesk();
+            GuestInHouse();
+            CheckOut(mdi, "Company");
+            Assert.Equal("1|1|0|1068|B|BL00001", Row("select Ref_No,COMPID,RecAmount,PayAmount,Flag,Bill_No from FO_Company_Ledger"));
+
+            string[] modes = null;
+            string name = null, balance = null, blank = null, nextNo = null;
+            ReportDocument shown = null;
+            Desk.When<Main.frmreportViewer>(v => { shown = (ReportDocument)v.crystalReportViewer1.ReportSource; v.Close(); });
+            Desk.When<frmGuestReceipt>(f =>
+            {
+                modes = Items(Desk.Get<ComboBox>(f, "cbopaymentMode"));
+                Set(f, "txtGuestPhone", "1");
+                name = Desk.Get<TextBox>(f, "txtGuestName").Text;
+                balance = Desk.Get<TextBox>(f, "txtGuestBalance").Text;
+                Set(f, "txtrecamount", "1068");
+                Desk.Click(f, "btnOK");
+                blank = Desk.Messages.LastOrDefault();
+                Set(f, "cbopaymentMode", "Cash");
+                Set(f, "txtPaymentRemark", "NEFT");
+                Desk.Click(f, "btnOK");
+                nextNo = Desk.Get<TextBox>(f, "txtrecno").Text;
+                Set(f, "txtrecno", "2");
+                Desk.Click(f, "btnprint");
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "toolcompanyReceipt"));
+
+            Assert.Equal(new[] { "Cash" }, modes);
+            Assert.Equal("Acme Travels|-1068", name + "|" + balance);
+            Assert.Equal("Payment Mode: Payment Mode Can't be Blank", blank);
+            Assert.Equal("2|1|1068|0|1|NEFT|S", Row("select Ref_No,COMPID,RecAmount,PayAmount,SETTID,Remark,Flag from FO_Company_Ledger where Ref_No=2"));
+            Assert.Equal("0", Row("select sum(RecAmount-PayAmount) from FO_Company_Ledger where COMPID=1"));
+            Assert.Equal("3", nextNo);
+            Assert.NotNull(shown);
+            var line = shown.DataTables.Single().Rows[0];
+            Assert.Equal("2|Acme Travels|Cash|1068", line["refno"] + "|" + line["compname"] + "|" + line["paymode"] + "|" + line["amount"]);
+        }
+
+        [Fact]
+        public void J23_Split_moves_the_food_charges_to_the_F_bill_and_merge_brings_them_back()
+        {
+            Desk.FreshDatabase();
+            var mdi = Desk.OpenDesk();
+            GuestInHouse();
+            CheckOut(mdi, "Cash");
+            string whole = Row("select Amount,Total,CGST,SGST from FO_Bill_Mst where Bill_No='BL00001'");
+            Assert.Equal("1568|1568|84|84", whole);
+
+            string[] bills = null;
+            string split = null, merged = null;
+            Desk.When<frmSplitMerge>(f =>
+            {
+                var cbo = Desk.Get<ComboBox>(f, "cboBillNo");
+                bills = Items(cbo);
+                Desk.Click(f, "btnmerge");
+                Set(f, "cboBillNo", "BL00001");
+                Desk.Click(f, "btnsplit");
+                split = string.Join(";", Desk.Get<DataGridView>(f, "grdbill").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells[0].FormattedValue + "|" + r.Cells[4].FormattedValue));
+                Desk.Click(f, "btnmerge");
+                merged = string.Join(";", Desk.Get<DataGridView>(f, "grdbill").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells[0].FormattedValue + "|" + r.Cells[4].FormattedValue));
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "toolSplitMerge"));
+
+            Assert.Equal(new[] { "BL00001" }, bills);
+            // Room rent 1000 less 10% = 900 + 6% + 6% = 1008; restaurant 500 + 30 + 30 = 560.
+            Assert.Equal("BL00001|1008;FBL00001|560", split);
+            Assert.Equal("BL00001|1568", merged);
+            Assert.Equal(whole, Row("select Amount,Total,CGST,SGST from FO_Bill_Mst where Bill_No='BL00001'"));
+            Assert.Equal("0", Row("select count(*) from FO_Bill_Mst where Bill_No='FBL00001'"));
+            Assert.Equal(new[] { "Bill No: Select Bill No", "Split: Bill Split Successfully. Bill No. BL00001,FBL00001", "Merge: Bill Merged Successfully. Bill No. BL00001" },
+                Desk.Messages.Skip(Desk.Messages.Count - 3).ToArray());
+        }
+
+        [Fact]
+        public void J46_Payment_mode_added_in_the_master_is_offered_at_check_in()
+        {
+            Desk.FreshDatabase();
+            var mdi = Desk.OpenDesk();
+            Desk.When<Main.frmsettlementmaster>(f =>
+            {
+                Desk.Click(f, "cmdok");
+                Set(f, "txtsettdescription", "UPI");
+                Set(f, "cbosetttype", "DEBIT CARD");
+                Set(f, "cbostatus", "Active");
+                Desk.Click(f, "cmdok");
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "settlementDaybookMasterToolStripMenuItem"));
+
+            Assert.Equal("UPI|D|A", Row("select Sett_Desc,Sett_Typ,Status from POS_Settlement_Mst"));
+            Assert.Contains("Settlement Description: Settlement Description Can't be Blank", Desk.Messages);
+            Assert.Contains("UPI", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cboSettlement")));
+        }
+
+        // Picks a tab and moves into its first box, so the tab's Enter handler loads its lists.
+        static void Open(Form f, string page, string box)
+        {
+            Desk.Get<TabControl>(f, "tabControl1").SelectedTab = Desk.Get<TabPage>(f, page);
+            Desk.Pump();
+            Desk.Get<Control>(f, box).Focus();
+            Desk.Pump();
+        }
+
+        [Fact]
+        public void J47_City_added_in_geography_is_offered_at_check_in()
+        {
+            Desk.FreshDatabase();
+            var mdi = Desk.OpenDesk();
+            Desk.When<Main.frmcitycountrymst>(f =>
+            {
+                Open(f, "tabPage6", "txtCountryName");
+                Desk.Click(f, "btnokCountry");
+                Set(f, "txtCountryName", "India"); Set(f, "cboStatusCountry", "Active");
+                Desk.Click(f, "btnokCountry");
+                Open(f, "tabPage5", "cboState");
+                Set(f, "cboState", "Maharashtra"); Set(f, "cboCountry", "India"); Set(f, "cboStatusState", "Active");
+                Desk.Click(f, "btnokState");
+                Open(f, "tabPage1", "cboCity");
+                Set(f, "cboCity", "Pune"); Set(f, "cboStateCity", "Maharashtra"); Set(f, "cboStatusCity", "Active");
+                Desk.Click(f, "btnok");
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "geographyMasterToolStripMenuItem"));
+
+            Assert.Contains("Country: Country Can't be Blank", Desk.Messages);
+            Assert.Equal("T|Pune|A", Row("select Flag,City,Status from POS_Geography where Flag='T'"));
+            Assert.Equal(Row("select ID from POS_Geography where Flag='S' and State='Maharashtra'"), Row("select State from POS_Geography where Flag='T'"));
+            Assert.Contains("Pune", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cbocity")));
+        }
+    }
+}
