@@ -321,18 +321,16 @@ namespace Main
                         // Download WebP image bytes from the AI Horde image URL
                         byte[] webpBytes = await client.GetByteArrayAsync(imageUrl);
 
-                        // Convert WebP to PNG using ImageMagick
-                        using (var ms = new MemoryStream(webpBytes))
-                        using (var image = new ImageMagick.MagickImage(ms))
+                        // Convert WebP to PNG with dwebp (Debian webp) in its own process: Magick.NET
+                        // aborts the process under Mono once System.Drawing is loaded.
                         {
-                            // Set format to PNG
-                            image.Format = ImageMagick.MagickFormat.Png;
-
                             // Save as PNG file
                             string filePath = Path.Combine(Application.StartupPath, "Images", dr["ID"].ToString()+".png");
                             // Files are named after the item's ID, so a later run overwrites each
                             // item's earlier picture.
-                            image.Write(filePath);
+                            File.WriteAllBytes(filePath + ".webp", webpBytes);
+                            System.Diagnostics.Process.Start("dwebp", "-quiet \"" + filePath + ".webp\" -o \"" + filePath + "\"").WaitForExit();
+                            File.Delete(filePath + ".webp");
                         }
 
                         imageUrl = null;

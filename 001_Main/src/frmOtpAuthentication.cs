@@ -3,10 +3,15 @@ using System.Windows.Forms;
 
 namespace Main
 {
-    public partial class frmOtpAuthentication : Form
+    /// <summary>
+    /// WhatsApp setup opened from the POS side of frmConfig. The only WhatsApp senders in the tree read
+    /// FO_Config, so it keeps the same settings as frmOtpAuthenticationFO.
+    /// </summary>
+    public partial class frmOtpAuthentication : frmOtpAuthenticationFO
     {
         public frmOtpAuthentication()
         {
+            InitializeComponent();
         }
     }
 }

@@ -580,8 +580,7 @@ namespace FrontOffice
                 }
                  hotelmob = rowitm["FO_Mobile"].ToString();
             }
-            // The upload reads doc/fobill.pdf from the startup folder. This method does not write
-            // that file itself.
+            // The upload reads DOC/fobill.PDF, the file the billprint call above wrote.
             if (blnOpOtp)
             {
                 if (this.bolwhatsapp)
@@ -592,13 +591,13 @@ namespace FrontOffice
                     {
                         string authtoken = "YOUR_ACCESS_TOKEN_CLIENT6";
                         string mobileId = "YOUR_PHONE_NUMBER_ID_CLIENT6";
-                        uploadmedia(authtoken, mobileId, Application.StartupPath + "/doc/fobill.pdf");
+                        uploadmedia(authtoken, mobileId, Application.StartupPath + "/DOC/fobill.PDF");
 
                     }
                     else {
                         string authtoken = "YOUR_ACCESS_TOKEN_DEFAULT";
                         string mobileId = "YOUR_PHONE_NUMBER_ID_DEFAULT";
-                        uploadmedia(authtoken, mobileId, Application.StartupPath + "/doc/fobill.pdf");
+                        uploadmedia(authtoken, mobileId, Application.StartupPath + "/DOC/fobill.PDF");
                     }
                 }
             }
