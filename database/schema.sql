@@ -116,7 +116,7 @@ CREATE TABLE POS_CONFIG (Sys_Date DATETIME(3), PayrollDate DATETIME(3), Server_P
   Deactivate_Batch TINYINT(1), ACT_SHIFT TINYINT(1), Shift_On VARCHAR(10), No_Shift INT,
   Loyality_Active TINYINT(1), Smtp_Server VARCHAR(100), Email VARCHAR(100), Port INT, Password VARCHAR(100),
   ACT_Email TINYINT(1), ACT_EmailDayEnd TINYINT(1), ACT_EmailGuest TINYINT(1),
-  ACT_EmailManagement TINYINT(1), Email_Subject VARCHAR(200), FO_Link TINYINT(1),
+  ACT_EmailManagement TINYINT(1), Email_Subject VARCHAR(200), SMS_URL VARCHAR(500), FO_Link TINYINT(1),
   FO_Tax TINYINT(1), FO_Consolidated TINYINT(1), Property_ID INT, Tally_Link TINYINT(1),
   InvTally_Link TINYINT(1), QRA TINYINT(1), Merchant_Name VARCHAR(100), UPI_ID VARCHAR(100),
   Act_Agg TINYINT(1), Act_Z TINYINT(1), Act_S TINYINT(1), A_Open VARCHAR(20),
