@@ -555,13 +555,13 @@ namespace Main
                 }
                 string ss = "";
                 string s = "";
-                // Round_By is stored as one letter: "Top" becomes "H", "Bottom" becomes "L", and
+                // Round_By is stored as one letter: "High" becomes "H", "Low" becomes "L", and
                 // any other text becomes "B". With no choice, '' is stored.
                 if (cboRoundBy.Text != "")
                 {
-                    if (cboRoundBy.Text == "Top")
+                    if (cboRoundBy.Text == "High")
                         s = "H";
-                    else if (cboRoundBy.Text == "Bottom")
+                    else if (cboRoundBy.Text == "Low")
                         s = "L";
                     else
                         s = "B";

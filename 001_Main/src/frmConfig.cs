@@ -540,9 +540,10 @@ namespace Main
 
 
                     // This runs without the empty check above. A null Def_Store gives an empty
-                    // string, which selects no item and leaves the text blank.
+                    // string, which selects no item and leaves the text blank (Mono's GetItemText
+                    // throws on a null item, so that case is blanked here).
                     cbodefStore.SelectedValue = dr["Def_Store"].ToString();
-                    cbodefStore.Text = cbodefStore.GetItemText(cbodefStore.SelectedItem);
+                    cbodefStore.Text = cbodefStore.SelectedItem == null ? "" : cbodefStore.GetItemText(cbodefStore.SelectedItem);
 
                     if (dr["Loyality_Active"].ToString() != "") chkactivateloyality.Checked = Convert.ToBoolean(dr["Loyality_Active"]);
                     if (dr["STW_MAN"].ToString() != "") chkstewardMandatory.Checked = Convert.ToBoolean(dr["STW_MAN"]);
@@ -643,6 +644,11 @@ namespace Main
                     tabControl1.TabPages.RemoveAt(2);
                     tabControl1.TabPages.RemoveAt(1);
                 }
+
+                // Under Mono the page that moves into the selected place after RemoveAt stays
+                // hidden, so the first tab would open blank; selecting away and back shows it.
+                tabControl1.SelectedIndex = 1;
+                tabControl1.SelectedIndex = 0;
 
                 // Colours are applied after the tab pages are removed. Pages that were removed
                 // still get coloured because ColorButton reaches them through their fields.

@@ -1,12 +1,40 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Main
 {
+    /// <summary>
+    /// Further POS_Config settings that no other screen writes: Deactivate_Batch, read at start-up
+    /// into objmain.DeactivateBatch.
+    /// </summary>
     public partial class frmNextSetting : Form
     {
         public frmNextSetting()
         {
+            InitializeComponent();
+        }
+
+        private void frmNextSetting_Load(object sender, EventArgs e)
+        {
+            DataSet ds = globalclass.GetDataset("select Deactivate_Batch from POS_Config", "tbl");
+            foreach (DataRow dr in ds.Tables[0].Rows)
+            {
+                if (dr["Deactivate_Batch"].ToString() != "")
+                    chkdeactivatebatch.Checked = Convert.ToBoolean(dr["Deactivate_Batch"]);
+            }
+        }
+
+        private void btnok_Click(object sender, EventArgs e)
+        {
+            globalclass.ExecuteNon("Update POS_Config set Deactivate_Batch='" + chkdeactivatebatch.Checked.ToString() + "'");
+            objmain.DeactivateBatch = chkdeactivatebatch.Checked;
+            Close();
+        }
+
+        private void btnclose_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }

@@ -245,10 +245,11 @@ namespace FrontOffice
                             if (grd.Rows[r].Cells[0].FormattedValue.ToString() != "")
                             {
                                 string opcode = findopCodeSales(grd.Rows[r].Cells[0].FormattedValue.ToString());
-                                // An unticked or DBNull cell formats as false, so every user and
+                                // An unticked or DBNull cell counts as false (Mono formats a
+                                // DBNull cell as DBNull, so the value is read), so every user and
                                 // operation pair gets a row holding 'True' or 'False'. With 3
                                 // users that is 3 × 13 = 39 inserts.
-                                global.ExecuteNonQuery("insert into POS_USER_RIGHT(propertyid,UserID,OP,AD,Flag,Module) values(" + global.objmain.getPropertyID() + ",'" + grd.Columns[c].HeaderText.Replace("'", "''") + "','" + opcode + "','" + Convert.ToBoolean(grd.Rows[r].Cells[c].FormattedValue).ToString() + "','O','" + global.objmain.Get_OperationType() + "')");
+                                global.ExecuteNonQuery("insert into POS_USER_RIGHT(propertyid,UserID,OP,AD,Flag,Module) values(" + global.objmain.getPropertyID() + ",'" + grd.Columns[c].HeaderText.Replace("'", "''") + "','" + opcode + "','" + (grd.Rows[r].Cells[c].Value as bool? ?? false).ToString() + "','O','" + global.objmain.Get_OperationType() + "')");
                             }
                         }
                     }
