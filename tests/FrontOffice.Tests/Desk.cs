@@ -103,6 +103,9 @@ namespace FrontOffice.Tests
                 global.conn.Close();
                 if (!global.objmain.Alreadyconnect(dir.TrimEnd('/'), 1, "FO", "admin")) throw new Exception("connect failed");
                 global.ConnectionOpen();
+                // The application date the desk reads at its start, so that set-up made before the desk opens
+                // carries it too (an earlier test may have moved it).
+                global.AppDate = Convert.ToDateTime(Main.globalclass.GetDataset("select App_Date from FO_Config", "tbl").Tables[0].Rows[0][0]);
             });
             Messages.Clear();
         }
