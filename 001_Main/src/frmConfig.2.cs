@@ -870,7 +870,7 @@ namespace Main
 
                     if (dr["pur_taxstru"].ToString() != "")
                     {
-                        cbopurtaxstru.SelectedValue = dr["pur_taxstru"].ToString();
+                        cbopurtaxstru.SelectedValue = Convert.ToInt32(dr["pur_taxstru"]);
                         cbopurtaxstru.Text = cbopurtaxstru.GetItemText(cbopurtaxstru.SelectedItem);
                     }
 

@@ -86,7 +86,7 @@ namespace Main
                 {
                     // Selecting by value and then copying the display text keeps the visible text
                     // in line with the item picked by ID.
-                    cbotaxstructurePax.SelectedValue = sdr4["Pax_Taxstru"].ToString();
+                    cbotaxstructurePax.SelectedValue = Convert.ToInt32(sdr4["Pax_Taxstru"]);
                     cbotaxstructurePax.Text = cbotaxstructurePax.GetItemText(cbotaxstructurePax.SelectedItem);
 
                 }
@@ -357,8 +357,8 @@ namespace Main
                         chkhousekeeping.Checked = Convert.ToBoolean(sdr["House_Keeping"]);
                     if (sdr["Def_Folio"].ToString() != "")
                     {
-                        cboFolio.SelectedValue = sdr["Def_Folio"].ToString();
-                        cboFolio.Text = cboFolio.GetItemText(cboFolio.SelectedItem);
+                        cboFolio.SelectedValue = Convert.ToInt32(sdr["Def_Folio"]);
+                        cboFolio.Text = cboFolio.SelectedItem == null ? "" : cboFolio.GetItemText(cboFolio.SelectedItem);
                     }
                     if (sdr["Tax_Template"].ToString() != "")
                     {
@@ -395,17 +395,17 @@ namespace Main
                     }
                     if (sdr["Nationality"].ToString() != "")
                     {
-                        cbofonationality.SelectedValue = sdr["Nationality"].ToString();
+                        cbofonationality.SelectedValue = Convert.ToInt32(sdr["Nationality"]);
                         cbofonationality.Text = cbofonationality.GetItemText(cbofonationality.SelectedItem);
                     }
                     if (sdr["Country"].ToString() != "")
                     {
-                        cbofocountry.SelectedValue = sdr["Country"].ToString();
+                        cbofocountry.SelectedValue = Convert.ToInt32(sdr["Country"]);
                         cbofocountry.Text = cbofocountry.GetItemText(cbofocountry.SelectedItem);
                     }
                     if (sdr["State"].ToString() != "")
                     {
-                        cbofostate.SelectedValue = sdr["state"].ToString();
+                        cbofostate.SelectedValue = Convert.ToInt32(sdr["state"]);
                         cbofostate.Text = cbofostate.GetItemText(cbofostate.SelectedItem);
                     }
                     if (sdr["App_Date"].ToString() != "")

@@ -526,7 +526,7 @@ namespace Main
                     // value, nothing is selected, and GetItemText returns an empty string, which
                     // blanks the text.
                     if (dr["Def_Store"].ToString() != "") { cbodefStore.SelectedValue = dr["def_Store"].ToString(); cbodefStore.Text = cbodefStore.GetItemText(cbodefStore.SelectedItem); }
-                    if (dr["pur_taxstru"].ToString() != "") { cbopurtaxstru.SelectedValue = dr["pur_taxstru"].ToString(); cbopurtaxstru.Text = cbopurtaxstru.GetItemText(cbopurtaxstru.SelectedItem); }
+                    if (dr["pur_taxstru"].ToString() != "") { cbopurtaxstru.SelectedValue = Convert.ToInt32(dr["pur_taxstru"]); cbopurtaxstru.Text = cbopurtaxstru.GetItemText(cbopurtaxstru.SelectedItem); }
                     if (dr["LOC_LOCKED"].ToString() != "") chkLocLocked.Checked = Convert.ToBoolean(dr["LOC_Locked"]);
                     if (dr["POSTPHY_CON"].ToString() != "") chkPostPhysical.Checked = Convert.ToBoolean(dr["POSTPHY_CON"]);
                     // Only "C" means cost price. Every other value, null included, shows "Last

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace Main
@@ -27,7 +28,9 @@ namespace Main
 
         private void btnok_Click(object sender, EventArgs e)
         {
-            globalclass.ExecuteNon("Update POS_Config set Deactivate_Batch='" + chkdeactivatebatch.Checked.ToString() + "'");
+            SqlCommand cmd = new SqlCommand("Update POS_Config set Deactivate_Batch=@Deactivate_Batch", globalclass.conn);
+            cmd.Parameters.AddWithValue("@Deactivate_Batch", chkdeactivatebatch.Checked);
+            cmd.ExecuteNonQuery();
             objmain.DeactivateBatch = chkdeactivatebatch.Checked;
             Close();
         }

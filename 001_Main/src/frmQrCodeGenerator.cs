@@ -1,5 +1,6 @@
 using System;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using QRCoder;
 
@@ -38,8 +39,9 @@ namespace Main
                 MessageBox.Show("Generate the QR Code first", "QR Code");
                 return;
             }
-            picqr.Image.Save(Application.StartupPath + @"\QRCode.png", ImageFormat.Png);
-            MessageBox.Show("QR Code saved into " + Application.StartupPath + @"\QRCode.png", "QR Code");
+            string file = Path.Combine(Application.StartupPath, "QRCode.png");
+            picqr.Image.Save(file, ImageFormat.Png);
+            MessageBox.Show("QR Code saved into " + file, "QR Code");
         }
 
         private void btnclose_Click(object sender, EventArgs e)

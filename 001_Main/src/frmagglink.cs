@@ -143,24 +143,24 @@ namespace Main
                 txtopenmenu.Text = dr["A_Open"].ToString();                
                 if (dr["z_pos"].ToString() != "")
                 {
-                    cbozomatopos.SelectedValue = dr["Z_POS"].ToString();
+                    cbozomatopos.SelectedValue = Convert.ToInt32(dr["Z_POS"]);
                     // Text is set from the selected item so the box shows the description that
                     // matches the stored ID.
                     cbozomatopos.Text = cbozomatopos.GetItemText(cbozomatopos.SelectedItem);
                 }
                 if (dr["S_pos"].ToString() != "")
                 {
-                    cboswiggypos.SelectedValue = dr["S_POS"].ToString();
+                    cboswiggypos.SelectedValue = Convert.ToInt32(dr["S_POS"]);
                     cboswiggypos.Text = cboswiggypos.GetItemText(cboswiggypos.SelectedItem);
                 }
                 if (dr["Z_S"].ToString() != "")
                 {
-                    cbozomatosett.SelectedValue = dr["Z_S"].ToString();
+                    cbozomatosett.SelectedValue = Convert.ToInt32(dr["Z_S"]);
                     cbozomatosett.Text = cbozomatosett.GetItemText(cbozomatosett.SelectedItem);
                 }
                 if (dr["S_S"].ToString() != "")
                 {
-                    cboswiggysett.SelectedValue = dr["S_S"].ToString();
+                    cboswiggysett.SelectedValue = Convert.ToInt32(dr["S_S"]);
                     cboswiggysett.Text = cboswiggysett.GetItemText(cboswiggysett.SelectedItem);
                 }
                 txtzomatorestid.Text = dr["Z_RestID"].ToString();

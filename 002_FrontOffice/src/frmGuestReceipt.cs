@@ -337,7 +337,7 @@ namespace FrontOffice
                 this.txtGuestPhone.Text = dr["COMPID"].ToString();
                 this.txtrecamount.Text = Convert.ToDouble(dr["RecAmount"]).ToString("0.00");
                 this.txtPaymentRemark.Text = dr["Remark"].ToString();
-                this.cbopaymentMode.SelectedValue = dr["SETTID"].ToString();
+                this.cbopaymentMode.SelectedValue = Convert.ToInt32(dr["SETTID"]);
                 // Copies the chosen item's display text into Text, which is the value the payment
                 // mode check on save reads.
                 this.cbopaymentMode.Text = this.cbopaymentMode.GetItemText(this.cbopaymentMode.SelectedItem);

@@ -35,6 +35,7 @@ static class Rewriter
         "VARBINARY", "VARCHAR", "VARCHARACTER", "VIRTUAL", "WRITE", "XOR", "YEAR_MONTH", "ZEROFILL",
     };
 
+    static readonly Regex TimeOnly = new(@"^\s*\d{1,2}:\d{2}(:\d{2}(\.\d+)?)?\s*$");
     static readonly Regex SetOnOff = new(@"^\s*SET\s+([A-Z_]+(?:\s*,\s*[A-Z_]+)*)\s+(ON|OFF)\s*;?\s*$", RegexOptions.IgnoreCase);
 
     public static List<Stmt> Rewrite(string sql, IReadOnlyDictionary<string, object> parms, ColumnLookup lookup, HashSet<string> boolParams)
@@ -342,6 +343,9 @@ static class Rewriter
             var names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             var bools = _boolCandidates.Where(c => IsBoolText(c.value, out _)).ToList();
             foreach (var c in bools) names.Add(ColName(c.col));
+            // SQL Server reads a time alone ('14:05', '12:00:00') into a datetime as that time on 1900-01-01.
+            var times = _boolCandidates.Where(c => c.value is StringLiteral l && TimeOnly.IsMatch(l.Value)).ToList();
+            foreach (var c in times) names.Add(ColName(c.col));
             var undecided = _adds.Where(b => IsString(b) == null).ToList();
             foreach (var b in undecided)
                 foreach (var c in new[] { b.FirstExpression, b.SecondExpression }.OfType<ColumnReferenceExpression>()) names.Add(ColName(c));
@@ -364,6 +368,10 @@ static class Rewriter
                 if (value is StringLiteral) _r.Edit(value, () => on ? "1" : "0");
                 else boolParams?.Add(((VariableReference)value).Name);
             }
+
+            foreach (var (table, col, value) in times)
+                if (ColumnRows(col, table).Any(r => r[2] is "datetime" or "timestamp"))
+                    _r.Edit(value, () => "'1900-01-01 " + ((StringLiteral)value).Value.Trim() + "'");
         }
     }
 }

@@ -17,12 +17,13 @@ namespace FrontOffice.Tests
         static string Scalar(string sql) => Desk.Query(sql).Rows[0][0].ToString();
 
         // Opens Configuration Setting from frmmdifo's menu, shows the button's tab, presses the button
-        // and runs act on the screen it opens.
+        // and runs act on the screen it opens, then closes it.
         static void FromConfig<T>(string module, string button, Action<T> act) where T : Form
         {
             var mdi = Desk.OpenDesk();
-            if (module != null) Desk.Run(() => Main.objmain.SubModule = module);
-            OnConfig(c =>
+            Exception failure = null;
+            Desk.When<T>(f => { try { act(f); } catch (Exception ex) { failure = ex; } f.Close(); });
+            Desk.When<Main.frmConfig>(c =>
             {
                 Control page = Desk.Get<Button>(c, button);
                 while (!(page is TabPage)) page = page.Parent;
@@ -37,25 +38,16 @@ namespace FrontOffice.Tests
                 Desk.Click(c, button);
                 c.Close();
             });
-            Desk.Run(() => Desk.Click(mdi, "mnuconfigsetting"));
-        }
-
-        // Acts on frmConfig once no message box from its Load is over it (the box disables the form).
-        static void OnConfig(Action<Main.frmConfig> act)
-        {
-            Desk.When<Main.frmConfig>(c =>
-            {
-                if (c.Enabled) { act(c); return; }
-                var t = new Timer { Interval = 300 };
-                t.Tick += (s, e) => { t.Dispose(); OnConfig(act); };
-                t.Start();
-            });
+            if (module != null) Main.objmain.SubModule = module;
+            try { Desk.Run(() => Desk.Click(mdi, "mnuconfigsetting")); }
+            finally { Main.objmain.SubModule = "F"; Desk.Run(() => mdi.Close()); }
+            if (failure != null) throw new Exception(failure.Message, failure);
         }
 
         static void Invoke(object form, string method, params object[] args) =>
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
-        [Fact(Skip = "hangs under Mono after frmConfig's Load completes; not yet found why")]
+        [Fact]
         public void J105_EmailSetting_saves_the_smtp_account()
         {
             Desk.FreshDatabase();
@@ -79,7 +71,7 @@ namespace FrontOffice.Tests
             Assert.Equal("smtp.hotel.test|587|desk@hotel.test|secret|True", string.Join("|", r0[0].ItemArray));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J106_UPIconfig_saves_merchant_and_upi_id()
         {
             Desk.FreshDatabase();
@@ -92,7 +84,7 @@ namespace FrontOffice.Tests
             Assert.Equal("Hotel Sea View|seaview@upi", Scalar("select concat(Merchant_Name,'|',UPI_ID) from POS_Config"));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J107_KOTBILLMaster_saves_outlet_series_with_its_bill_header()
         {
             Desk.FreshDatabase();
@@ -112,7 +104,7 @@ namespace FrontOffice.Tests
             Assert.Equal("KOT0001|BL0001|SEA VIEW RESTAURANT", string.Join("|", r[0].ItemArray));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J108_timeslot_adds_a_slot()
         {
             Desk.FreshDatabase();
@@ -128,7 +120,7 @@ namespace FrontOffice.Tests
             Assert.Equal("Lunch 12:00 15:00", Scalar("select concat(S_Name,' ',date_format(From_Time,'%H:%i'),' ',date_format(To_Time,'%H:%i')) from POS_Time_Slot"));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J109_tabledisplaydetail_saves_the_ticked_details()
         {
             Desk.FreshDatabase();
@@ -141,7 +133,7 @@ namespace FrontOffice.Tests
             Assert.Equal("1|0|1", Scalar("select concat(Display_Steward,'|',Display_Time,'|',Display_Amount) from POS_Config"));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J110_mobilesetup_saves_devices_up_to_the_company_limit()
         {
             Desk.FreshDatabase();
@@ -152,6 +144,8 @@ namespace FrontOffice.Tests
                 foreach (string device in new[] { "TAB-1", "TAB-2" })
                 {
                     Desk.Get<ComboBox>(f, "cbodeviceid").Text = device;
+                    // Mono keeps the index when the form blanks the text after an add: pick afresh.
+                    Desk.Get<ComboBox>(f, "cboposid").SelectedIndex = -1;
                     Desk.Get<ComboBox>(f, "cboposid").SelectedIndex = 0;
                     Desk.Click(f, "button1");
                 }
@@ -163,7 +157,7 @@ namespace FrontOffice.Tests
             Assert.Equal("TAB-1", r[0][0]);
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J115_ExcelItemImportInv_imports_items_from_a_workbook()
         {
             Desk.FreshDatabase();
@@ -190,7 +184,36 @@ namespace FrontOffice.Tests
             Assert.Equal("Rice|Grocery|KG|55.5|1006", string.Join("|", r[0].ItemArray));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
+        public void J116_Manufacturer_import_opens_the_item_import_and_wants_a_file()
+        {
+            Desk.FreshDatabase();
+            string option = null;
+            FromConfig<Main.frmExcelItemImportInv>(null, "btnimportmanufacture", f => { option = f.openoption; Desk.Click(f, "btnSalesOk"); });
+            Assert.Equal("MNF", option);
+            Assert.Equal(new[] { "Invalid File: Select File, then try again" }, Desk.Messages);
+        }
+
+        [Fact]
+        public void J120_QrCodeGenerator_saves_the_code_of_the_text()
+        {
+            Desk.FreshDatabase();
+            string file = Path.Combine(Application.StartupPath, "QRCode.png");
+            File.Delete(file);
+            FromConfig<Main.frmQrCodeGenerator>("S", "btnqrgen", f =>
+            {
+                Desk.Click(f, "btngenerate");
+                Desk.Get<TextBox>(f, "txtqrtext").Text = "upi://pay?pa=seaview@upi";
+                Desk.Click(f, "btngenerate");
+                Desk.Click(f, "btnsave");
+            });
+            Assert.Equal(new[] { "QR Code: QR Text Can't be Blank", "QR Code: QR Code saved into " + file }, Desk.Messages);
+            using (var png = new System.Drawing.Bitmap(file))
+                Assert.Equal(new[] { 370, 370 }, new[] { png.Width, png.Height }); // 29 modules (version 3, level Q) and the quiet zone, 10 pixels each
+            File.Delete(file);
+        }
+
+        [Fact]
         public void J117_InvItemRepost_adds_missing_stock_rows()
         {
             Desk.FreshDatabase();
@@ -202,7 +225,7 @@ namespace FrontOffice.Tests
             Assert.Equal("I001 7,I002 0", Scalar("select group_concat(concat(Code,' ',Qoh) order by Code) from POS_INV_ITEM_QOH where S_Code='COMMON'"));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J118_LoyalitySetup_saves_the_loyalty_rule()
         {
             Desk.FreshDatabase();
@@ -216,7 +239,7 @@ namespace FrontOffice.Tests
             Assert.Equal("100|2|0.5", Scalar("select concat(Amount,'|',Points,'|',Point_Value) from POS_LOYALITY_SETUP"));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J119_PosConfiguration_adds_and_updates_outlets()
         {
             Desk.FreshDatabase();
@@ -232,7 +255,7 @@ namespace FrontOffice.Tests
             Assert.Equal("Bar|3|BAR", Scalar("select concat(POS_DESC,'|',POS_TYP,'|',pos_code) from POS_POS_MST"));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J121_feedback_adds_and_deletes_questions()
         {
             Desk.FreshDatabase();
@@ -248,7 +271,7 @@ namespace FrontOffice.Tests
             Assert.Equal("How was the service?", Scalar("select group_concat(Question) from POS_FEEDBACK_MST"));
         }
 
-        [Fact(Skip = "ConfigScreens: runs hang under Mono until frmConfig_Load stops throwing; see report")]
+        [Fact]
         public void J122_NextSetting_saves_deactivate_batch()
         {
             Desk.FreshDatabase();
@@ -257,7 +280,7 @@ namespace FrontOffice.Tests
                 Desk.Get<CheckBox>(f, "chkdeactivatebatch").Checked = true;
                 Desk.Click(f, "btnok");
             });
-            Assert.Equal("1", Scalar("select Deactivate_Batch from POS_Config"));
+            Assert.Equal("True", Scalar("select Deactivate_Batch from POS_Config"));
         }
     }
 }

@@ -83,7 +83,7 @@ namespace FrontOffice.Tests
             Desk.Run(() => mdi.Close());
         }
 
-        [Fact(Skip = "the dialog does not return after btnfook under the test desk (UI thread times out); cause not found yet")]
+        [Fact]
         public void J93_FrontOffice_tab_saves_bill_format_and_application_date()
         {
             Desk.FreshDatabase();
@@ -135,7 +135,7 @@ namespace FrontOffice.Tests
             Desk.Run(() => mdi.Close());
         }
 
-        [Fact(Skip = "the dialog does not return under the test desk (UI thread times out); cause not found yet")]
+        [Fact]
         public void J96_Payroll_tab_saves_calculation_heads_PF_ESI_and_reference_numbers()
         {
             Desk.FreshDatabase();
@@ -144,6 +144,8 @@ namespace FrontOffice.Tests
             Config(mdi, "tabPage5", f =>
             {
                 Set(f, "txtpfemp", "12"); Desk.Click(f, "btnpfok");
+                // The ESI rates are on the second page of the PF/ESI tabs.
+                Desk.Get<TabControl>(f, "tabControl2").SelectedTab = Desk.Get<TabPage>(f, "tabPage9");
                 Set(f, "txtesiemp", "0.75"); Desk.Click(f, "btnesiok");
                 Desk.Get<DataGridView>(f, "grdPayrollhead").Rows[0].Cells["GR"].Value = true;
                 Set(f, "txtAdvRefNo", "ADV001"); Desk.Click(f, "btnPayok");
@@ -160,7 +162,7 @@ namespace FrontOffice.Tests
             Desk.Run(() => mdi.Close());
         }
 
-        [Fact(Skip = "the dialog does not return under the test desk (UI thread times out); cause not found yet")]
+        [Fact]
         public void J97_Banquet_tab_saves_pax_tax_and_bill_number()
         {
             Desk.FreshDatabase();
@@ -265,7 +267,7 @@ namespace FrontOffice.Tests
             Desk.Run(() => mdi.Close());
         }
 
-        [Fact(Skip = "no POS_Printer row is written for the grid row the test fills; cause not found yet")]
+        [Fact]
         public void J104_PrinterSetup_maps_an_installed_printer_to_bill_printing()
         {
             Desk.FreshDatabase();
@@ -276,8 +278,8 @@ namespace FrontOffice.Tests
             {
                 var g = Desk.Get<DataGridView>(f, "dataGridView1");
                 offered = ((DataGridViewComboBoxColumn)g.Columns[1]).Items.Cast<string>().ToArray();
-                g.Rows[0].Cells[0].Value = "1";
-                g.Rows[0].Cells[1].Value = printer;
+                // As a user's pick in the new row commits it.
+                g.Rows.Add("1", printer);
                 Desk.Click(f, "btnok");
             });
             Config(mdi, "tabPage1", f => Desk.Click(f, "cmdPrinterSetup"));

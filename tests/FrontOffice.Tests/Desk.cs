@@ -150,6 +150,17 @@ namespace FrontOffice.Tests
             Run(() => new System.Data.SqlClient.SqlCommand(sql, Main.globalclass.conn).ExecuteNonQuery());
         }
 
+        /// <summary>Runs the UI thread's messages until done holds (a minute at most), for forms shown without
+        /// a dialog loop and for replies from other threads.</summary>
+        public static void WaitFor(Func<bool> done)
+        {
+            Run(() =>
+            {
+                var end = DateTime.Now.AddSeconds(60);
+                while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+            });
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 5; i++) Application.DoEvents();
@@ -164,7 +175,8 @@ namespace FrontOffice.Tests
 
         private static void Watch()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            // Message boxes first; a handler runs on a dialog only when no box or dialog above it disables it.
+            foreach (Form f in Application.OpenForms.Cast<Form>().OrderBy(x => x.GetType().Name != "MessageBoxForm").ToList())
             {
                 if (!f.Visible) continue;
                 seen.Add(f);
@@ -176,7 +188,7 @@ namespace FrontOffice.Tests
                     if (b != null) b.PerformClick(); else f.Close();
                     return;
                 }
-                int i = handlers.FindIndex(h => h.Key == f.GetType());
+                int i = f.Enabled || !f.Modal ? handlers.FindIndex(h => h.Key == f.GetType()) : -1;
                 if (i >= 0)
                 {
                     var h = handlers[i];

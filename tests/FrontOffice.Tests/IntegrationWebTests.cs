@@ -38,15 +38,6 @@ namespace FrontOffice.Tests
 
         // Runs the UI thread until the condition holds (handlers that await the network); the condition
         // must not call Desk.Run.
-        static void WaitFor(Func<bool> done)
-        {
-            Desk.Run(() =>
-            {
-                var end = DateTime.Now.AddSeconds(60);
-                while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-            });
-        }
-
         // WhatsApp setup as frmConfig opens it behind the password prompt.
         static void SetupWhatsApp(bool checkin, bool checkout, string dayEndNumbers)
         {
@@ -88,7 +79,7 @@ namespace FrontOffice.Tests
                 Desk.Get<CheckBox>(f, "chkZomato").Checked = true;
                 Desk.Click(f, "btnZomatoMenu");
             });
-            WaitFor(() => Desk.Messages.Count == 2);
+            Desk.WaitFor(() => Desk.Messages.Count == 2);
 
             Assert.Equal(new[] { "Menu: Swiggy Menu Pushed Successfully", "Menu: Zomato  Menu Pushed Successfully" }, Desk.Messages);
             string[] sent = Requests();
@@ -101,6 +92,30 @@ namespace FrontOffice.Tests
             Assert.Contains("Paneer Tikka", sent[1]);
             string copy = File.ReadAllText(Path.Combine(Application.StartupPath, "swiggyjson" + DateTime.Now.ToString("ddMMyyyy") + ".txt")).Trim();
             Assert.EndsWith(copy, sent[0]);
+        }
+
+        [Fact]
+        public void J128_Saved_aggregator_outlets_and_settlements_are_shown_again()
+        {
+            Desk.FreshDatabase();
+            Menu();
+            Desk.Exec("insert into POS_SETTLEMENT_MST(ID,Sett_Desc,Sett_Typ) values(2,'Zomato Pay','C')");
+            string[] shown = null;
+            Desk.Run(() =>
+            {
+                var f = new Main.frmagglink();
+                f.Show();
+                Desk.Get<TextBox>(f, "txtMerchantID").Text = "M-77";
+                foreach (string c in new[] { "cbozomatopos", "cboswiggypos", "cbozomatosett", "cboswiggysett" })
+                    Desk.Get<ComboBox>(f, c).SelectedIndex = 0;
+                Desk.Click(f, "brnsave");
+                f.Close();
+                f = new Main.frmagglink();
+                f.Show();
+                shown = new[] { "cbozomatopos", "cboswiggypos", "cbozomatosett", "cboswiggysett" }.Select(c => Desk.Get<ComboBox>(f, c).Text).ToArray();
+                f.Close();
+            });
+            Assert.Equal(new[] { "Restaurant", "Restaurant", "Zomato Pay", "Zomato Pay" }, shown);
         }
 
         [Fact]
@@ -261,7 +276,7 @@ namespace FrontOffice.Tests
                 Desk.Click(f, "btnok");
                 if (!f.IsDisposed) f.Close();
             });
-            WaitFor(() => Requests().Length == 2);
+            Desk.WaitFor(() => Requests().Length == 2);
 
             string[] sent = Requests();
             Assert.StartsWith("POST /v20.0/YOUR_PHONE_NUMBER_ID_DEFAULT/media", sent[0]);
@@ -318,7 +333,7 @@ namespace FrontOffice.Tests
                 Desk.Get<TextBox>(f, "txtItemHeight").Text = "40";
                 Desk.Click(f, "btngetItemImage");
             });
-            WaitFor(() => Desk.Messages.Contains("Done: Process Completed"));
+            Desk.WaitFor(() => Desk.Messages.Contains("Done: Process Completed"));
 
             Assert.Equal(new[] { "Done: Process Completed" }, Desk.Messages);
             string ask = Requests().First();

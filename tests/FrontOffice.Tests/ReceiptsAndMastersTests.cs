@@ -137,7 +137,7 @@ namespace FrontOffice.Tests
             Assert.Equal("1|1|0|1068|B|BL00001", Row("select Ref_No,COMPID,RecAmount,PayAmount,Flag,Bill_No from FO_Company_Ledger"));
 
             string[] modes = null;
-            string name = null, balance = null, blank = null, nextNo = null;
+            string name = null, balance = null, blank = null, nextNo = null, edited = null;
             ReportDocument shown = null;
             Desk.When<Main.frmreportViewer>(v => { shown = (ReportDocument)v.crystalReportViewer1.ReportSource; v.Close(); });
             Desk.When<frmGuestReceipt>(f =>
@@ -153,6 +153,12 @@ namespace FrontOffice.Tests
                 Set(f, "txtPaymentRemark", "NEFT");
                 Desk.Click(f, "btnOK");
                 nextNo = Desk.Get<TextBox>(f, "txtrecno").Text;
+                // Picking receipt 2 again and saving it changes that receipt.
+                Desk.When<Main.frmMultiColumnHelp>(h => { Desk.Get<TextBox>(h, "txtsearch").Text = "2"; Desk.Click(h, "btnok"); });
+                Desk.Click(f, "btnrechelp");
+                edited = Desk.Get<ComboBox>(f, "cbopaymentMode").Text;
+                Set(f, "txtrecamount", "1000");
+                Desk.Click(f, "btnOK");
                 Set(f, "txtrecno", "2");
                 Desk.Click(f, "btnprint");
                 f.Close();
@@ -162,12 +168,14 @@ namespace FrontOffice.Tests
             Assert.Equal(new[] { "Cash" }, modes);
             Assert.Equal("Acme Travels|-1068", name + "|" + balance);
             Assert.Equal("Payment Mode: Payment Mode Can't be Blank", blank);
-            Assert.Equal("2|1|1068|0|1|NEFT|S", Row("select Ref_No,COMPID,RecAmount,PayAmount,SETTID,Remark,Flag from FO_Company_Ledger where Ref_No=2"));
-            Assert.Equal("0", Row("select sum(RecAmount-PayAmount) from FO_Company_Ledger where COMPID=1"));
+            Assert.Equal("2|1|1000|0|1|NEFT|S", Row("select Ref_No,COMPID,RecAmount,PayAmount,SETTID,Remark,Flag from FO_Company_Ledger where Ref_No=2"));
+            Assert.Equal("-68", Row("select sum(RecAmount-PayAmount) from FO_Company_Ledger where COMPID=1"));
             Assert.Equal("3", nextNo);
+            Desk.WaitFor(() => shown != null);
             Assert.NotNull(shown);
             var line = shown.DataTables.Single().Rows[0];
-            Assert.Equal("2|Acme Travels|Cash|1068", line["refno"] + "|" + line["compname"] + "|" + line["paymode"] + "|" + line["amount"]);
+            Assert.Equal("2|Acme Travels|Cash|1000", line["refno"] + "|" + line["compname"] + "|" + line["paymode"] + "|" + line["amount"]);
+            Assert.Equal("Cash", edited);
         }
 
         [Fact]
