@@ -1,4 +1,3 @@
-using ImageMagick;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
