@@ -1,72 +1,8 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
-
 namespace Main
 {
-    /// <summary>
-    /// Expense head master (objmain.showExpenseMaster): rows of POS_EXPENSE_HEAD, added or changed by
-    /// description and status; a row picked in the grid is loaded for change.
-    /// </summary>
-    public partial class frmExpenseHeadMaster : Form
+    /// <summary>Expense head master (objmain.showExpenseMaster): rows of POS_EXPENSE_HEAD.</summary>
+    public class frmExpenseHeadMaster : frmDescriptionMaster
     {
-        private int id = 0;
-
-        public frmExpenseHeadMaster()
-        {
-            InitializeComponent();
-        }
-
-        private void frmExpenseHeadMaster_Load(object sender, EventArgs e)
-        {
-            cboStatus.Items.AddRange(new object[] { "Active", "Inactive" });
-            cboStatus.SelectedIndex = 0;
-            FillGrid();
-        }
-
-        private void FillGrid()
-        {
-            grdExpense.DataSource = globalclass.GetDataset("select ID, Description as Description, Status from POS_EXPENSE_HEAD order by Description", "tbl").Tables[0];
-        }
-
-        private void grdExpense_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex < 0) return;
-            DataGridViewRow r = grdExpense.Rows[e.RowIndex];
-            id = Convert.ToInt32(r.Cells["ID"].Value);
-            txtDescription.Text = r.Cells["Description"].Value.ToString();
-            cboStatus.SelectedIndex = r.Cells["Status"].Value.ToString() == "I" ? 1 : 0;
-        }
-
-        private void btnok_Click(object sender, EventArgs e)
-        {
-            if (txtDescription.Text.Trim() == "")
-            {
-                MessageBox.Show("Description Can't be Blank", "Description");
-                return;
-            }
-            SqlCommand cmd = new SqlCommand(id == 0
-                ? "insert into POS_EXPENSE_HEAD (Description, Status) values (@desc, @status)"
-                : "update POS_EXPENSE_HEAD set Description=@desc, Status=@status where ID=@id", globalclass.conn);
-            cmd.Parameters.AddWithValue("@desc", txtDescription.Text.Trim());
-            cmd.Parameters.AddWithValue("@status", cboStatus.SelectedIndex == 1 ? "I" : "A");
-            cmd.Parameters.AddWithValue("@id", id);
-            cmd.ExecuteNonQuery();
-            btnnew_Click(sender, e);
-            FillGrid();
-        }
-
-        private void btnnew_Click(object sender, EventArgs e)
-        {
-            id = 0;
-            txtDescription.Text = "";
-            cboStatus.SelectedIndex = 0;
-        }
-
-        private void btnclose_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
+        public frmExpenseHeadMaster() : base("Expense Head Master", "Expense Head", "POS_EXPENSE_HEAD", "ID", "Description") { }
     }
 }

@@ -2,28 +2,12 @@ namespace Main
 {
     partial class frmcodeDescription
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
             this.optcode = new System.Windows.Forms.RadioButton();
             this.optDescription = new System.Windows.Forms.RadioButton();
-            this.label1 = new System.Windows.Forms.Label();
-            this.txtsearch = new System.Windows.Forms.TextBox();
-            this.grd = new System.Windows.Forms.DataGridView();
-            this.btnok = new System.Windows.Forms.Button();
-            this.btnclose = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.grd)).BeginInit();
             this.SuspendLayout();
             // 
@@ -49,55 +33,30 @@ namespace Main
             // 
             // label1
             // 
-            this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(12, 41);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(48, 17);
             this.label1.TabIndex = 2;
-            this.label1.Text = "Search";
             // 
             // txtsearch
             // 
             this.txtsearch.Location = new System.Drawing.Point(70, 38);
-            this.txtsearch.Name = "txtsearch";
             this.txtsearch.Size = new System.Drawing.Size(418, 25);
             this.txtsearch.TabIndex = 3;
-            this.txtsearch.TextChanged += new System.EventHandler(this.txtsearch_TextChanged);
             // 
             // grd
             // 
-            this.grd.AllowUserToAddRows = false;
-            this.grd.AllowUserToDeleteRows = false;
-            this.grd.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.grd.Location = new System.Drawing.Point(12, 71);
-            this.grd.MultiSelect = false;
-            this.grd.Name = "grd";
-            this.grd.ReadOnly = true;
-            this.grd.RowHeadersVisible = false;
-            this.grd.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grd.Size = new System.Drawing.Size(476, 300);
             this.grd.TabIndex = 4;
-            this.grd.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grd_CellDoubleClick);
             // 
             // btnok
             // 
             this.btnok.Location = new System.Drawing.Point(278, 381);
-            this.btnok.Name = "btnok";
-            this.btnok.Size = new System.Drawing.Size(102, 34);
             this.btnok.TabIndex = 5;
-            this.btnok.Text = "OK";
-            this.btnok.UseVisualStyleBackColor = true;
-            this.btnok.Click += new System.EventHandler(this.btnok_Click);
             // 
             // btnclose
             // 
             this.btnclose.Location = new System.Drawing.Point(386, 381);
-            this.btnclose.Name = "btnclose";
-            this.btnclose.Size = new System.Drawing.Size(102, 34);
             this.btnclose.TabIndex = 6;
-            this.btnclose.Text = "Close";
-            this.btnclose.UseVisualStyleBackColor = true;
-            this.btnclose.Click += new System.EventHandler(this.btnclose_Click);
             // 
             // frmcodeDescription
             // 
@@ -106,16 +65,7 @@ namespace Main
             this.ClientSize = new System.Drawing.Size(500, 426);
             this.Controls.Add(this.optcode);
             this.Controls.Add(this.optDescription);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.txtsearch);
-            this.Controls.Add(this.grd);
-            this.Controls.Add(this.btnok);
-            this.Controls.Add(this.btnclose);
-            this.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "frmcodeDescription";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "Help";
             this.Load += new System.EventHandler(this.frmcodeDescription_Load);
             ((System.ComponentModel.ISupportInitialize)(this.grd)).EndInit();
             this.ResumeLayout(false);
@@ -127,10 +77,5 @@ namespace Main
 
         public System.Windows.Forms.RadioButton optcode;
         public System.Windows.Forms.RadioButton optDescription;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtsearch;
-        private System.Windows.Forms.DataGridView grd;
-        private System.Windows.Forms.Button btnok;
-        private System.Windows.Forms.Button btnclose;
     }
 }

@@ -1,72 +1,8 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
-
 namespace Main
 {
-    /// <summary>
-    /// Property master (objmain.showPropertyMaster): rows of POS_PROPERTY_MST, added or changed by
-    /// description and status; a row picked in the grid is loaded for change.
-    /// </summary>
-    public partial class frmproperymaster : Form
+    /// <summary>Property master (objmain.showPropertyMaster): rows of POS_PROPERTY_MST.</summary>
+    public class frmproperymaster : frmDescriptionMaster
     {
-        private int id = 0;
-
-        public frmproperymaster()
-        {
-            InitializeComponent();
-        }
-
-        private void frmproperymaster_Load(object sender, EventArgs e)
-        {
-            cboStatus.Items.AddRange(new object[] { "Active", "Inactive" });
-            cboStatus.SelectedIndex = 0;
-            FillGrid();
-        }
-
-        private void FillGrid()
-        {
-            grdProperty.DataSource = globalclass.GetDataset("select Property_ID, Property_Name as Description, Status from POS_PROPERTY_MST order by Property_Name", "tbl").Tables[0];
-        }
-
-        private void grdProperty_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex < 0) return;
-            DataGridViewRow r = grdProperty.Rows[e.RowIndex];
-            id = Convert.ToInt32(r.Cells["Property_ID"].Value);
-            txtDescription.Text = r.Cells["Description"].Value.ToString();
-            cboStatus.SelectedIndex = r.Cells["Status"].Value.ToString() == "I" ? 1 : 0;
-        }
-
-        private void btnok_Click(object sender, EventArgs e)
-        {
-            if (txtDescription.Text.Trim() == "")
-            {
-                MessageBox.Show("Description Can't be Blank", "Description");
-                return;
-            }
-            SqlCommand cmd = new SqlCommand(id == 0
-                ? "insert into POS_PROPERTY_MST (Property_Name, Status) values (@desc, @status)"
-                : "update POS_PROPERTY_MST set Property_Name=@desc, Status=@status where Property_ID=@id", globalclass.conn);
-            cmd.Parameters.AddWithValue("@desc", txtDescription.Text.Trim());
-            cmd.Parameters.AddWithValue("@status", cboStatus.SelectedIndex == 1 ? "I" : "A");
-            cmd.Parameters.AddWithValue("@id", id);
-            cmd.ExecuteNonQuery();
-            btnnew_Click(sender, e);
-            FillGrid();
-        }
-
-        private void btnnew_Click(object sender, EventArgs e)
-        {
-            id = 0;
-            txtDescription.Text = "";
-            cboStatus.SelectedIndex = 0;
-        }
-
-        private void btnclose_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
+        public frmproperymaster() : base("Property Master", "Property Name", "POS_PROPERTY_MST", "Property_ID", "Property_Name") { }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -14,99 +13,16 @@ namespace FrontOffice.Tests
     /// </summary>
     public class BillChangesTests
     {
-        static void Exec(string sql)
-        {
-            foreach (string s in sql.Split(';')) Desk.Exec(s);
-        }
-
-        static string Scalar(string sql) => Desk.Query(sql).Rows[0][0].ToString();
-
         static string Rows(string sql) => string.Join(";", Desk.Query(sql).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
 
-        // As CheckoutTests: masters by SQL (rooms 101 and 102, GST 12 = CGST 6% + SGST 6% on the
-        // discounted amount, heads Room Rent and Restaurant, Cash), a stay checked in to the given
-        // rooms as frmcheckin.2.cs calls Checkin, and postings as the posting form calls
-        // FOTRANSACTIONDETAIL: room rent 1000 less 10% and restaurant 500 on the first room. Returns the reg no.
-        static string Stay(params string[] rooms)
-        {
-            Exec("insert into FO_Room_Type_Mst(Room_Type,Status,TotalRooms) values('Deluxe','A',10);" +
-                 "insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1),('102',1,'A','V',1);" +
-                 "insert into POS_TAXCODE(TaxName,TaxType,Status,PrnOrd,Is_Manual) values('CGST',0,'A',1,0),('SGST',1,'A',2,0);" +
-                 "insert into POS_TAXSTRU(TaxStruName,Status,Modules) values('GST 12','A','F');" +
-                 "insert into POS_TAXSTRUTRN(TaxStruID,TaxSrNo,TaxCodeID,Factor,TaxOn,TaxNo,Base) values(1,1,1,6,'Disc',0,0),(1,2,2,6,'Disc',0,0);" +
-                 "insert into FO_Transaction_Head_Mst(Code,Name,Head,HSN,ORD,Status,Current_No) values('LD','Room Rent','Lodging','996311',1,'A','LD0001'),('FB','Restaurant','Food & Beverage','996331',2,'A','FB0001');" +
-                 "insert into POS_SETTLEMENT_MST(Sett_Desc,Sett_Typ,Status) values('Cash','C','A')");
-            string regno = null;
-            Desk.Run(() =>
-            {
-                var tmp = global.dtadrrom();
-                foreach (string room in rooms) tmp.Rows.Add(room, "EP", "2", "0", 1000.0, "1");
-                var cmd = new SqlCommand("Checkin", global.conn) { CommandType = CommandType.StoredProcedure };
-                foreach (string p in "regno refno remark fddisc visitpurpose ratetype resno idtype idno addline1 addline2 gstno phone email dob dom age cnationality arrivedfrom preceedingto stayduration passportno pissueplace pissuedate pexpirydate visatype visaregno visaissueplace visaissdate visaexpdate oldguestid".Split(' '))
-                    cmd.Parameters.AddWithValue("@" + p, "");
-                foreach (string p in "agent compid city state country nationality folio".Split(' '))
-                    cmd.Parameters.AddWithValue("@" + p, 0);
-                cmd.Parameters.AddWithValue("@checkintype", "D");
-                cmd.Parameters.Add("@arrdate", SqlDbType.DateTime).Value = global.AppDate;
-                cmd.Parameters.Add("@arrtime", SqlDbType.DateTime).Value = global.AppDate.AddHours(12);
-                cmd.Parameters.Add("@expdepdate", SqlDbType.DateTime).Value = global.AppDate.AddDays(1);
-                cmd.Parameters.Add("@expdeptime", SqlDbType.DateTime).Value = global.AppDate.AddDays(1).AddHours(12);
-                cmd.Parameters.Add("@advamt", SqlDbType.Float).Value = 0;
-                cmd.Parameters.AddWithValue("@advsett", "");
-                cmd.Parameters.AddWithValue("@advremark", "");
-                cmd.Parameters.AddWithValue("@edit", "n");
-                cmd.Parameters.AddWithValue("@uid", global.objmain.GetUID());
-                cmd.Parameters.Add("@dt", SqlDbType.DateTime).Value = global.AppDate;
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                cmd.Parameters.AddWithValue("@tmproom", tmp);
-                cmd.Parameters.AddWithValue("@tmppaxpaxinfo", global.dtadpax());
-                cmd.Parameters.AddWithValue("@guesttitle", "Mr.");
-                cmd.Parameters.AddWithValue("@guestName", "Arun Kumar");
-                cmd.Parameters.AddWithValue("@sex", "M");
-                cmd.Parameters.AddWithValue("@existing", "n");
-                regno = cmd.ExecuteScalar().ToString();
-            });
-            Post(regno, rooms[0], "LD", 1000, 10);
-            Post(regno, rooms[0], "FB", 500, 0);
-            return regno;
-        }
-
-        static void Post(string regno, string room, string head, double rate, double disc)
-        {
-            Desk.Run(() =>
-            {
-                var items = global.Item();
-                var r = items.NewRow();
-                r["ITEM_CODE"] = head; r["ITEM_DESC"] = head; r["ITEM_QTY"] = 1; r["ITEM_RATE"] = rate; r["ACT_RATE"] = rate;
-                r["DISC"] = disc; r["SN"] = 1; r["TAXID"] = 1; r["TAX_STRU"] = "1";
-                items.Rows.Add(r);
-                var cmd = new SqlCommand("FOTRANSACTIONDETAIL", global.conn) { CommandType = CommandType.StoredProcedure };
-                cmd.Parameters.Add("@Remark", SqlDbType.NVarChar).Value = "";
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                cmd.Parameters.Add("@dt", SqlDbType.Date).Value = global.AppDate.ToString("yyyy/MM/dd");
-                cmd.Parameters.Add("@ROOM", SqlDbType.NVarChar).Value = room;
-                cmd.Parameters.Add("@regno", SqlDbType.NVarChar).Value = regno;
-                cmd.Parameters.Add("@uid", SqlDbType.NVarChar).Value = global.objmain.GetUID();
-                cmd.Parameters.Add("@TransactionHead", SqlDbType.NVarChar).Value = head;
-                cmd.Parameters.AddWithValue("@tmpitem", items);
-                cmd.ExecuteNonQuery();
-            });
-        }
+        // Stay's guest in house with rooms 101 and 102 in the masters, checked in to the given rooms with no advance.
+        static string CheckedIn(params string[] rooms) => Stay.GuestInHouse(0, "101,102", 0, rooms);
 
         // Transaction > Check Out of room 101 settled in cash; the bill print is closed. Bill BL00001 = 1568.
         static void CheckOut(frmmdifo mdi)
         {
             Desk.When<frmprintBill>(f => f.Close());
-            Desk.Run(() =>
-            {
-                Desk.Click(mdi, "mnucheckout");
-                var f = mdi.MdiChildren.OfType<frmcheckout>().Single();
-                var cbo = Desk.Get<ComboBox>(f, "cboroomNo");
-                cbo.SelectedIndex = cbo.FindStringExact("101");
-                var sett = Desk.Get<ComboBox>(f, "cbosettlement");
-                sett.SelectedIndex = sett.FindStringExact("Cash");
-                Desk.Click(f, "btnok");
-            });
+            Stay.CheckOut(mdi);
             Desk.Messages.Clear();
         }
 
@@ -134,7 +50,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
-            string regno = Stay("101", "102");
+            string regno = CheckedIn("101", "102");
             object[] offered = null;
             Dialog<frmcheckoutsingleroom>(f =>
             {
@@ -149,7 +65,7 @@ namespace FrontOffice.Tests
             Assert.Equal(new object[] { "101", "102" }, offered);
             Assert.Equal("101|I;102|O", Rows("select Room_No,Status from FO_Checkin_Detail order by Room_No"));
             Assert.Equal("101|O;102|V", Rows("select RoomNo,Room_Status from FO_Room_Mst order by RoomNo"));
-            Assert.Equal("I", Scalar("select Status from FO_Checkin"));
+            Assert.Equal("I", Stay.Scalar("select Status from FO_Checkin"));
             Assert.Equal(new[] { "101" }, InHouseRooms());
             Assert.Equal(new[] { "Room No.: Room No. Can't be Blank", "Checkout: Room 102 Checked Out Successfully" }, Desk.Messages);
 
@@ -163,7 +79,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
-            string regno = Stay("101");
+            string regno = CheckedIn("101");
             CheckOut(mdi);
             Dialog<frmundocheckout>(f =>
             {
@@ -176,9 +92,9 @@ namespace FrontOffice.Tests
 
             Assert.Equal(new[] { "Remark: Remark Can't be Blank", "Undo Checkout: Undo Checkout Completed Successfully" }, Desk.Messages);
             Assert.Equal("I|", Rows("select Status,Bill_No from FO_Checkin"));
-            Assert.Equal("O", Scalar("select Room_Status from FO_Room_Mst where RoomNo='101'"));
-            Assert.Equal("C", Scalar("select Status from FO_Bill_Mst where Bill_No='BL00001'"));
-            Assert.Equal("0", Scalar("select count(*) from FO_Bill_Trn where Bill_No is not null"));
+            Assert.Equal("O", Stay.Scalar("select Room_Status from FO_Room_Mst where RoomNo='101'"));
+            Assert.Equal("C", Stay.Scalar("select Status from FO_Bill_Mst where Bill_No='BL00001'"));
+            Assert.Equal("0", Stay.Scalar("select count(*) from FO_Bill_Trn where Bill_No is not null"));
             Assert.Equal("Guest extended stay|BL00001", Rows("select Remark,Ref_No from FO_Operation_Log where Type='Undo Checkout'"));
             Assert.Equal(new[] { "101" }, InHouseRooms());
             // Checked out again, the stay gets a new bill with the same postings.
@@ -191,8 +107,8 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
-            string regno = Stay("101");
-            Exec("insert into FO_Folio_Master(Name) values('Guest Folio'),('Company Folio')");
+            string regno = CheckedIn("101");
+            Stay.Exec("insert into FO_Folio_Master(Name) values('Guest Folio'),('Company Folio')");
             CheckOut(mdi);
             string fromRegHelp = null, shownFolio = null;
             // The helps list the one bill; its first row is picked.
@@ -223,7 +139,7 @@ namespace FrontOffice.Tests
 
             Assert.Equal(regno, fromRegHelp);
             Assert.Equal("Company Folio", shownFolio);
-            Assert.Equal("2", Scalar("select Folio from FO_Checkin"));
+            Assert.Equal("2", Stay.Scalar("select Folio from FO_Checkin"));
             Assert.Equal("Folio Update|BL00001", Rows("select TRN,Ref_No from FO_Operation_Log where Type='Folio'"));
             Assert.Empty(Desk.Messages);
         }
@@ -233,7 +149,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
-            Stay("101");
+            CheckedIn("101");
             CheckOut(mdi);
             string[] lines = null;
             string amount = null;
@@ -266,7 +182,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
-            string regno = Stay("101");
+            string regno = CheckedIn("101");
             CheckOut(mdi);
             string printed = null;
             ReportDocument shown = null;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
 
 namespace FrontOffice.Tests
@@ -95,19 +94,6 @@ namespace FrontOffice.Tests
             return cells;
         }
 
-        // The report the last viewer shows; the viewer is closed.
-        static ReportDocument ShownReport()
-        {
-            ReportDocument shown = null;
-            Desk.Run(() =>
-            {
-                var viewer = Application.OpenForms.OfType<Main.frmreportViewer>().Single();
-                shown = (ReportDocument)viewer.crystalReportViewer1.ReportSource;
-                viewer.Close();
-            });
-            return shown;
-        }
-
         static string Row(string sql) => string.Join("|", Desk.Query(sql).Rows[0].ItemArray);
 
         [Fact]
@@ -138,7 +124,7 @@ namespace FrontOffice.Tests
             Assert.Equal("Indian", Row("select n.Nationality from POS_Guest g,POS_GEOGRAPHY n where g.Nationality=n.ID"));
             Assert.Equal(0, Desk.Query("select * from FO_CFORM_Detail").Rows.Count);
 
-            var card = ShownReport();
+            var card = Stay.Viewed();
             Assert.Equal("GR00001|101|Ravi Kumar|1", string.Join("|", new[] { "regno", "roomno", "guestname", "pax" }.Select(c => card.DataTables[0].Rows[0][c])));
             Assert.Equal("Hotel", card.Subreports[0].DataTables[0].Rows[0]["compname"]);
             Desk.Run(() => mdi.Close());
@@ -339,7 +325,7 @@ namespace FrontOffice.Tests
                 f.Close();
             });
             Desk.Run(() => Desk.Click(mdi, "checkInPrintToolStripMenuItem"));
-            var card = ShownReport();
+            var card = Stay.Viewed();
             Assert.Equal("GR00001|101|Ravi Kumar|1", string.Join("|", new[] { "regno", "roomno", "guestname", "pax" }.Select(c => card.DataTables[0].Rows[0][c])));
             Assert.Empty(Desk.Messages);
             Desk.Run(() => mdi.Close());

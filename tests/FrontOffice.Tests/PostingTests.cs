@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -18,8 +17,6 @@ namespace FrontOffice.Tests
         }
 
         static string[] Row(string sql) => Desk.Query(sql).Rows[0].ItemArray.Select(x => x.ToString()).ToArray();
-
-        static string Scalar(string sql) => Desk.Query(sql).Rows[0][0].ToString();
 
         static void Sql(string sql) => Desk.Run(() => global.ExecuteNonQuery(sql));
 
@@ -45,31 +42,6 @@ namespace FrontOffice.Tests
             Sql("insert into FO_ROOM_MST(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1),('102',1,'A','V',1)");
         }
 
-        // Checks a guest into a room through the Checkin procedure with the parameters frmcheckin.2.cs sends
-        // (on the application date, which the desk reads when it opens).
-        static string CheckIn(string room, string guest)
-        {
-            string regno = null;
-            Desk.Run(() =>
-            {
-                DataTable rooms = global.dtadrrom();
-                rooms.Rows.Add(room, "EP", "2", "0", 2000.0, "1");
-                var cmd = new SqlCommand("Checkin", global.conn) { CommandType = CommandType.StoredProcedure };
-                object[] p = { "@regno", "", "@checkintype", "D", "@agent", "0", "@refno", "", "@remark", "", "@arrdate", global.AppDate.ToString("yyyy/MM/dd"),
-                    "@arrtime", global.AppDate.ToString("yyyy/MM/dd 12:00"), "@expdepdate", global.AppDate.AddDays(1).ToString("yyyy/MM/dd"),
-                    "@expdeptime", global.AppDate.AddDays(1).ToString("yyyy/MM/dd 12:00"), "@fddisc", "0", "@advamt", 0.0, "@advsett", "", "@advremark", "Checkin Advance",
-                    "@visitpurpose", "", "@edit", "n", "@ratetype", "", "@uid", "admin", "@dt", global.AppDate.ToString("yyyy/MM/dd"), "@propertyid", 1, "@resno", "",
-                    "@idtype", "", "@idno", "", "@tmproom", rooms, "@tmppaxpaxinfo", global.dtadpax(), "@guesttitle", "Mr.", "@guestName", guest, "@addline1", "",
-                    "@addline2", "", "@compid", 0, "@gstno", "", "@city", 0, "@state", 0, "@country", 0, "@nationality", 0, "@phone", "", "@email", "", "@dob", "",
-                    "@dom", "", "@age", "", "@sex", "M", "@cnationality", "", "@arrivedfrom", "", "@preceedingto", "", "@stayduration", "", "@passportno", "",
-                    "@pissueplace", "", "@pissuedate", "", "@pexpirydate", "", "@visatype", "", "@visaregno", "", "@visaissueplace", "", "@visaissdate", "",
-                    "@visaexpdate", "", "@existing", "n", "@oldguestid", "", "@folio", 0 };
-                for (int i = 0; i < p.Length; i += 2) cmd.Parameters.AddWithValue((string)p[i], p[i + 1]);
-                using (var rd = cmd.ExecuteReader()) { rd.Read(); regno = rd[0].ToString(); }
-            });
-            return regno;
-        }
-
         // What the Transfer Transaction/Receipt screen lists for a room: tab 0 charges, tab 1 receipts.
         static string[] Listed(frmmdifo mdi, string room, bool receipts)
         {
@@ -90,7 +62,7 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             Masters();
             var mdi = Desk.OpenDesk();
-            string regno = CheckIn("101", "Ravi Kumar");
+            string regno = Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
             string[] tabs = null;
             Open<frmReceiptPayment>(mdi, "mnuReceiptEntry", f =>
             {
@@ -108,7 +80,7 @@ namespace FrontOffice.Tests
             Assert.Equal(new[] { "Room No.: Room No. Can't be Blank", "Amount: Amount Can't be Blank" }, Desk.Messages);
             Assert.Equal(new[] { regno, "101", "1500", "Cash", "Advance", "admin", "A" },
                 Row("select GR_No,Room_No,Amount,Sett_Desc,Remark,UID,a.Status from FO_REC_TRN a,POS_SETTLEMENT_MST b where a.Pay_Mode=b.ID and Ref_No='RC00001'"));
-            Assert.Equal("RC00002", Scalar("select Rec_No from FO_Config"));
+            Assert.Equal("RC00002", Stay.Scalar("select Rec_No from FO_Config"));
             Assert.Equal(new[] { "RC00001 1500 Cash" }, Listed(mdi, "101", true));
         }
 
@@ -118,7 +90,7 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             Masters();
             var mdi = Desk.OpenDesk();
-            CheckIn("101", "Ravi Kumar");
+            Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
             Sql("insert into FO_REC_TRN(Ref_No,DT,GR_No,Room_No,Amount,Pay_Mode,Status) select 'RC00001',App_Date,'GR00001','101',1500,1,'A' from FO_Config");
             string[] tabs = null;
             Open<frmReceiptPayment>(mdi, "toolpaidout", f =>
@@ -133,7 +105,7 @@ namespace FrontOffice.Tests
             Assert.Empty(Desk.Messages);
             Assert.Equal(new[] { "-200", "Taxi fare" }, Row("select Amount,Remark from FO_REC_TRN where Ref_No='PY00001'"));
             Assert.Equal(new[] { "PY00002", "RC00001" }, Row("select Pay_No,Rec_No from FO_Config"));
-            Assert.Equal("1300", Scalar("select sum(Amount) from FO_REC_TRN where Status<>'C' and GR_No='GR00001'"));
+            Assert.Equal("1300", Stay.Scalar("select sum(Amount) from FO_REC_TRN where Status<>'C' and GR_No='GR00001'"));
         }
 
         [Fact]
@@ -142,7 +114,7 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             Masters();
             var mdi = Desk.OpenDesk();
-            string regno = CheckIn("101", "Ravi Kumar");
+            string regno = Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
             string total = null;
             Open<frmTransactionPostingSummary>(mdi, "mnuTransactionPosting", f =>
             {
@@ -160,7 +132,7 @@ namespace FrontOffice.Tests
                 Row("select REG_NO,Room_No,TRN_TYPE,Amount,Disc,CGST,SGST,IGST,Tax_Stru,Status,Flag,Remark from FO_BILL_TRN where TRN_REFNO='MB0001'"));
             Assert.Equal(new[] { "1:54:900", "2:54:900" }, Desk.Query("select TaxCode,TaxAmt,TaxOnAmt from FO_TRN_TAX where TRN_REFNO='MB0001' order by TaxCode")
                 .Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray());
-            Assert.Equal("MB0002", Scalar("select Current_No from FO_TRANSACTION_HEAD_MST where Code='MB'"));
+            Assert.Equal("MB0002", Stay.Scalar("select Current_No from FO_TRANSACTION_HEAD_MST where Code='MB'"));
             Assert.Equal(new[] { "MB0001 1000 Minibar" }, Listed(mdi, "101", false));
         }
 
@@ -170,7 +142,7 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             Masters();
             var mdi = Desk.OpenDesk();
-            string regno = CheckIn("101", "Ravi Kumar");
+            string regno = Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
             Open<frmTransactionPostingDetail>(mdi, "detailToolStripMenuItem", f =>
             {
                 Set(f, "cboRoomNo", "101"); Set(f, "cbotransactionhead", "Minibar");
@@ -187,7 +159,7 @@ namespace FrontOffice.Tests
             Assert.Equal(new[] { "Select Item: No any Item", "Tax Structure: Tax Structure Can't be Blank" }, Desk.Messages);
             Assert.Equal(new[] { "SODA", "Soda", "4", "50", "1" }, Row("select Item_Code,Item_Name,Item_Qty,Item_Rate,Tax_Stru from FO_BILL_TRN_DETAIL where TRN_REFNO='MB0001'"));
             Assert.Equal(new[] { regno, "101", "MB", "200", "12", "12" }, Row("select REG_NO,Room_No,TRN_TYPE,Amount,CGST,SGST from FO_BILL_TRN where TRN_REFNO='MB0001'"));
-            Assert.Equal("MB0002", Scalar("select Current_No from FO_TRANSACTION_HEAD_MST where Code='MB'"));
+            Assert.Equal("MB0002", Stay.Scalar("select Current_No from FO_TRANSACTION_HEAD_MST where Code='MB'"));
         }
 
         [Fact]
@@ -196,8 +168,8 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             Masters();
             var mdi = Desk.OpenDesk();
-            CheckIn("101", "Ravi Kumar");
-            string to = CheckIn("102", "Asha Rao");
+            Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
+            string to = Stay.CheckIn("Asha Rao", 0, 0, 0, ("102", 2000));
             Sql("insert into FO_BILL_TRN(TRN_REFNO,DT,REG_NO,Room_No,TRN_TYPE,Amount) select 'MB0001',App_Date,'GR00001','101','MB',100 from FO_Config");
             Sql("insert into FO_BILL_TRN(TRN_REFNO,DT,REG_NO,Room_No,TRN_TYPE,Amount) select 'MB0002',App_Date,'GR00001','101','MB',250 from FO_Config");
             Sql("insert into FO_REC_TRN(Ref_No,DT,GR_No,Room_No,Amount,Pay_Mode,Status) select 'RC00001',App_Date,'GR00001','101',500,1,'A' from FO_Config");
@@ -214,8 +186,8 @@ namespace FrontOffice.Tests
             });
 
             Assert.Equal(new[] { "From Room: From Room No Can't be Blank" }, Desk.Messages);
-            Assert.Equal("2", Scalar("select count(*) from FO_BILL_TRN where REG_NO='" + to + "' and Room_No='102'"));
-            Assert.Equal(to, Scalar("select GR_No from FO_REC_TRN where Ref_No='RC00001'"));
+            Assert.Equal("2", Stay.Scalar("select count(*) from FO_BILL_TRN where REG_NO='" + to + "' and Room_No='102'"));
+            Assert.Equal(to, Stay.Scalar("select GR_No from FO_REC_TRN where Ref_No='RC00001'"));
             string ip = null;
             Desk.Run(() => ip = global.objmain.Get_IPADD());
             Assert.Equal(new[] { ip + " MB0001 Transfer Transaction 101 To 102", ip + " MB0002 Transfer Transaction 101 To 102", ip + " RC00001 Transfer Receipt 101 To 102" },

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -11,11 +9,6 @@ namespace FrontOffice.Tests
     /// <summary>Company Receipt (J24), Bill Split/Merge (J23), Payment Mode Master (J46) and Geography (J47).</summary>
     public class ReceiptsAndMastersTests
     {
-        static void Exec(string sql)
-        {
-            foreach (string s in sql.Split(';')) Desk.Exec(s);
-        }
-
         static string Row(string sql) => string.Join("|", Desk.Query(sql).Rows[0].ItemArray);
 
         static string[] Items(ComboBox cbo) => cbo.Items.Cast<object>().Select(cbo.GetItemText).ToArray();
@@ -28,91 +21,12 @@ namespace FrontOffice.Tests
             else c.Text = text;
         }
 
-        // As CheckoutTests: room 101, GST 12 on the discounted amount, heads Room Rent (Lodging) and Restaurant
-        // (Food & Beverage), modes Cash and Bill to company "Acme Travels" (company 1); a guest of that company
-        // checked in (Checkin as frmcheckin calls it, 500 cash advance), room rent 1000 less 10% and restaurant
-        // 500 posted (FOTRANSACTIONDETAIL as the posting form calls it).
-        static string GuestInHouse()
+        // Stay's guest in house, of company 1 "Acme Travels", and payment mode Bill to company.
+        static void GuestInHouse()
         {
-            Exec("insert into FO_Room_Type_Mst(Room_Type,Status,TotalRooms) values('Deluxe','A',10);" +
-                 "insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1);" +
-                 "insert into POS_TAXCODE(TaxName,TaxType,Status,PrnOrd,Is_Manual) values('CGST',0,'A',1,0),('SGST',1,'A',2,0);" +
-                 "insert into POS_TAXSTRU(TaxStruName,Status,Modules) values('GST 12','A','F');" +
-                 "insert into POS_TAXSTRUTRN(TaxStruID,TaxSrNo,TaxCodeID,Factor,TaxOn,TaxNo,Base) values(1,1,1,6,'Disc',0,0),(1,2,2,6,'Disc',0,0);" +
-                 "insert into FO_Transaction_Head_Mst(Code,Name,Head,HSN,ORD,Status,Current_No) values('LD','Room Rent','Lodging','996311',1,'A','LD0001'),('FB','Restaurant','Food & Beverage','996331',2,'A','FB0001');" +
-                 "insert into POS_SETTLEMENT_MST(Sett_Desc,Sett_Typ,Status) values('Cash','C','A'),('Company','B','A');" +
-                 "insert into FO_Company_Master(Name,Status) values('Acme Travels','A')");
-            string regno = null;
-            Desk.Run(() =>
-            {
-                var rooms = global.dtadrrom();
-                rooms.Rows.Add("101", "EP", "2", "0", 1000.0, "1");
-                var cmd = new SqlCommand("Checkin", global.conn) { CommandType = CommandType.StoredProcedure };
-                foreach (string p in "regno refno remark fddisc visitpurpose ratetype resno idtype idno addline1 addline2 gstno phone email dob dom age cnationality arrivedfrom preceedingto stayduration passportno pissueplace pissuedate pexpirydate visatype visaregno visaissueplace visaissdate visaexpdate oldguestid".Split(' '))
-                    cmd.Parameters.AddWithValue("@" + p, "");
-                foreach (string p in "agent city state country nationality folio".Split(' '))
-                    cmd.Parameters.AddWithValue("@" + p, 0);
-                cmd.Parameters.AddWithValue("@compid", 1);
-                cmd.Parameters.AddWithValue("@checkintype", "D");
-                cmd.Parameters.Add("@arrdate", SqlDbType.DateTime).Value = global.AppDate;
-                cmd.Parameters.Add("@arrtime", SqlDbType.DateTime).Value = global.AppDate.AddHours(12);
-                cmd.Parameters.Add("@expdepdate", SqlDbType.DateTime).Value = global.AppDate.AddDays(1);
-                cmd.Parameters.Add("@expdeptime", SqlDbType.DateTime).Value = global.AppDate.AddDays(1).AddHours(12);
-                cmd.Parameters.Add("@advamt", SqlDbType.Float).Value = 500;
-                cmd.Parameters.AddWithValue("@advsett", "1");
-                cmd.Parameters.AddWithValue("@advremark", "Checkin Advance");
-                cmd.Parameters.AddWithValue("@edit", "n");
-                cmd.Parameters.AddWithValue("@uid", global.objmain.GetUID());
-                cmd.Parameters.Add("@dt", SqlDbType.DateTime).Value = global.AppDate;
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                cmd.Parameters.AddWithValue("@tmproom", rooms);
-                cmd.Parameters.AddWithValue("@tmppaxpaxinfo", global.dtadpax());
-                cmd.Parameters.AddWithValue("@guesttitle", "Mr.");
-                cmd.Parameters.AddWithValue("@guestName", "Arun Kumar");
-                cmd.Parameters.AddWithValue("@sex", "M");
-                cmd.Parameters.AddWithValue("@existing", "n");
-                regno = cmd.ExecuteScalar().ToString();
-            });
-            Post(regno, "LD", 1000, 10);
-            Post(regno, "FB", 500, 0);
-            return regno;
-        }
-
-        static void Post(string regno, string head, double rate, double disc)
-        {
-            Desk.Run(() =>
-            {
-                var items = global.Item();
-                var r = items.NewRow();
-                r["ITEM_CODE"] = head; r["ITEM_DESC"] = head; r["ITEM_QTY"] = 1; r["ITEM_RATE"] = rate; r["ACT_RATE"] = rate;
-                r["DISC"] = disc; r["SN"] = 1; r["TAXID"] = 1; r["TAX_STRU"] = "1";
-                items.Rows.Add(r);
-                var cmd = new SqlCommand("FOTRANSACTIONDETAIL", global.conn) { CommandType = CommandType.StoredProcedure };
-                cmd.Parameters.Add("@Remark", SqlDbType.NVarChar).Value = "";
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                cmd.Parameters.Add("@dt", SqlDbType.Date).Value = global.AppDate.ToString("yyyy/MM/dd");
-                cmd.Parameters.Add("@ROOM", SqlDbType.NVarChar).Value = "101";
-                cmd.Parameters.Add("@regno", SqlDbType.NVarChar).Value = regno;
-                cmd.Parameters.Add("@uid", SqlDbType.NVarChar).Value = global.objmain.GetUID();
-                cmd.Parameters.Add("@TransactionHead", SqlDbType.NVarChar).Value = head;
-                cmd.Parameters.AddWithValue("@tmpitem", items);
-                cmd.ExecuteNonQuery();
-            });
-        }
-
-        // Transaction > Check Out of room 101, settled in the given mode for the balance the form proposes.
-        static void CheckOut(frmmdifo mdi, string mode)
-        {
-            Desk.When<frmprintBill>(f => f.Close());
-            Desk.Run(() =>
-            {
-                Desk.Click(mdi, "mnucheckout");
-                var f = mdi.MdiChildren.OfType<frmcheckout>().Single();
-                Set(f, "cboroomNo", "101");
-                Set(f, "cbosettlement", mode);
-                Desk.Click(f, "btnok");
-                if (!f.IsDisposed) f.Close();
-            });
+            Stay.GuestInHouse(company: 1);
+            Stay.Exec("insert into POS_SETTLEMENT_MST(Sett_Desc,Sett_Typ,Status) values('Company','B','A');" +
+                      "insert into FO_Company_Master(Name,Status) values('Acme Travels','A')");
         }
 
         // Transaction > Check In, for the lists it offers.
@@ -133,7 +47,8 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
             GuestInHouse();
-            CheckOut(mdi, "Company");
+            Desk.When<frmprintBill>(f => f.Close());
+            Stay.CheckOut(mdi, "101", "Company");
             Assert.Equal("1|1|0|1068|B|BL00001", Row("select Ref_No,COMPID,RecAmount,PayAmount,Flag,Bill_No from FO_Company_Ledger"));
 
             string[] modes = null;
@@ -184,7 +99,8 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
             GuestInHouse();
-            CheckOut(mdi, "Cash");
+            Desk.When<frmprintBill>(f => f.Close());
+            Stay.CheckOut(mdi);
             string whole = Row("select Amount,Total,CGST,SGST from FO_Bill_Mst where Bill_No='BL00001'");
             Assert.Equal("1568|1568|84|84", whole);
 

@@ -11,103 +11,18 @@ namespace FrontOffice.Tests
     /// <summary>Document prints and reports of frmmdifo's Report menu (J53-J64, J80, J81, J87-J89).</summary>
     public class ReportsPrintsTests
     {
-        static void Exec(string sql)
-        {
-            foreach (string s in sql.Split(';')) Desk.Exec(s);
-        }
-
-        static string Scalar(string sql) => Desk.Query(sql).Rows[0][0].ToString();
-
-        static string Day => DateTime.Today.ToString("yyyy-MM-dd");
-
-        // As CheckoutTests: masters by SQL, guest Arun Kumar checked in to 101 with a 500 cash advance as
-        // frmcheckin.2.cs calls Checkin, then a room-rent posting of 1000 as the posting form calls
-        // FOTRANSACTIONDETAIL. Returns the reg no.
+        // The desk open, Stay's masters with rooms 101 and 102 and no restaurant, Arun Kumar checked in to 101
+        // with a 500 cash advance and a room-rent posting of 1000. Returns the reg no.
         static string GuestInHouse()
         {
-            Mdi();
-            Exec("insert into FO_Room_Type_Mst(Room_Type,Status,TotalRooms) values('Deluxe','A',10);" +
-                 "insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1),('102',1,'A','V',1);" +
-                 "insert into POS_TAXCODE(TaxName,TaxType,Status,PrnOrd,Is_Manual) values('CGST',0,'A',1,0),('SGST',1,'A',2,0);" +
-                 "insert into POS_TAXSTRU(TaxStruName,Status,Modules) values('GST 12','A','F');" +
-                 "insert into POS_TAXSTRUTRN(TaxStruID,TaxSrNo,TaxCodeID,Factor,TaxOn,TaxNo,Base) values(1,1,1,6,'Disc',0,0),(1,2,2,6,'Disc',0,0);" +
-                 "insert into FO_Transaction_Head_Mst(Code,Name,Head,HSN,ORD,Status,Current_No) values('LD','Room Rent','Lodging','996311',1,'A','LD0001');" +
-                 "insert into POS_SETTLEMENT_MST(Sett_Desc,Sett_Typ,Status) values('Cash','C','A')");
-            string regno = null;
-            Desk.Run(() =>
-            {
-                var rooms = global.dtadrrom();
-                rooms.Rows.Add("101", "EP", "2", "0", 1000.0, "1");
-                var cmd = new SqlCommand("Checkin", global.conn) { CommandType = CommandType.StoredProcedure };
-                foreach (string p in "regno refno remark fddisc visitpurpose ratetype resno idtype idno addline1 addline2 gstno phone email dob dom age cnationality arrivedfrom preceedingto stayduration passportno pissueplace pissuedate pexpirydate visatype visaregno visaissueplace visaissdate visaexpdate oldguestid".Split(' '))
-                    cmd.Parameters.AddWithValue("@" + p, "");
-                foreach (string p in "agent compid city state country nationality folio".Split(' '))
-                    cmd.Parameters.AddWithValue("@" + p, 0);
-                cmd.Parameters.AddWithValue("@checkintype", "D");
-                cmd.Parameters.Add("@arrdate", SqlDbType.DateTime).Value = global.AppDate;
-                cmd.Parameters.Add("@arrtime", SqlDbType.DateTime).Value = global.AppDate.AddHours(12);
-                cmd.Parameters.Add("@expdepdate", SqlDbType.DateTime).Value = global.AppDate.AddDays(1);
-                cmd.Parameters.Add("@expdeptime", SqlDbType.DateTime).Value = global.AppDate.AddDays(1).AddHours(12);
-                cmd.Parameters.Add("@advamt", SqlDbType.Float).Value = 500;
-                cmd.Parameters.AddWithValue("@advsett", "1");
-                cmd.Parameters.AddWithValue("@advremark", "Checkin Advance");
-                cmd.Parameters.AddWithValue("@edit", "n");
-                cmd.Parameters.AddWithValue("@uid", global.objmain.GetUID());
-                cmd.Parameters.Add("@dt", SqlDbType.DateTime).Value = global.AppDate;
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                cmd.Parameters.AddWithValue("@tmproom", rooms);
-                cmd.Parameters.AddWithValue("@tmppaxpaxinfo", global.dtadpax());
-                cmd.Parameters.AddWithValue("@guesttitle", "Mr.");
-                cmd.Parameters.AddWithValue("@guestName", "Arun Kumar");
-                cmd.Parameters.AddWithValue("@sex", "M");
-                cmd.Parameters.AddWithValue("@existing", "n");
-                regno = cmd.ExecuteScalar().ToString();
-
-                var items = global.Item();
-                var r = items.NewRow();
-                r["ITEM_CODE"] = "LD"; r["ITEM_DESC"] = "LD"; r["ITEM_QTY"] = 1; r["ITEM_RATE"] = 1000; r["ACT_RATE"] = 1000;
-                r["DISC"] = 0; r["SN"] = 1; r["TAXID"] = 1; r["TAX_STRU"] = "1";
-                items.Rows.Add(r);
-                var post = new SqlCommand("FOTRANSACTIONDETAIL", global.conn) { CommandType = CommandType.StoredProcedure };
-                post.Parameters.Add("@Remark", SqlDbType.NVarChar).Value = "";
-                post.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                post.Parameters.Add("@dt", SqlDbType.Date).Value = global.AppDate.ToString("yyyy/MM/dd");
-                post.Parameters.Add("@ROOM", SqlDbType.NVarChar).Value = "101";
-                post.Parameters.Add("@regno", SqlDbType.NVarChar).Value = regno;
-                post.Parameters.Add("@uid", SqlDbType.NVarChar).Value = global.objmain.GetUID();
-                post.Parameters.Add("@TransactionHead", SqlDbType.NVarChar).Value = "LD";
-                post.Parameters.AddWithValue("@tmpitem", items);
-                post.ExecuteNonQuery();
-            });
+            Stay.Mdi();
+            Stay.Masters("101,102", food: false);
+            string regno = Stay.CheckIn("Arun Kumar", 500, 0, 0, ("101", 1000));
+            Stay.Post(regno, "LD", 1000);
             return regno;
         }
 
-        // The open front-office window (its Load sets global.AppDate), opened if none is.
-        static frmmdifo Mdi()
-        {
-            frmmdifo mdi = null;
-            Desk.Run(() => mdi = Application.OpenForms.OfType<frmmdifo>().FirstOrDefault());
-            return mdi ?? Desk.OpenDesk();
-        }
-
-        // Opens the report form from the menu item, lets fill choose the period/record, presses the print
-        // button and returns the report of the viewer it opened (null when none opened); closes the viewers.
-        static ReportDocument Print<T>(string menu, Action<T> fill, string button = "btnok") where T : Form
-        {
-            var mdi = Mdi();
-            Desk.When<T>(f => f.BeginInvoke(new Action(() => { fill(f); Desk.Click(f, button); f.Close(); })));
-            ReportDocument shown = null;
-            Desk.Run(() =>
-            {
-                Desk.Click(mdi, menu);
-                foreach (var v in Application.OpenForms.OfType<Main.frmreportViewer>().ToList())
-                {
-                    shown = (ReportDocument)v.crystalReportViewer1.ReportSource;
-                    v.Close();
-                }
-            });
-            return shown;
-        }
+        static ReportDocument Print<T>(string menu, Action<T> fill, string button = "btnok") where T : Form => Stay.Print(menu, fill, button);
 
         static string Col(ReportDocument rpt, string column) =>
             string.Join(",", rpt.DataTables[0].Rows.Cast<DataRow>().Select(r => r[column].ToString()));
@@ -123,7 +38,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            string refno = Scalar("select Ref_No from FO_REC_TRN");
+            string refno = Stay.Scalar("select Ref_No from FO_REC_TRN");
             Assert.Null(Print<FrontOffice.Report.frmreceiptreprint>("receiptReprintToolStripMenuItem", f => { }));
             Assert.Contains("Reference No: Select Ref. No.", Desk.Messages);
             var rpt = Print<FrontOffice.Report.frmreceiptreprint>("receiptReprintToolStripMenuItem",
@@ -139,7 +54,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Exec("insert into FO_CFORM_DETAIL(Ref_No,GR_No,Nationality,Passport_No) values('CF0001','" + regno + "','British','P1234')");
+            Stay.Exec("insert into FO_CFORM_DETAIL(Ref_No,GR_No,Nationality,Passport_No) values('CF0001','" + regno + "','British','P1234')");
             var rpt = Print<FrontOffice.Report.frmForeinerPrint>("toolcformprint", f => Desk.Get<TextBox>(f, "txtrefno").Text = "CF0001");
             Assert.Equal("cform", rpt.DataTables[0].TableName);
             Assert.Equal("Arun Kumar", Col(rpt, "guestname"));
@@ -151,7 +66,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             GuestInHouse();
-            string refno = Scalar("select TRN_REFNO from FO_BILL_TRN");
+            string refno = Stay.Scalar("select TRN_REFNO from FO_BILL_TRN");
             var rpt = Print<FrontOffice.Report.frmTransactionPrint>("tooltransactionprint",
                 f => Desk.Get<ComboBox>(f, "cborefno").Text = refno, "btnprint");
             Assert.Equal("Transaction", rpt.DataTables[0].TableName);
@@ -164,7 +79,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             GuestInHouse();
-            string refno = Scalar("select TRN_REFNO from FO_BILL_TRN");
+            string refno = Stay.Scalar("select TRN_REFNO from FO_BILL_TRN");
             Assert.Null(Print<FrontOffice.Report.frmtransctionreprint>("detailedTransactionReprintToolStripMenuItem", f => { }));
             Assert.Contains("Reference No: Select Ref. No.", Desk.Messages);
             var rpt = Print<FrontOffice.Report.frmtransctionreprint>("detailedTransactionReprintToolStripMenuItem",
@@ -179,8 +94,8 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             GuestInHouse();
-            Exec("insert into FO_RESERVATION(Res_No,DT,Property_ID,GuestID,Company,Arrival_Date,Departure_Date,Status) values('RS0001','" + Day + "',1,1,0,'" + Day + "','" + Day + "','A'),('RS0002','2001-01-01',1,1,0,'2001-01-01','2001-01-02','A');" +
-                 "insert into FO_RESERVATION_DETAIL(Res_No,DT,Room_Type,Tot_Rooms,Adult,Tariff,Meal_Plan) values('RS0001','" + Day + "',1,2,2,1500,'CP'),('RS0002','2001-01-01',1,1,1,900,'EP')");
+            Stay.Exec("insert into FO_RESERVATION(Res_No,DT,Property_ID,GuestID,Company,Arrival_Date,Departure_Date,Status) values('RS0001','" + Stay.Day + "',1,1,0,'" + Stay.Day + "','" + Stay.Day + "','A'),('RS0002','2001-01-01',1,1,0,'2001-01-01','2001-01-02','A');" +
+                 "insert into FO_RESERVATION_DETAIL(Res_No,DT,Room_Type,Tot_Rooms,Adult,Tariff,Meal_Plan) values('RS0001','" + Stay.Day + "',1,2,2,1500,'CP'),('RS0002','2001-01-01',1,1,1,900,'EP')");
             var rpt = Print<FrontOffice.Report.frmregistrationregister>("toolStripMenuItem1", Today);
             Assert.Equal("RS0001|Arun Kumar|Deluxe|2", string.Join("|", rpt.DataTables[0].Rows.Cast<DataRow>()
                 .Select(r => r["Res_No"] + "|" + r["GuestName"] + "|" + r["Room_Type"] + "|" + r["Tot_Rooms"])));
@@ -253,7 +168,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             GuestInHouse();
-            Exec("insert into FO_HOUSEKEEPING_DETAIL(Room_No,DT,STS) values('102','" + Day + "','D'),('101','2001-01-01','D')");
+            Stay.Exec("insert into FO_HOUSEKEEPING_DETAIL(Room_No,DT,STS) values('102','" + Stay.Day + "','D'),('101','2001-01-01','D')");
             var rpt = Print<FrontOffice.Report.frmHouseKeepingReport>("toolhousekeepingreport", Today);
             Assert.Equal("102|Deluxe|D", string.Join("|", rpt.DataTables[0].Rows.Cast<DataRow>().Select(r => r["Room_No"] + "|" + r["Room_Type"] + "|" + r["STS"])));
         }
@@ -262,7 +177,7 @@ namespace FrontOffice.Tests
         public void J81_Operation_log_lists_the_logged_operations_of_the_period()
         {
             Desk.FreshDatabase();
-            Exec("insert into FO_OPERATION_LOG(DT,UID,TRN,Remark,Ref_No,Type) values('" + Day + " 10:30','admin','Transfer Transaction','101 To 102','LD0001','Transfer'),('2001-01-01','admin','Change Date','x','','Change Date')");
+            Stay.Exec("insert into FO_OPERATION_LOG(DT,UID,TRN,Remark,Ref_No,Type) values('" + Stay.Day + " 10:30','admin','Transfer Transaction','101 To 102','LD0001','Transfer'),('2001-01-01','admin','Change Date','x','','Change Date')");
             var rpt = Print<FrontOffice.Report.frmOperationLog>("tooloperationlog", Today);
             Assert.Equal("Transfer Transaction|101 To 102", string.Join("|", rpt.DataTables[0].Rows.Cast<DataRow>().Select(r => r["TRN"] + "|" + r["Remark"])));
         }
@@ -274,7 +189,7 @@ namespace FrontOffice.Tests
             string regno = GuestInHouse();
             var rpt = Print<FrontOffice.Report.Report.frmcancelledcheckin>("toolcancelledcheckin", f => { });
             Assert.Equal(0, rpt.DataTables[0].Rows.Count);
-            Exec("update FO_CHECKIN set Status='C' where GR_No='" + regno + "'");
+            Stay.Exec("update FO_CHECKIN set Status='C' where GR_No='" + regno + "'");
             rpt = Print<FrontOffice.Report.Report.frmcancelledcheckin>("toolcancelledcheckin", f => { });
             Assert.Equal("Arun Kumar|101", string.Join("|", rpt.DataTables[0].Rows.Cast<DataRow>().Select(r => r["GuestName"] + "|" + r["RoomNo"])));
         }
@@ -284,7 +199,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Exec("insert into FO_BILL_MST(Bill_No,Reg_No,DT,Amount,Total,Status) values('BL00001','" + regno + "','" + Day + "',1000,1120,'A')");
+            Stay.Exec("insert into FO_BILL_MST(Bill_No,Reg_No,DT,Amount,Total,Status) values('BL00001','" + regno + "','" + Stay.Day + "',1000,1120,'A')");
             Desk.Run(() =>
             {
                 var cmd = new SqlCommand("undocheckout", global.conn) { CommandType = CommandType.StoredProcedure };
@@ -305,7 +220,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             GuestInHouse();
-            Exec("insert into POS_GEOGRAPHY(Flag,City,Status) values('T','Chennai','A'),('T','Madurai','A');" +
+            Stay.Exec("insert into POS_GEOGRAPHY(Flag,City,Status) values('T','Chennai','A'),('T','Madurai','A');" +
                  "insert into POS_GUEST(PropertyID,GuestName,City,Flag) values(1,'Bala Murugan',2,'F');" +
                  "update POS_GUEST set City=1 where GuestName='Arun Kumar'");
             var rpt = Print<FrontOffice.Report.frmCustomerReport>("guestReportToolStripMenuItem", f =>

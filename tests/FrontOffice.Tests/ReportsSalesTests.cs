@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -11,133 +10,30 @@ namespace FrontOffice.Tests
     /// <summary>Sales, tax, collection reports and checklists of frmmdifo's Report menu (J65-J79, J82-J86, J90).</summary>
     public class ReportsSalesTests
     {
-        static void Exec(string sql)
-        {
-            foreach (string s in sql.Split(';')) Desk.Exec(s);
-        }
-
-        static string Day => DateTime.Today.ToString("yyyy-MM-dd");
-
-        // As ReportsPrintsTests: masters by SQL, guest Arun Kumar checked in to 101 with a 500 cash advance as
-        // frmcheckin.2.cs calls Checkin, then a room-rent posting of 1000 (12% GST) as the posting form calls
-        // FOTRANSACTIONDETAIL. Returns the reg no.
+        // The desk open, Stay's masters with rooms 101 and 102 and Laundry instead of the restaurant, payment mode Card,
+        // company Acme Ltd and agent GoTrips, Arun Kumar of both checked in to 101 with a 500 cash advance and a
+        // room-rent posting of 1000 (12% GST). Returns the reg no.
         static string GuestInHouse()
         {
-            Mdi();
-            Exec("insert into FO_Room_Type_Mst(Room_Type,Status,TotalRooms) values('Deluxe','A',10);" +
-                 "insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1),('102',1,'A','V',1);" +
-                 "insert into POS_TAXCODE(TaxName,TaxType,Status,PrnOrd,Is_Manual) values('CGST',0,'A',1,0),('SGST',1,'A',2,0);" +
-                 "insert into POS_TAXSTRU(TaxStruName,Status,Modules) values('GST 12','A','F');" +
-                 "insert into POS_TAXSTRUTRN(TaxStruID,TaxSrNo,TaxCodeID,Factor,TaxOn,TaxNo,Base) values(1,1,1,6,'Disc',0,0),(1,2,2,6,'Disc',0,0);" +
-                 "insert into FO_Transaction_Head_Mst(Code,Name,Head,HSN,ORD,Status,Current_No) values('LD','Room Rent','Lodging','996311',1,'A','LD0001'),('LA','Laundry','Laundry','999712',2,'A','LA0001');" +
-                 "insert into POS_SETTLEMENT_MST(Sett_Desc,Sett_Typ,Status) values('Cash','C','A'),('Card','R','A');" +
-                 "insert into FO_COMPANY_MASTER(Name,GST_No) values('Acme Ltd','33AAACA1234A1Z5');" +
-                 "insert into FO_AGENT_MST(Name,Status) values('GoTrips','A')");
-            string regno = null;
-            Desk.Run(() =>
-            {
-                var rooms = global.dtadrrom();
-                rooms.Rows.Add("101", "EP", "2", "0", 1000.0, "1");
-                var cmd = new SqlCommand("Checkin", global.conn) { CommandType = CommandType.StoredProcedure };
-                foreach (string p in "regno refno remark fddisc visitpurpose ratetype resno idtype idno addline1 addline2 gstno phone email dob dom age cnationality arrivedfrom preceedingto stayduration passportno pissueplace pissuedate pexpirydate visatype visaregno visaissueplace visaissdate visaexpdate oldguestid".Split(' '))
-                    cmd.Parameters.AddWithValue("@" + p, "");
-                foreach (string p in "city state country nationality folio".Split(' '))
-                    cmd.Parameters.AddWithValue("@" + p, 0);
-                cmd.Parameters.AddWithValue("@agent", 1);
-                cmd.Parameters.AddWithValue("@compid", 1);
-                cmd.Parameters.AddWithValue("@checkintype", "D");
-                cmd.Parameters.Add("@arrdate", SqlDbType.DateTime).Value = global.AppDate;
-                cmd.Parameters.Add("@arrtime", SqlDbType.DateTime).Value = global.AppDate.AddHours(12);
-                cmd.Parameters.Add("@expdepdate", SqlDbType.DateTime).Value = global.AppDate.AddDays(1);
-                cmd.Parameters.Add("@expdeptime", SqlDbType.DateTime).Value = global.AppDate.AddDays(1).AddHours(12);
-                cmd.Parameters.Add("@advamt", SqlDbType.Float).Value = 500;
-                cmd.Parameters.AddWithValue("@advsett", "1");
-                cmd.Parameters.AddWithValue("@advremark", "Checkin Advance");
-                cmd.Parameters.AddWithValue("@edit", "n");
-                cmd.Parameters.AddWithValue("@uid", global.objmain.GetUID());
-                cmd.Parameters.Add("@dt", SqlDbType.DateTime).Value = global.AppDate;
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                cmd.Parameters.AddWithValue("@tmproom", rooms);
-                cmd.Parameters.AddWithValue("@tmppaxpaxinfo", global.dtadpax());
-                cmd.Parameters.AddWithValue("@guesttitle", "Mr.");
-                cmd.Parameters.AddWithValue("@guestName", "Arun Kumar");
-                cmd.Parameters.AddWithValue("@sex", "M");
-                cmd.Parameters.AddWithValue("@existing", "n");
-                regno = cmd.ExecuteScalar().ToString();
-            });
-            Post(regno, "LD", "LD", "Room Rent", 1000);
+            Stay.Mdi();
+            Stay.Masters("101,102", food: false, laundry: true);
+            Stay.Exec("insert into POS_SETTLEMENT_MST(Sett_Desc,Sett_Typ,Status) values('Card','R','A');" +
+                      "insert into FO_COMPANY_MASTER(Name,GST_No) values('Acme Ltd','33AAACA1234A1Z5');" +
+                      "insert into FO_AGENT_MST(Name,Status) values('GoTrips','A')");
+            string regno = Stay.CheckIn("Arun Kumar", 500, 1, 1, ("101", 1000));
+            Stay.Post(regno, "LD", 1000, name: "Room Rent");
             return regno;
         }
 
-        // Posts one item line to the head as the posting form calls FOTRANSACTIONDETAIL.
-        static void Post(string regno, string head, string code, string name, double rate)
+        // GuestInHouse, then checked out of 101 settling the balance in cash: bill BL00001 of 1000 + 120 GST.
+        static void CheckedOut()
         {
-            Desk.Run(() =>
-            {
-                var items = global.Item();
-                var r = items.NewRow();
-                r["ITEM_CODE"] = code; r["ITEM_DESC"] = name; r["ITEM_QTY"] = 1; r["ITEM_RATE"] = rate; r["ACT_RATE"] = rate;
-                r["DISC"] = 0; r["SN"] = 1; r["TAXID"] = 1; r["TAX_STRU"] = "1";
-                items.Rows.Add(r);
-                var post = new SqlCommand("FOTRANSACTIONDETAIL", global.conn) { CommandType = CommandType.StoredProcedure };
-                post.Parameters.Add("@Remark", SqlDbType.NVarChar).Value = "";
-                post.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                post.Parameters.Add("@dt", SqlDbType.Date).Value = global.AppDate.ToString("yyyy/MM/dd");
-                post.Parameters.Add("@ROOM", SqlDbType.NVarChar).Value = "101";
-                post.Parameters.Add("@regno", SqlDbType.NVarChar).Value = regno;
-                post.Parameters.Add("@uid", SqlDbType.NVarChar).Value = global.objmain.GetUID();
-                post.Parameters.Add("@TransactionHead", SqlDbType.NVarChar).Value = head;
-                post.Parameters.AddWithValue("@tmpitem", items);
-                post.ExecuteNonQuery();
-            });
-        }
-
-        // GuestInHouse, then Transaction > Check Out of 101 settling the balance in cash (as CheckoutTests):
-        // bill BL00001 of 1000 + 120 GST.
-        static string CheckedOut()
-        {
-            string regno = GuestInHouse();
-            var mdi = Mdi();
+            GuestInHouse();
             Desk.When<frmprintBill>(f => f.Close());
-            Desk.Run(() =>
-            {
-                Desk.Click(mdi, "mnucheckout");
-                var f = mdi.MdiChildren.OfType<frmcheckout>().Single();
-                var cbo = Desk.Get<ComboBox>(f, "cboroomNo");
-                cbo.SelectedIndex = cbo.FindStringExact("101");
-                var sett = Desk.Get<ComboBox>(f, "cbosettlement");
-                sett.SelectedIndex = sett.FindStringExact("Cash");
-                Desk.Click(f, "btnok");
-                if (!f.IsDisposed) f.Close();
-            });
-            return regno;
+            Stay.CheckOut(Stay.Mdi());
         }
 
-        static frmmdifo Mdi()
-        {
-            frmmdifo mdi = null;
-            Desk.Run(() => mdi = Application.OpenForms.OfType<frmmdifo>().FirstOrDefault());
-            return mdi ?? Desk.OpenDesk();
-        }
-
-        // Opens the report form from the menu item, lets fill choose the period/option, presses the print
-        // button and returns the report of the viewer it opened (null when none opened); closes the viewers.
-        static ReportDocument Print<T>(string menu, Action<T> fill, string button = "btnprint") where T : Form
-        {
-            var mdi = Mdi();
-            Desk.When<T>(f => f.BeginInvoke(new Action(() => { fill(f); Desk.Click(f, button); f.Close(); })));
-            ReportDocument shown = null;
-            Desk.Run(() =>
-            {
-                Desk.Click(mdi, menu);
-                foreach (var v in Application.OpenForms.OfType<Main.frmreportViewer>().ToList())
-                {
-                    shown = (ReportDocument)v.crystalReportViewer1.ReportSource;
-                    v.Close();
-                }
-            });
-            return shown;
-        }
+        static ReportDocument Print<T>(string menu, Action<T> fill, string button = "btnprint") where T : Form => Stay.Print(menu, fill, button);
 
         // The report's rows, each as the given columns joined by '|', rows joined by ','.
         static string Rows(ReportDocument rpt, params string[] columns) =>
@@ -223,7 +119,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             CheckedOut();
-            Exec("insert into FO_COMPANY_MASTER(Name) values('Zenith')");
+            Stay.Exec("insert into FO_COMPANY_MASTER(Name) values('Zenith')");
             var rpt = Print<FrontOffice.Report.frmCompanywiseSale>("companyWiseSaleReportToolStripMenuItem", f => Pick(f, "cbocompany", "Acme Ltd"));
             Assert.Equal("BL00001|Arun Kumar|Acme Ltd|1120|Cash|1120", Rows(rpt, "billno", "guestname", "companyname", "Total", "head", "amount"));
             rpt = Print<FrontOffice.Report.frmCompanywiseSale>("companyWiseSaleReportToolStripMenuItem", f => Pick(f, "cbocompany", "Zenith"));
@@ -244,7 +140,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Exec("insert into FO_ROOM_RATE(Property_ID,Room_No,EP_Single,EP_Double) values(1,'101',1100,1400)");
+            Stay.Exec("insert into FO_ROOM_RATE(Property_ID,Room_No,EP_Single,EP_Double) values(1,'101',1100,1400)");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("tariffDifferenceReportToolStripMenuItem", f => { });
             Assert.Equal("FO_Tariff_Difference", rpt.Name);
             Assert.Equal("Arun Kumar|101|" + regno + "|2|1000|1400", Rows(rpt, "GuestName", "RoomNo", "RegNo", "Pax", "Tariff", "StTariff"));
@@ -255,7 +151,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             CheckedOut();
-            Exec("update FO_AGENT_MST set COMM=10");
+            Stay.Exec("update FO_AGENT_MST set COMM=10");
             var rpt = Print<FrontOffice.Report.frmTravelAgentWise>("toolotatravelagentwisesale", f => { Pick(f, "cbocompany", "GoTrips"); Check(f, "optdetail"); });
             Assert.Equal("Fo_Bill_Register_Agent", rpt.Name);
             Assert.Contains("BL00001|Arun Kumar|GoTrips|1120", Rows(rpt, "billno", "guestname", "companyname", "Total"));
@@ -269,7 +165,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             GuestInHouse();
-            Exec("insert into FO_COMPANY_LEDGER(Ref_No,DT,COMPID,RecAmount,PayAmount,SETTID,Remark,Flag,UID) values(1,'2001-01-01',1,300,0,1,'Old','R','admin'),(2,'" + Day + "',1,2000,0,1,'Advance','R','admin'),(3,'" + Day + "',1,0,700,1,'Refund','P','admin')");
+            Stay.Exec("insert into FO_COMPANY_LEDGER(Ref_No,DT,COMPID,RecAmount,PayAmount,SETTID,Remark,Flag,UID) values(1,'2001-01-01',1,300,0,1,'Old','R','admin'),(2,'" + Stay.Day + "',1,2000,0,1,'Advance','R','admin'),(3,'" + Stay.Day + "',1,0,700,1,'Refund','P','admin')");
             var rpt = Print<FrontOffice.Report.frmCompanyWiseRceiptLedger>("toolCompanyWiseReceiptLedger", f => { Pick(f, "cbocompany", "Acme Ltd"); Check(f, "optdetail"); });
             Assert.Equal("FO_Company_Receipt_Ledger_Detail", rpt.Name);
             rpt = Print<FrontOffice.Report.frmCompanyWiseRceiptLedger>("toolCompanyWiseReceiptLedger", f => { });
@@ -296,7 +192,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Post(regno, "LA", "SH", "Shirt", 60);
+            Stay.Post(regno, "LA", 60, 0, "SH", "Shirt");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("tooltransactionchecklist", f => Pick(f, "cbotranshead", "Room Rent"));
             Assert.Equal("FO_TRANSACTION_CHECKLIST", rpt.Name);
             Assert.Equal("LD0001|1000|60|60|101|Room Rent", Rows(rpt, "TRN_REFNO", "amt", "CGST", "SGST", "Room_No", "Name"));
@@ -310,7 +206,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Post(regno, "LA", "SH", "Shirt", 60);
+            Stay.Post(regno, "LA", 60, 0, "SH", "Shirt");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("tooltransactionchecklistdetail", f => Pick(f, "cbotranshead", "Laundry"));
             Assert.Equal("FO_DETAILED_TRANSACTION", rpt.Name);
             Assert.Equal("LA0001|Laundry|SH|Shirt|1|60", Rows(rpt, "refno", "head", "itemcode", "itemname", "qty", "rate"));
@@ -321,7 +217,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Exec("insert into FO_BILL_MST(Bill_No,Reg_No,DT,Amount,Total,Status,UID) values('BL00001','" + regno + "','" + Day + "',1120,1120,'A','admin');" +
+            Stay.Exec("insert into FO_BILL_MST(Bill_No,Reg_No,DT,Amount,Total,Status,UID) values('BL00001','" + regno + "','" + Stay.Day + "',1120,1120,'A','admin');" +
                  "update FO_REC_TRN set Bill_No='BL00001'");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("pendingBillReportToolStripMenuItem", f => { });
             Assert.Equal("BL00001|1120|500", Rows(rpt, "Bill_No", "amt", "rec"));
@@ -345,7 +241,7 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             GuestInHouse();
             Assert.Equal(0, Print<FrontOffice.Report.frmmiscreport>("cancelledReceiptReportToolStripMenuItem", f => { }).DataTables[0].Rows.Count);
-            Exec("update FO_REC_TRN set Status='C'");
+            Stay.Exec("update FO_REC_TRN set Status='C'");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("cancelledReceiptReportToolStripMenuItem", f => { });
             Assert.Equal("RC00001|500|Cash", Rows(rpt, "REF_NO", "AMOUNT", "SETT_DESC"));
         }
@@ -355,8 +251,8 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Post(regno, "LA", "SH", "Shirt", 60);
-            Exec("update FO_BILL_TRN set Status='C' where TRN_REFNO='LA0001'");
+            Stay.Post(regno, "LA", 60, 0, "SH", "Shirt");
+            Stay.Exec("update FO_BILL_TRN set Status='C' where TRN_REFNO='LA0001'");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("cancelledTransactionReportToolStripMenuItem", f => { });
             Assert.Equal("LA0001|60|Laundry", Rows(rpt, "TRN_REFNO", "amt", "Name"));
         }
@@ -366,7 +262,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             GuestInHouse();
-            Exec("insert into FO_BILL_TRN_HIS(TRN_REFNO,Edit_No,Amount,Room_No) select TRN_REFNO,1,800,'101' from FO_BILL_TRN");
+            Stay.Exec("insert into FO_BILL_TRN_HIS(TRN_REFNO,Edit_No,Amount,Room_No) select TRN_REFNO,1,800,'101' from FO_BILL_TRN");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("transactionModificationReportToolStripMenuItem", f => { });
             Assert.Equal("LD0001|1000|800|101", Rows(rpt, "TRN_REFNO", "newamt", "oldamount", "Room_No"));
         }
@@ -376,7 +272,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             GuestInHouse();
-            Exec("insert into FO_REC_TRN_HIS(Ref_No,Edit_No,Amount,DT) select Ref_No,1,400,DT from FO_REC_TRN");
+            Stay.Exec("insert into FO_REC_TRN_HIS(Ref_No,Edit_No,Amount,DT) select Ref_No,1,400,DT from FO_REC_TRN");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("toolreceiptmodificationreport", f => { });
             Assert.Equal("RC00001|500|400|Cash", Rows(rpt, "REF_NO", "newamt", "oldamount", "SETT_DESC"));
         }
@@ -386,7 +282,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Exec("insert into FO_TRANSFER_ROOM(DT,Reg_No,From_Room,To_Room,From_Tariff,To_Tariff,UID,Remark) values('" + Day + "','" + regno + "','101','102',1000,1200,'admin','AC fault'),('2001-01-01','" + regno + "','102','101',1200,1000,'admin','old')");
+            Stay.Exec("insert into FO_TRANSFER_ROOM(DT,Reg_No,From_Room,To_Room,From_Tariff,To_Tariff,UID,Remark) values('" + Stay.Day + "','" + regno + "','101','102',1000,1200,'admin','AC fault'),('2001-01-01','" + regno + "','102','101',1200,1000,'admin','old')");
             var rpt = Print<FrontOffice.Report.frmmiscreport>("trnaferredRoomReportToolStripMenuItem", f => { });
             Assert.Equal(regno + "|101|102|1200|AC fault", Rows(rpt, "Reg_No", "From_Room", "To_Room", "To_Tariff", "remark"));
         }
@@ -396,7 +292,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             string regno = GuestInHouse();
-            Post(regno, "LA", "SH", "Shirt", 60);
+            Stay.Post(regno, "LA", 60, 0, "SH", "Shirt");
             var rpt = Print<FrontOffice.Report.frmLaundrySalesReport>("toolLaundrySales", f => { }, "btnok");
             Assert.Equal("LA0001|101|SH|Shirt|1|60|60", Rows(rpt, "refno", "roomno", "itemcode", "itemname", "qty", "rate", "Amount"));
             rpt = Print<FrontOffice.Report.frmLaundrySalesReport>("toolLaundrySales", f => Desk.Get<DateTimePicker>(f, "dateTimePicker1").Value = DateTime.Today.AddDays(1), "btnok");

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
 
 namespace FrontOffice.Tests
@@ -68,18 +67,6 @@ namespace FrontOffice.Tests
 
         static string[] Row(DataGridViewRow r) => r.Cells.Cast<DataGridViewCell>().Where(c => c.Visible).Select(c => c.FormattedValue.ToString()).ToArray();
 
-        static ReportDocument Viewed()
-        {
-            ReportDocument rep = null;
-            Desk.Run(() =>
-            {
-                var v = Application.OpenForms.OfType<Main.frmreportViewer>().Last();
-                rep = (ReportDocument)v.crystalReportViewer1.ReportSource;
-                v.Close();
-            });
-            return rep;
-        }
-
         [Fact]
         public void J6_Reservation_appears_in_frmStart_arrivals_for_its_arrival_date()
         {
@@ -125,7 +112,7 @@ namespace FrontOffice.Tests
                 p.Close();
             });
             Desk.Run(() => Desk.Click(mdi, "toolReservationPrint"));
-            var rep = Viewed();
+            var rep = Stay.Viewed();
             Assert.IsType<FrontOffice.Report.Report.FO_Reservation_Print1>(rep);
             var lines = rep.DataTables[0].Rows.Cast<DataRow>().Select(r => r["resno"] + " " + r["guestname"] + " " + r["Phone"] + " " + r["RoomType"] + " " + r["TotRooms"] + " " + r["Adult"] + " " + r["Tariff"] + " " + r["MealPlan"] + " " + r["status"]).ToArray();
             Assert.Equal(new[] { "RS00001 Ravi Kumar 9800000001 Deluxe 1 2 3000 EP O", "RS00001 Ravi Kumar 9800000001 Suite 1 2 5000 EP O" }, lines);
@@ -156,7 +143,7 @@ namespace FrontOffice.Tests
                 Desk.Click(x, "btnprint");
             });
             Assert.Equal(new[] { "RS00001", "Ravi Kumar", "9800000001", "Deluxe", "2", "0" }, new[] { listed[0], listed[1], listed[2], listed[7], listed[9], listed[10] });
-            var detail = Viewed();
+            var detail = Stay.Viewed();
             Assert.IsType<FrontOffice.Report.Report.FO_RES_EXP_Detail>(detail);
             Assert.Equal("RS00001 Confirmed Deluxe 2 3000", string.Join(" ", detail.DataTables[0].Rows.Cast<DataRow>().Select(r => r["ResNo"] + " " + r["Sts"] + " " + r["RoomType"] + " " + r["TotRooms"] + " " + r["Tariff"])));
 
@@ -166,7 +153,7 @@ namespace FrontOffice.Tests
                 Desk.Click(x, "btnshow");
                 Desk.Click(x, "btnprint");
             });
-            var chart = Viewed();
+            var chart = Stay.Viewed();
             Assert.IsType<FrontOffice.Report.Report.POS_OCCUPANCY_CHART>(chart);
             var reserved = chart.DataTables[0].Rows.Cast<DataRow>().Where(r => r["RoomType"].ToString() == "Deluxe" && r["Status"].ToString() == "Reserved Rooms").Select(r => r["value"].ToString());
             Assert.Equal(new[] { "2", "0" }, reserved);

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -45,42 +44,6 @@ namespace FrontOffice.Tests
 
         static DateTime AppDate() => Convert.ToDateTime(Desk.Query("select App_Date from FO_Config").Rows[0][0]);
 
-        // A guest in house, saved the way frmcheckin.2.cs saves one: procedure Checkin with the room
-        // table and the pax table; returns the registration number the procedure used.
-        static string Stay(string guest, params (string room, double tariff)[] rooms)
-        {
-            string reg = null;
-            DateTime dt = AppDate();
-            Desk.Run(() =>
-            {
-                DataTable tmproom = global.dtadrrom();
-                foreach (var r in rooms) tmproom.Rows.Add(r.room, "EP", "2", "0", r.tariff, "0");
-                var cmd = new SqlCommand("Checkin", global.conn) { CommandType = CommandType.StoredProcedure };
-                cmd.Parameters.Add("@regno", SqlDbType.NVarChar).Value = global.ExecuteScalar("Select Reg_No from FO_Config");
-                cmd.Parameters.Add("@checkintype", SqlDbType.NVarChar).Value = "D";
-                cmd.Parameters.Add("@agent", SqlDbType.NVarChar).Value = 0;
-                cmd.Parameters.Add("@arrdate", SqlDbType.DateTime).Value = dt.ToString("yyyy/MM/dd");
-                cmd.Parameters.Add("@arrtime", SqlDbType.DateTime).Value = dt.ToString("yyyy/MM/dd") + " 10:00";
-                cmd.Parameters.Add("@expdepdate", SqlDbType.DateTime).Value = dt.AddDays(2).ToString("yyyy/MM/dd");
-                cmd.Parameters.Add("@expdeptime", SqlDbType.DateTime).Value = dt.AddDays(2).ToString("yyyy/MM/dd") + " 12:00";
-                cmd.Parameters.Add("@fddisc", SqlDbType.NVarChar).Value = "0";
-                cmd.Parameters.Add("@advamt", SqlDbType.Float).Value = "0";
-                cmd.Parameters.Add("@edit", SqlDbType.NVarChar).Value = "n";
-                cmd.Parameters.Add("@uid", SqlDbType.NVarChar).Value = "admin";
-                cmd.Parameters.Add("@dt", SqlDbType.DateTime).Value = dt.ToString("yyyy/MM/dd");
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = 1;
-                cmd.Parameters.Add("@resno", SqlDbType.NVarChar).Value = "";
-                cmd.Parameters.AddWithValue("@tmproom", tmproom);
-                cmd.Parameters.AddWithValue("@tmppaxpaxinfo", global.dtadpax());
-                cmd.Parameters.AddWithValue("@guestName", guest);
-                cmd.Parameters.AddWithValue("@compid", 0);
-                cmd.Parameters.AddWithValue("@existing", "n");
-                cmd.Parameters.AddWithValue("@folio", 0);
-                using (var r = cmd.ExecuteReader()) { r.Read(); reg = r[0].ToString(); }
-            });
-            return reg;
-        }
-
         static void Pick(Form f, string combo, string text)
         {
             var c = Desk.Get<ComboBox>(f, combo);
@@ -121,7 +84,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Rooms("101", "102", "103");
-            string reg = Stay("Asha Rao", ("101", 2500));
+            string reg = Stay.CheckIn("Asha Rao", 0, 0, 0, ("101", 2500));
             DateTime dt = AppDate();
             Desk.Exec("insert into FO_Block_Room(Room_No,From_Date,To_Date) values('102','" + dt.ToString("yyyy/MM/dd") + "','" + dt.ToString("yyyy/MM/dd") + "')");
             var mdi = Desk.OpenDesk();
@@ -158,7 +121,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Rooms("101", "102", "103");
-            string reg = Stay("Tour Group", ("101", 2000), ("102", 2000), ("103", 1800));
+            string reg = Stay.CheckIn("Tour Group", 0, 0, 0, ("101", 2000), ("102", 2000), ("103", 1800));
             var mdi = Desk.OpenDesk();
             string[] offered = null;
             Act<frmRoomSplit>(f =>
@@ -183,8 +146,8 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Rooms("101", "102", "103");
-            string first = Stay("Asha Rao", ("101", 2500));
-            string second = Stay("Vikram Das", ("102", 2500));
+            string first = Stay.CheckIn("Asha Rao", 0, 0, 0, ("101", 2500));
+            string second = Stay.CheckIn("Vikram Das", 0, 0, 0, ("102", 2500));
             var mdi = Desk.OpenDesk();
             Act<frmcancelcheckin>(f =>
             {
@@ -210,7 +173,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Rooms("101");
-            string reg = Stay("Asha Rao", ("101", 2500));
+            string reg = Stay.CheckIn("Asha Rao", 0, 0, 0, ("101", 2500));
             Desk.Exec("insert into FO_Bill_Trn(TRN_REFNO,REG_NO,Room_No,Amount,Status) values('LD0001','" + reg + "','101',2500,'A')");
             var mdi = Desk.OpenDesk();
             Act<frmcancelcheckin>(f =>
@@ -233,8 +196,8 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Rooms("101", "102", "103");
-            string from = Stay("Asha Rao", ("101", 2500));
-            string into = Stay("Vikram Das", ("102", 2200), ("103", 2200));
+            string from = Stay.CheckIn("Asha Rao", 0, 0, 0, ("101", 2500));
+            string into = Stay.CheckIn("Vikram Das", 0, 0, 0, ("102", 2200), ("103", 2200));
             Desk.Exec("insert into FO_Bill_Trn(TRN_REFNO,REG_NO,Room_No,Amount,Status) values('LD0001','" + from + "','101',2500,'A')");
             Desk.Exec("insert into FO_Rec_Trn(Ref_No,GR_No,Amount,Status) values('RC00001','" + from + "',1000,'A')");
             var mdi = Desk.OpenDesk();
@@ -333,7 +296,7 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             Rooms("101");
             Desk.Exec("insert into FO_Transaction_Head_Mst(Code,Name,Head,Status,Current_No) values('LD','Room Rent','Lodging','A','LD0001')");
-            string reg = Stay("Asha Rao", ("101", 2500));
+            string reg = Stay.CheckIn("Asha Rao", 0, 0, 0, ("101", 2500));
             DateTime dt = AppDate();
             var mdi = Desk.OpenDesk();
             bool exitAsked = false;

@@ -1,6 +1,6 @@
 namespace Main
 {
-    partial class frmmiscelleneous
+    partial class frmDescriptionMaster
     {
         private System.ComponentModel.IContainer components = null;
         protected override void Dispose(bool disposing)
@@ -20,11 +20,11 @@ namespace Main
             this.txtDescription = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.cboStatus = new System.Windows.Forms.ComboBox();
-            this.grdMisc = new System.Windows.Forms.DataGridView();
+            this.grdMaster = new System.Windows.Forms.DataGridView();
             this.btnok = new System.Windows.Forms.Button();
             this.btnnew = new System.Windows.Forms.Button();
             this.btnclose = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.grdMisc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdMaster)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -33,7 +33,6 @@ namespace Main
             this.label1.Location = new System.Drawing.Point(12, 15);
             this.label1.Name = "label1";
             this.label1.TabIndex = 0;
-            this.label1.Text = "Description";
             // 
             // txtDescription
             // 
@@ -59,17 +58,17 @@ namespace Main
             this.cboStatus.Size = new System.Drawing.Size(120, 25);
             this.cboStatus.TabIndex = 3;
             // 
-            // grdMisc
+            // grdMaster
             // 
-            this.grdMisc.AllowUserToAddRows = false;
-            this.grdMisc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.grdMisc.ReadOnly = true;
-            this.grdMisc.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.grdMisc.Location = new System.Drawing.Point(12, 82);
-            this.grdMisc.Name = "grdMisc";
-            this.grdMisc.Size = new System.Drawing.Size(408, 220);
-            this.grdMisc.TabIndex = 4;
-            this.grdMisc.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdMisc_CellDoubleClick);
+            this.grdMaster.AllowUserToAddRows = false;
+            this.grdMaster.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdMaster.ReadOnly = true;
+            this.grdMaster.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdMaster.Location = new System.Drawing.Point(12, 82);
+            this.grdMaster.Name = "grdMaster";
+            this.grdMaster.Size = new System.Drawing.Size(408, 220);
+            this.grdMaster.TabIndex = 4;
+            this.grdMaster.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdMaster_CellDoubleClick);
             // 
             // btnok
             // 
@@ -101,7 +100,7 @@ namespace Main
             this.btnclose.UseVisualStyleBackColor = true;
             this.btnclose.Click += new System.EventHandler(this.btnclose_Click);
             // 
-            // frmmiscelleneous
+            // frmDescriptionMaster
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -110,7 +109,7 @@ namespace Main
             this.Controls.Add(this.btnclose);
             this.Controls.Add(this.btnnew);
             this.Controls.Add(this.btnok);
-            this.Controls.Add(this.grdMisc);
+            this.Controls.Add(this.grdMaster);
             this.Controls.Add(this.cboStatus);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.txtDescription);
@@ -118,11 +117,10 @@ namespace Main
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmmiscelleneous";
+            this.Name = "frmDescriptionMaster";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Miscellaneous Master";
-            this.Load += new System.EventHandler(this.frmmiscelleneous_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.grdMisc)).EndInit();
+            this.Load += new System.EventHandler(this.frmDescriptionMaster_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.grdMaster)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -130,13 +128,13 @@ namespace Main
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtDescription;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox cboStatus;
-        private System.Windows.Forms.DataGridView grdMisc;
-        private System.Windows.Forms.Button btnok;
-        private System.Windows.Forms.Button btnnew;
-        private System.Windows.Forms.Button btnclose;
+        protected System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.TextBox txtDescription;
+        protected System.Windows.Forms.Label label2;
+        protected System.Windows.Forms.ComboBox cboStatus;
+        protected System.Windows.Forms.DataGridView grdMaster;
+        protected System.Windows.Forms.Button btnok;
+        protected System.Windows.Forms.Button btnnew;
+        protected System.Windows.Forms.Button btnclose;
     }
 }

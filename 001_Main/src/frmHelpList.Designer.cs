@@ -1,6 +1,6 @@
 namespace Main
 {
-    partial class frmshowonefield
+    partial class frmHelpList
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -77,10 +77,8 @@ namespace Main
             this.btnclose.UseVisualStyleBackColor = true;
             this.btnclose.Click += new System.EventHandler(this.btnclose_Click);
             // 
-            // frmshowonefield
+            // frmHelpList
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 400);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.txtsearch);
@@ -89,10 +87,9 @@ namespace Main
             this.Controls.Add(this.btnclose);
             this.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-            this.Name = "frmshowonefield";
+            this.Name = "frmHelpList";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Help";
-            this.Load += new System.EventHandler(this.frmshowonefield_Load);
             ((System.ComponentModel.ISupportInitialize)(this.grd)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -101,10 +98,10 @@ namespace Main
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtsearch;
-        private System.Windows.Forms.DataGridView grd;
-        private System.Windows.Forms.Button btnok;
-        private System.Windows.Forms.Button btnclose;
+        protected System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.TextBox txtsearch;
+        protected System.Windows.Forms.DataGridView grd;
+        protected System.Windows.Forms.Button btnok;
+        protected System.Windows.Forms.Button btnclose;
     }
 }
