@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
@@ -21,16 +20,7 @@ namespace FrontOffice
 
         private void FrmFolioMaster_Load(object sender, EventArgs e)
         {
-            try
-            {
-                global.setFormLabel(this);
-                bindgrid();
-                cmdNew_Click(this, new EventArgs());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            master.run(() => { global.setFormLabel(this); bindgrid(); cmdNew_Click(this, new EventArgs()); });
         }
 
         private void bindgrid()
@@ -47,47 +37,23 @@ namespace FrontOffice
 
         private void cmdok_Click(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
-                if (txtName.Text == "")
-                {
-                    MessageBox.Show("Folio Name Can't be Blank", "Folio Name");
-                    txtName.Focus();
-                    return;
-                }
+                if (!master.filled((txtName, "Folio Name"))) return;
                 if (folioid == 0)
                     global.ExecuteNonQuery("Insert into FO_Folio_Master(Name) values(@Name)", new SqlParameter("@Name", txtName.Text));
                 else
                     global.ExecuteNonQuery("Update FO_Folio_Master set Name=@Name where ID=@ID", new SqlParameter("@Name", txtName.Text), new SqlParameter("@ID", folioid));
                 cmdNew_Click(this, new EventArgs());
                 bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            });
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (folioid == 0) return;
-                if (MessageBox.Show("Are You Sure to Delete ", "Delete", MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
-                DataSet ds = global.GetDataset("select GR_No from FO_Checkin where Folio=@ID", "tbl", new SqlParameter("@ID", folioid));
-                if (ds.Tables[0].Rows.Count > 0)
-                {
-                    MessageBox.Show("Can't Delete, it is used in Transaction", "Can't Delete");
-                    return;
-                }
-                global.ExecuteNonQuery("Delete from FO_Folio_Master where ID=@ID", new SqlParameter("@ID", folioid));
-                cmdNew_Click(this, new EventArgs());
-                bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            if (folioid != 0)
+                master.delete("select GR_No from FO_Checkin where Folio=@ID", "Transaction", "Delete from FO_Folio_Master where ID=@ID", "@ID", folioid,
+                    () => { cmdNew_Click(this, new EventArgs()); bindgrid(); });
         }
 
         private void grd_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace FrontOffice
@@ -22,10 +20,7 @@ namespace FrontOffice
         {
             try
             {
-                cbosettlement.DataSource = global.GetDataset("select ID,Sett_Desc from POS_SETTLEMENT_MST where Status='A' and Sett_Typ<>'S' order by Sett_Desc", "tbl").Tables[0];
-                cbosettlement.DisplayMember = "Sett_Desc";
-                cbosettlement.ValueMember = "ID";
-                cbosettlement.SelectedIndex = -1;
+                CheckoutShared.FillSettlement(cbosettlement);
                 fillbills();
             }
             catch (Exception ex)
@@ -34,29 +29,17 @@ namespace FrontOffice
             }
         }
 
-        private void fillbills()
-        {
-            cboBillNo.Items.Clear();
-            DataSet ds = global.GetDataset("select a.Bill_No from FO_Bill_Mst a where a.Status<>'C' and a.Amount>(select isnull(sum(b.Amount),0) from FO_REC_TRN b where b.Bill_No=a.Bill_No and b.Status<>'C') order by a.DT,a.Bill_No", "tbl");
-            foreach (DataRow dr in ds.Tables[0].Rows)
-                cboBillNo.Items.Add(dr["Bill_No"].ToString());
-        }
+        private void fillbills() => CheckoutShared.Fill(cboBillNo, "select a.Bill_No from FO_Bill_Mst a where a.Status<>'C' and a.Amount>(select isnull(sum(b.Amount),0) from FO_REC_TRN b where b.Bill_No=a.Bill_No and b.Status<>'C') order by a.DT,a.Bill_No");
 
         private void cboBillNo_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
-                DataSet ds = global.GetDataset("select a.Reg_No,a.DT,a.Amount,b.GuestName,(select isnull(sum(r.Amount),0) from FO_REC_TRN r where r.Bill_No=a.Bill_No and r.Status<>'C') as Received from FO_Bill_Mst a left outer join FO_Checkin_Detail d on d.GR_No=a.Reg_No and d.SN=1 left outer join POS_Guest b on d.GuestID=b.ID where a.Bill_No=@billno", "tbl", new SqlParameter("@billno", cboBillNo.Text));
-                foreach (DataRow dr in ds.Tables[0].Rows)
-                {
-                    txtregno.Text = dr["Reg_No"].ToString();
-                    txtbilldate.Text = Convert.ToDateTime(dr["DT"]).ToString("dd/MM/yyyy");
-                    txtguestname.Text = dr["GuestName"].ToString();
-                    txtbillamount.Text = Convert.ToDouble(dr["Amount"]).ToString("0.00");
-                    txtreceived.Text = Convert.ToDouble(dr["Received"]).ToString("0.00");
-                    txtbalance.Text = (Convert.ToDouble(dr["Amount"]) - Convert.ToDouble(dr["Received"])).ToString("0.00");
-                    txtamount.Text = txtbalance.Text;
-                }
+                DataRow dr = CheckoutShared.ShowBill(cboBillNo.Text, txtregno, txtbilldate, txtguestname, txtbillamount, "select a.Reg_No,a.DT,a.Amount,b.GuestName,(select isnull(sum(r.Amount),0) from FO_REC_TRN r where r.Bill_No=a.Bill_No and r.Status<>'C') as Received from FO_Bill_Mst a left outer join FO_Checkin_Detail d on d.GR_No=a.Reg_No and d.SN=1 left outer join POS_Guest b on d.GuestID=b.ID where a.Bill_No=@billno");
+                if (dr == null) return;
+                txtreceived.Text = Convert.ToDouble(dr["Received"]).ToString("0.00");
+                txtbalance.Text = (Convert.ToDouble(dr["Amount"]) - Convert.ToDouble(dr["Received"])).ToString("0.00");
+                txtamount.Text = txtbalance.Text;
             }
             catch (Exception ex)
             {
@@ -68,18 +51,7 @@ namespace FrontOffice
         {
             try
             {
-                if (cboBillNo.Text == "")
-                {
-                    MessageBox.Show("Bill No. Can't be Blank", "Bill No.");
-                    cboBillNo.Focus();
-                    return;
-                }
-                if (cboBillNo.SelectedIndex < 0)
-                {
-                    MessageBox.Show("Invalid Bill No. Please select from the list.", "Bill No.");
-                    cboBillNo.Focus();
-                    return;
-                }
+                if (!CheckoutShared.Picked(cboBillNo, true, "Bill No.", "Invalid Bill No. Please select from the list.")) return;
                 if (cbosettlement.SelectedIndex < 0)
                 {
                     MessageBox.Show("Settlement Mode Can't be Blank", "Settlement");
@@ -93,13 +65,8 @@ namespace FrontOffice
                     txtamount.Focus();
                     return;
                 }
-                SqlCommand cmd = new SqlCommand("BillSettlement", global.conn);
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                cmd.Parameters.Add("@uid", SqlDbType.NVarChar).Value = global.objmain.GetUID();
-                cmd.Parameters.Add("@regno", SqlDbType.NVarChar).Value = txtregno.Text;
+                SqlCommand cmd = CheckoutShared.Proc("BillSettlement", txtregno.Text);
                 cmd.Parameters.Add("@BillNo", SqlDbType.NVarChar).Value = cboBillNo.Text;
-                cmd.Parameters.Add("@dt", SqlDbType.DateTime).Value = global.AppDate.Date;
                 cmd.Parameters.Add("@settid", SqlDbType.Int).Value = cbosettlement.SelectedValue;
                 cmd.Parameters.Add("@amt", SqlDbType.Float).Value = amt;
                 cmd.Parameters.Add("@remark", SqlDbType.NVarChar).Value = txtremark.Text;
@@ -123,19 +90,8 @@ namespace FrontOffice
             txtreceived.Text = ""; txtbalance.Text = ""; txtamount.Text = ""; txtremark.Text = "";
         }
 
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
+        private void btnClose_Click(object sender, EventArgs e) => Close();
 
-        private void frmBillSettlement_Paint(object sender, PaintEventArgs e)
-        {
-            try
-            {
-                using (Brush brush = new LinearGradientBrush(this.ClientRectangle, global.objmain.Get_FormBackColor1(), global.objmain.Get_FormBackColor2(), 90F))
-                    e.Graphics.FillRectangle(brush, this.ClientRectangle);
-            }
-            catch { }
-        }
+        private void frmBillSettlement_Paint(object sender, PaintEventArgs e) => CheckoutShared.Paint(this, e);
     }
 }

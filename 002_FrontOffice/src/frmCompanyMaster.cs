@@ -22,7 +22,7 @@ namespace FrontOffice
 
         private void frmCompanyMaster_Load(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
                 global.setFormLabel(this);
                 bindgeography(cbocity, "City", "T");
@@ -30,11 +30,7 @@ namespace FrontOffice
                 bindgeography(cbocountry, "Country", "C");
                 bindgrid();
                 cmdNew_Click(this, new EventArgs());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            });
         }
 
         /// <summary>
@@ -42,17 +38,7 @@ namespace FrontOffice
         /// </summary>
         private void bindgeography(ComboBox cbo, string column, string flag)
         {
-            DataSet ds = global.GetDataset("select ID," + column + " from POS_GEOGRAPHY where Flag=@Flag order by " + column, "Tbl", new SqlParameter("@Flag", flag));
-            cbo.DisplayMember = column;
-            cbo.ValueMember = "ID";
-            cbo.DataSource = ds.Tables[0];
-            cbo.SelectedIndex = -1;
-        }
-
-        // NULL when nothing valid is picked, so check-in leaves its own value in place.
-        private static object geovalue(ComboBox cbo)
-        {
-            return cbo.Text == "" || cbo.SelectedValue == null ? DBNull.Value : cbo.SelectedValue;
+            master.bindcombo(cbo, "select ID," + column + " from POS_GEOGRAPHY where Flag=@Flag order by " + column, column, "ID", new SqlParameter("@Flag", flag));
         }
 
         private void bindgrid()
@@ -63,80 +49,39 @@ namespace FrontOffice
         private void cmdNew_Click(object sender, EventArgs e)
         {
             compid = 0;
-            txtName.Text = "";
-            txtgstno.Text = "";
-            txtAddressLine1.Text = "";
-            txtAddressLine2.Text = "";
-            cbocity.SelectedIndex = -1;
-            cboState.SelectedIndex = -1;
-            cbocountry.SelectedIndex = -1;
-            txtPhone.Text = "";
-            cboStatus.SelectedIndex = -1;
+            master.clear(this);
             txtName.Focus();
         }
 
         private void cmdok_Click(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
-                if (txtName.Text == "")
-                {
-                    MessageBox.Show("Company Name Can't be Blank", "Company Name");
-                    txtName.Focus();
-                    return;
-                }
-                if (cboStatus.Text == "")
-                {
-                    MessageBox.Show("Status Can't be Blank", "Status");
-                    cboStatus.Focus();
-                    return;
-                }
+                if (!master.filled((txtName, "Company Name"), (cboStatus, "Status"))) return;
                 SqlParameter[] prms = { new SqlParameter("@PropertyID", global.objmain.getPropertyID()), new SqlParameter("@Name", txtName.Text),
                     new SqlParameter("@GST_No", txtgstno.Text), new SqlParameter("@Address_Line1", txtAddressLine1.Text),
-                    new SqlParameter("@Address_Line2", txtAddressLine2.Text), new SqlParameter("@City", geovalue(cbocity)),
-                    new SqlParameter("@State", geovalue(cboState)), new SqlParameter("@Country", geovalue(cbocountry)),
+                    new SqlParameter("@Address_Line2", txtAddressLine2.Text), new SqlParameter("@City", master.geovalue(cbocity)),
+                    new SqlParameter("@State", master.geovalue(cboState)), new SqlParameter("@Country", master.geovalue(cbocountry)),
                     new SqlParameter("@Phone", txtPhone.Text), new SqlParameter("@Status", cboStatus.Text.Substring(0, 1)), new SqlParameter("@ID", compid) };
-                if (compid == 0)
-                    global.ExecuteNonQuery("Insert into FO_Company_Master(PropertyID,Name,GST_No,Address_Line1,Address_Line2,City,State,Country,Phone,Status) values(@PropertyID,@Name,@GST_No,@Address_Line1,@Address_Line2,@City,@State,@Country,@Phone,@Status)", prms);
-                else
-                    global.ExecuteNonQuery("Update FO_Company_Master set Name=@Name,GST_No=@GST_No,Address_Line1=@Address_Line1,Address_Line2=@Address_Line2,City=@City,State=@State,Country=@Country,Phone=@Phone,Status=@Status where ID=@ID", prms);
+                global.ExecuteNonQuery(compid == 0 ? "Insert into FO_Company_Master(PropertyID,Name,GST_No,Address_Line1,Address_Line2,City,State,Country,Phone,Status) values(@PropertyID,@Name,@GST_No,@Address_Line1,@Address_Line2,@City,@State,@Country,@Phone,@Status)"
+                    : "Update FO_Company_Master set Name=@Name,GST_No=@GST_No,Address_Line1=@Address_Line1,Address_Line2=@Address_Line2,City=@City,State=@State,Country=@Country,Phone=@Phone,Status=@Status where ID=@ID", prms);
                 cmdNew_Click(this, new EventArgs());
                 bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            });
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (compid == 0) return;
-                if (MessageBox.Show("Are You Sure to Delete ", "Delete", MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
-                DataSet ds = global.GetDataset("select GR_No from FO_Checkin_Detail where CompID=@ID", "tbl", new SqlParameter("@ID", compid));
-                if (ds.Tables[0].Rows.Count > 0)
-                {
-                    MessageBox.Show("Can't Delete, it is used in Transaction", "Can't Delete");
-                    return;
-                }
-                global.ExecuteNonQuery("Delete from FO_Company_Master where ID=@ID", new SqlParameter("@ID", compid));
-                cmdNew_Click(this, new EventArgs());
-                bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            if (compid != 0)
+                master.delete("select GR_No from FO_Checkin_Detail where CompID=@ID", "Transaction", "Delete from FO_Company_Master where ID=@ID", "@ID", compid,
+                    () => { cmdNew_Click(this, new EventArgs()); bindgrid(); });
         }
 
         private void grd_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0) return;
             cmdNew_Click(this, new EventArgs());
-            DataSet ds = global.GetDataset("select * from FO_Company_Master where ID=@ID", "tbl", new SqlParameter("@ID", grd.Rows[e.RowIndex].Cells[0].Value));
-            foreach (DataRow dr in ds.Tables[0].Rows)
+            foreach (DataRow dr in global.GetDataset("select * from FO_Company_Master where ID=@ID", "tbl", new SqlParameter("@ID", grd.Rows[e.RowIndex].Cells[0].Value)).Tables[0].Rows)
             {
                 compid = Convert.ToInt32(dr["ID"]);
                 txtName.Text = dr["Name"].ToString();

@@ -24,36 +24,18 @@ namespace FrontOffice
 
         private void frmGuestMaster_Load(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
                 global.setFormLabel(this);
-                bindcombo(cboTitle, "Select ID,Description from POS_Online_Mst where FLAG='TL'", "Description", "ID");
-                bindcombo(cbocity, "select ID,City from POS_GEOGRAPHY where Flag='T' order by city", "City", "ID");
-                bindcombo(cboState, "select ID,State from POS_GEOGRAPHY where Flag='S' order by state", "State", "ID");
-                bindcombo(cbocountry, "select ID,Country from POS_GEOGRAPHY where Flag='C' order by Country", "Country", "ID");
-                bindcombo(cboNationality, "select ID,Nationality from POS_GEOGRAPHY where Flag='N' order by Nationality", "Nationality", "ID");
-                bindcombo(cbocompanyName, "Select ID,Name from FO_Company_Master where  Status='A' order by Name", "Name", "ID");
+                master.bindcombo(cboTitle, "Select ID,Description from POS_Online_Mst where FLAG='TL'", "Description", "ID");
+                master.bindcombo(cbocity, "select ID,City from POS_GEOGRAPHY where Flag='T' order by city", "City", "ID");
+                master.bindcombo(cboState, "select ID,State from POS_GEOGRAPHY where Flag='S' order by state", "State", "ID");
+                master.bindcombo(cbocountry, "select ID,Country from POS_GEOGRAPHY where Flag='C' order by Country", "Country", "ID");
+                master.bindcombo(cboNationality, "select ID,Nationality from POS_GEOGRAPHY where Flag='N' order by Nationality", "Nationality", "ID");
+                master.bindcombo(cbocompanyName, "Select ID,Name from FO_Company_Master where  Status='A' order by Name", "Name", "ID");
                 bindgrid();
                 cmdNew_Click(this, new EventArgs());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
-        }
-
-        private void bindcombo(ComboBox cbo, string sql, string display, string value)
-        {
-            cbo.DisplayMember = display;
-            cbo.ValueMember = value;
-            cbo.DataSource = global.GetDataset(sql, "Tbl").Tables[0];
-            cbo.SelectedIndex = -1;
-        }
-
-        // NULL when nothing valid is picked, so check-in leaves its own value in place.
-        private static object geovalue(ComboBox cbo)
-        {
-            return cbo.Text == "" || cbo.SelectedValue == null ? DBNull.Value : cbo.SelectedValue;
+            });
         }
 
         private void bindgrid()
@@ -64,30 +46,15 @@ namespace FrontOffice
         private void cmdNew_Click(object sender, EventArgs e)
         {
             guestid = 0;
-            foreach (Control c in Controls)
-            {
-                if (c is TextBox || c is MaskedTextBox) c.Text = "";
-                if (c is ComboBox) ((ComboBox)c).SelectedIndex = -1;
-            }
+            master.clear(this);
             txtguestname.Focus();
         }
 
         private void cmdok_Click(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
-                if (txtguestname.Text == "")
-                {
-                    MessageBox.Show("Guest Name Can't be Blank", "Guest Name");
-                    txtguestname.Focus();
-                    return;
-                }
-                if (cboStatus.Text == "")
-                {
-                    MessageBox.Show("Status Can't be Blank", "Status");
-                    cboStatus.Focus();
-                    return;
-                }
+                if (!master.filled((txtguestname, "Guest Name"), (cboStatus, "Status"))) return;
                 object dob = DBNull.Value;
                 if (mskdob.MaskCompleted) dob = DateTime.ParseExact(mskdob.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                 int company = 0;
@@ -95,53 +62,31 @@ namespace FrontOffice
                 SqlParameter[] prms = { new SqlParameter("@PropertyID", global.objmain.getPropertyID()), new SqlParameter("@Title", cboTitle.Text),
                     new SqlParameter("@GuestName", txtguestname.Text), new SqlParameter("@Phone", txtPhone.Text), new SqlParameter("@Email", txtEmail.Text),
                     new SqlParameter("@Address_Line1", txtAddressLine1.Text), new SqlParameter("@Address_Line2", txtAddressLine2.Text),
-                    new SqlParameter("@City", geovalue(cbocity)), new SqlParameter("@State", geovalue(cboState)),
-                    new SqlParameter("@Country", geovalue(cbocountry)), new SqlParameter("@Nationality", geovalue(cboNationality)),
+                    new SqlParameter("@City", master.geovalue(cbocity)), new SqlParameter("@State", master.geovalue(cboState)),
+                    new SqlParameter("@Country", master.geovalue(cbocountry)), new SqlParameter("@Nationality", master.geovalue(cboNationality)),
                     new SqlParameter("@Sex", cbosex.Text == "" ? "" : cbosex.Text.Substring(0, 1)), new SqlParameter("@DOB", dob),
                     new SqlParameter("@ID_Type", txtIDType.Text), new SqlParameter("@ID_No", txtIDNo.Text), new SqlParameter("@Company", company),
                     new SqlParameter("@gstin_No", txtgstno.Text), new SqlParameter("@G_date", DateTime.Now.Date), new SqlParameter("@Status", cboStatus.Text.Substring(0, 1)),
                     new SqlParameter("@ID", guestid) };
-                if (guestid == 0)
-                    global.ExecuteNonQuery("Insert into POS_Guest(PropertyID,Title,GuestName,Phone,Email,Address_Line1,Address_Line2,City,State,Country,Nationality,Sex,DOB,ID_Type,ID_No,Company,gstin_No,G_date,Flag,Status) values(@PropertyID,@Title,@GuestName,@Phone,@Email,@Address_Line1,@Address_Line2,@City,@State,@Country,@Nationality,@Sex,@DOB,@ID_Type,@ID_No,@Company,@gstin_No,@G_date,'F',@Status)", prms);
-                else
-                    global.ExecuteNonQuery("Update POS_Guest set Title=@Title,GuestName=@GuestName,Phone=@Phone,Email=@Email,Address_Line1=@Address_Line1,Address_Line2=@Address_Line2,City=@City,State=@State,Country=@Country,Nationality=@Nationality,Sex=@Sex,DOB=@DOB,ID_Type=@ID_Type,ID_No=@ID_No,Company=@Company,gstin_No=@gstin_No,Status=@Status where ID=@ID", prms);
+                global.ExecuteNonQuery(guestid == 0 ? "Insert into POS_Guest(PropertyID,Title,GuestName,Phone,Email,Address_Line1,Address_Line2,City,State,Country,Nationality,Sex,DOB,ID_Type,ID_No,Company,gstin_No,G_date,Flag,Status) values(@PropertyID,@Title,@GuestName,@Phone,@Email,@Address_Line1,@Address_Line2,@City,@State,@Country,@Nationality,@Sex,@DOB,@ID_Type,@ID_No,@Company,@gstin_No,@G_date,'F',@Status)"
+                    : "Update POS_Guest set Title=@Title,GuestName=@GuestName,Phone=@Phone,Email=@Email,Address_Line1=@Address_Line1,Address_Line2=@Address_Line2,City=@City,State=@State,Country=@Country,Nationality=@Nationality,Sex=@Sex,DOB=@DOB,ID_Type=@ID_Type,ID_No=@ID_No,Company=@Company,gstin_No=@gstin_No,Status=@Status where ID=@ID", prms);
                 cmdNew_Click(this, new EventArgs());
                 bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            });
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (guestid == 0) return;
-                if (MessageBox.Show("Are You Sure to Delete ", "Delete", MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
-                DataSet ds = global.GetDataset("select GuestID from FO_Checkin_Detail where GuestID=@ID union select GuestID from FO_Reservation where GuestID=@ID", "tbl", new SqlParameter("@ID", guestid));
-                if (ds.Tables[0].Rows.Count > 0)
-                {
-                    MessageBox.Show("Can't Delete, it is used in Transaction", "Can't Delete");
-                    return;
-                }
-                global.ExecuteNonQuery("Delete from POS_Guest where ID=@ID and Flag='F'", new SqlParameter("@ID", guestid));
-                cmdNew_Click(this, new EventArgs());
-                bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            if (guestid != 0)
+                master.delete("select GuestID from FO_Checkin_Detail where GuestID=@ID union select GuestID from FO_Reservation where GuestID=@ID", "Transaction",
+                    "Delete from POS_Guest where ID=@ID and Flag='F'", "@ID", guestid, () => { cmdNew_Click(this, new EventArgs()); bindgrid(); });
         }
 
         private void grd_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0) return;
             cmdNew_Click(this, new EventArgs());
-            DataSet ds = global.GetDataset("select * from POS_Guest where ID=@ID and Flag='F'", "tbl", new SqlParameter("@ID", grd.Rows[e.RowIndex].Cells[0].Value));
-            foreach (DataRow dr in ds.Tables[0].Rows)
+            foreach (DataRow dr in global.GetDataset("select * from POS_Guest where ID=@ID and Flag='F'", "tbl", new SqlParameter("@ID", grd.Rows[e.RowIndex].Cells[0].Value)).Tables[0].Rows)
             {
                 guestid = Convert.ToInt32(dr["ID"]);
                 cboTitle.Text = dr["Title"].ToString();

@@ -23,31 +23,21 @@ namespace FrontOffice
 
         private void frmTransactionHeadMaster_Load(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
                 global.setFormLabel(this);
-                DataSet ds = global.GetDataset("Select ID,TaxStruName from POS_TAXSTRU where Modules='F' and Status='A' ", "Tbl");
-                cbotaxstru.DisplayMember = "TaxStruName";
-                cbotaxstru.ValueMember = "ID";
-                cbotaxstru.DataSource = ds.Tables[0];
+                master.bindcombo(cbotaxstru, "Select ID,TaxStruName from POS_TAXSTRU where Modules='F' and Status='A' ", "TaxStruName", "ID");
                 bindgrid();
                 cmdNew_Click(this, new EventArgs());
                 cmdsubNew_Click(this, new EventArgs());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            });
         }
 
         private void bindgrid()
         {
             grd.DataSource = global.GetDataTable("Select Code,Name,Head,Current_No as [Reference No.],case Status when 'A' then 'Active' when 'I' then 'Inactive' end as Status from FO_Transaction_Head_Mst order by ORD,Code", "tbl");
             grdsub.DataSource = global.GetDataTable("Select a.Code,a.Name,b.Name as [Transaction Head],a.Rate,case a.Status when 1 then 'Active' else 'Inactive' end as Status from FO_Transaction_Sub_Head_Mst a left outer join FO_Transaction_Head_Mst b on a.Head=b.Code order by a.Head,a.Code", "tbl");
-            cbosubhead.DisplayMember = "Name";
-            cbosubhead.ValueMember = "Code";
-            cbosubhead.DataSource = global.GetDataTable("Select Code,Name from FO_Transaction_Head_Mst order by Name", "tbl");
-            cbosubhead.SelectedIndex = -1;
+            master.bindcombo(cbosubhead, "Select Code,Name from FO_Transaction_Head_Mst order by Name", "Name", "Code");
         }
 
         private static double todouble(string s)
@@ -57,50 +47,16 @@ namespace FrontOffice
 
         private void cmdNew_Click(object sender, EventArgs e)
         {
-            txtcode.Text = "";
-            txtname.Text = "";
+            master.clear(tabPage1);
             cbohead.Text = "";
-            txtcurrentno.Text = "";
-            txthsn.Text = "";
-            txtord.Text = "";
-            cboStatus.SelectedIndex = -1;
             txtcode.Focus();
         }
 
         private void cmdok_Click(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
-                if (txtcode.Text == "")
-                {
-                    MessageBox.Show("Code Can't be Blank", "Code");
-                    txtcode.Focus();
-                    return;
-                }
-                if (txtname.Text == "")
-                {
-                    MessageBox.Show("Name Can't be Blank", "Name");
-                    txtname.Focus();
-                    return;
-                }
-                if (cbohead.Text == "")
-                {
-                    MessageBox.Show("Head Can't be Blank", "Head");
-                    cbohead.Focus();
-                    return;
-                }
-                if (txtcurrentno.Text == "")
-                {
-                    MessageBox.Show("Reference No. Can't be Blank", "Reference No.");
-                    txtcurrentno.Focus();
-                    return;
-                }
-                if (cboStatus.Text == "")
-                {
-                    MessageBox.Show("Status Can't be Blank", "Status");
-                    cboStatus.Focus();
-                    return;
-                }
+                if (!master.filled((txtcode, "Code"), (txtname, "Name"), (cbohead, "Head"), (txtcurrentno, "Reference No."), (cboStatus, "Status"))) return;
                 SqlParameter[] prms = { new SqlParameter("@Code", txtcode.Text), new SqlParameter("@Name", txtname.Text), new SqlParameter("@Head", cbohead.Text),
                     new SqlParameter("@HSN", txthsn.Text), new SqlParameter("@ORD", (int)todouble(txtord.Text)), new SqlParameter("@Status", cboStatus.Text.Substring(0, 1)),
                     new SqlParameter("@Current_No", txtcurrentno.Text) };
@@ -110,40 +66,20 @@ namespace FrontOffice
                     global.ExecuteNonQuery("Insert into FO_Transaction_Head_Mst(Code,Name,Head,HSN,ORD,Status,Current_No) values(@Code,@Name,@Head,@HSN,@ORD,@Status,@Current_No)", prms);
                 cmdNew_Click(this, new EventArgs());
                 bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            });
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (txtcode.Text == "") return;
-                if (MessageBox.Show("Are You Sure to Delete ", "Delete", MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
-                DataSet ds = global.GetDataset("select TRN_RefNo from FO_Bill_Trn where TRN_Type=@Code union select Code from FO_Transaction_Sub_Head_Mst where Head=@Code", "tbl", new SqlParameter("@Code", txtcode.Text));
-                if (ds.Tables[0].Rows.Count > 0)
-                {
-                    MessageBox.Show("Can't Delete, it is used in Transaction", "Can't Delete");
-                    return;
-                }
-                global.ExecuteNonQuery("Delete from FO_Transaction_Head_Mst where Code=@Code", new SqlParameter("@Code", txtcode.Text));
-                cmdNew_Click(this, new EventArgs());
-                bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            if (txtcode.Text != "")
+                master.delete("select TRN_RefNo from FO_Bill_Trn where TRN_Type=@Code union select Code from FO_Transaction_Sub_Head_Mst where Head=@Code", "Transaction",
+                    "Delete from FO_Transaction_Head_Mst where Code=@Code", "@Code", txtcode.Text, () => { cmdNew_Click(this, new EventArgs()); bindgrid(); });
         }
 
         private void grd_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0) return;
-            DataSet ds = global.GetDataset("select * from FO_Transaction_Head_Mst where Code=@Code", "tbl", new SqlParameter("@Code", grd.Rows[e.RowIndex].Cells[0].Value));
-            foreach (DataRow dr in ds.Tables[0].Rows)
+            foreach (DataRow dr in global.GetDataset("select * from FO_Transaction_Head_Mst where Code=@Code", "tbl", new SqlParameter("@Code", grd.Rows[e.RowIndex].Cells[0].Value)).Tables[0].Rows)
             {
                 txtcode.Text = dr["Code"].ToString();
                 txtname.Text = dr["Name"].ToString();
@@ -157,22 +93,13 @@ namespace FrontOffice
 
         private void cmdsubNew_Click(object sender, EventArgs e)
         {
-            cbosubhead.SelectedIndex = -1;
-            txtsubcode.Text = "";
-            txtsubname.Text = "";
-            cbotaxstru.SelectedIndex = -1;
-            txtrate.Text = "";
-            txtrate1.Text = "";
-            txtrate2.Text = "";
-            txtrate3.Text = "";
-            txtrate4.Text = "";
+            master.clear(tabPage2);
             chkopen.Checked = false;
-            cbosubstatus.SelectedIndex = -1;
         }
 
         private void cmdsubok_Click(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
                 if (cbosubhead.Text == "")
                 {
@@ -180,30 +107,7 @@ namespace FrontOffice
                     cbosubhead.Focus();
                     return;
                 }
-                if (txtsubcode.Text == "")
-                {
-                    MessageBox.Show("Code Can't be Blank", "Code");
-                    txtsubcode.Focus();
-                    return;
-                }
-                if (txtsubname.Text == "")
-                {
-                    MessageBox.Show("Name Can't be Blank", "Name");
-                    txtsubname.Focus();
-                    return;
-                }
-                if (cbotaxstru.Text == "")
-                {
-                    MessageBox.Show("Tax Structure Can't be Blank", "Tax Structure");
-                    cbotaxstru.Focus();
-                    return;
-                }
-                if (cbosubstatus.Text == "")
-                {
-                    MessageBox.Show("Status Can't be Blank", "Status");
-                    cbosubstatus.Focus();
-                    return;
-                }
+                if (!master.filled((txtsubcode, "Code"), (txtsubname, "Name"), (cbotaxstru, "Tax Structure"), (cbosubstatus, "Status"))) return;
                 SqlParameter[] prms = { new SqlParameter("@Code", txtsubcode.Text), new SqlParameter("@Name", txtsubname.Text), new SqlParameter("@Head", cbosubhead.SelectedValue.ToString()),
                     new SqlParameter("@Tax_Stru", cbotaxstru.SelectedValue.ToString()), new SqlParameter("@Rate", todouble(txtrate.Text)),
                     new SqlParameter("@Rate1", todouble(txtrate1.Text)), new SqlParameter("@Rate2", todouble(txtrate2.Text)),
@@ -215,40 +119,20 @@ namespace FrontOffice
                     global.ExecuteNonQuery("Insert into FO_Transaction_Sub_Head_Mst(Code,Name,Head,Tax_Stru,Rate,Rate1,Rate2,Rate3,Rate4,IsOpen,Status) values(@Code,@Name,@Head,@Tax_Stru,@Rate,@Rate1,@Rate2,@Rate3,@Rate4,@IsOpen,@Status)", prms);
                 cmdsubNew_Click(this, new EventArgs());
                 bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            });
         }
 
         private void btnsubDelete_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (txtsubcode.Text == "") return;
-                if (MessageBox.Show("Are You Sure to Delete ", "Delete", MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
-                DataSet ds = global.GetDataset("select TRN_RefNo from FO_Bill_Trn_Detail where Item_Code=@Code", "tbl", new SqlParameter("@Code", txtsubcode.Text));
-                if (ds.Tables[0].Rows.Count > 0)
-                {
-                    MessageBox.Show("Can't Delete, it is used in Transaction", "Can't Delete");
-                    return;
-                }
-                global.ExecuteNonQuery("Delete from FO_Transaction_Sub_Head_Mst where Code=@Code", new SqlParameter("@Code", txtsubcode.Text));
-                cmdsubNew_Click(this, new EventArgs());
-                bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            if (txtsubcode.Text != "")
+                master.delete("select TRN_RefNo from FO_Bill_Trn_Detail where Item_Code=@Code", "Transaction", "Delete from FO_Transaction_Sub_Head_Mst where Code=@Code", "@Code", txtsubcode.Text,
+                    () => { cmdsubNew_Click(this, new EventArgs()); bindgrid(); });
         }
 
         private void grdsub_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0) return;
-            DataSet ds = global.GetDataset("select * from FO_Transaction_Sub_Head_Mst where Code=@Code", "tbl", new SqlParameter("@Code", grdsub.Rows[e.RowIndex].Cells[0].Value));
-            foreach (DataRow dr in ds.Tables[0].Rows)
+            foreach (DataRow dr in global.GetDataset("select * from FO_Transaction_Sub_Head_Mst where Code=@Code", "tbl", new SqlParameter("@Code", grdsub.Rows[e.RowIndex].Cells[0].Value)).Tables[0].Rows)
             {
                 cbosubhead.SelectedValue = dr["Head"].ToString();
                 txtsubcode.Text = dr["Code"].ToString();

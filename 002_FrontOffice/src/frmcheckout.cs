@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace FrontOffice
@@ -35,13 +33,8 @@ namespace FrontOffice
                     if (dr["Bill_Split"].ToString() != "") billSplit = Convert.ToBoolean(dr["Bill_Split"]);
                     billFormat = dr["Bill_Format"].ToString();
                 }
-                DataSet dsroom = global.GetDataset("select Room_No from FO_Checkin_Detail where Status='I' order by Room_No", "tbl");
-                foreach (DataRow dr in dsroom.Tables[0].Rows)
-                    cboroomNo.Items.Add(dr["Room_No"].ToString());
-                cbosettlement.DataSource = global.GetDataset("select ID,Sett_Desc from POS_SETTLEMENT_MST where Status='A' and Sett_Typ<>'S' order by Sett_Desc", "tbl").Tables[0];
-                cbosettlement.DisplayMember = "Sett_Desc";
-                cbosettlement.ValueMember = "ID";
-                cbosettlement.SelectedIndex = -1;
+                CheckoutShared.Fill(cboroomNo, "select Room_No from FO_Checkin_Detail where Status='I' order by Room_No");
+                CheckoutShared.FillSettlement(cbosettlement);
             }
             catch (Exception ex)
             {
@@ -97,18 +90,7 @@ namespace FrontOffice
         {
             try
             {
-                if (cboroomNo.Text == "")
-                {
-                    MessageBox.Show("Room No. Can't be Blank", "Room No.");
-                    cboroomNo.Focus();
-                    return;
-                }
-                if (cboroomNo.SelectedIndex < 0 || txtregno.Text == "")
-                {
-                    MessageBox.Show("Invalid Room. Please select from the list.", "Room No.");
-                    cboroomNo.Focus();
-                    return;
-                }
+                if (!CheckoutShared.Picked(cboroomNo, txtregno.Text != "", "Room No.", "Invalid Room. Please select from the list.")) return;
                 double settamt = 0;
                 if (txtsettamount.Text != "" && !double.TryParse(txtsettamount.Text, out settamt))
                 {
@@ -128,12 +110,7 @@ namespace FrontOffice
                     txtsettamount.Focus();
                     return;
                 }
-                SqlCommand cmd = new SqlCommand("Checkout", global.conn);
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.Add("@propertyid", SqlDbType.Int).Value = global.objmain.Get_PropertyId();
-                cmd.Parameters.Add("@uid", SqlDbType.NVarChar).Value = global.objmain.GetUID();
-                cmd.Parameters.Add("@regno", SqlDbType.NVarChar).Value = txtregno.Text;
-                cmd.Parameters.Add("@dt", SqlDbType.DateTime).Value = global.AppDate.Date;
+                SqlCommand cmd = CheckoutShared.Proc("Checkout", txtregno.Text);
                 cmd.Parameters.Add("@deptime", SqlDbType.DateTime).Value = DateTime.Now;
                 cmd.Parameters.Add("@remark", SqlDbType.NVarChar).Value = txtremark.Text;
                 cmd.Parameters.Add("@settid", SqlDbType.Int).Value = settamt != 0 ? cbosettlement.SelectedValue : 0;
@@ -149,14 +126,7 @@ namespace FrontOffice
                 }
                 MessageBox.Show("Checkout Completed Successfully. Bill No. " + billnos, "Checkout");
                 foreach (string bill in billnos.Split(','))
-                {
-                    frmprintBill print = new frmprintBill();
-                    print.billgormat = billFormat;
-                    print.regno = txtregno.Text;
-                    print.billnos = bill;
-                    print.bolwhatsapp = true;
-                    print.ShowDialog();
-                }
+                    new frmprintBill { billgormat = billFormat, regno = txtregno.Text, billnos = bill, bolwhatsapp = true }.ShowDialog();
                 frmStart frm = (frmStart)Application.OpenForms["frmStart"];
                 if (frm != null) frm.fillcheckinguest();
                 Close();
@@ -167,19 +137,8 @@ namespace FrontOffice
             }
         }
 
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
+        private void btnClose_Click(object sender, EventArgs e) => Close();
 
-        private void frmcheckout_Paint(object sender, PaintEventArgs e)
-        {
-            try
-            {
-                using (Brush brush = new LinearGradientBrush(this.ClientRectangle, global.objmain.Get_FormBackColor1(), global.objmain.Get_FormBackColor2(), 90F))
-                    e.Graphics.FillRectangle(brush, this.ClientRectangle);
-            }
-            catch { }
-        }
+        private void frmcheckout_Paint(object sender, PaintEventArgs e) => CheckoutShared.Paint(this, e);
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace FrontOffice
@@ -28,9 +26,7 @@ namespace FrontOffice
         {
             try
             {
-                DataSet ds = global.GetDataset("select Bill_No from FO_Bill_Mst where Status<>'C' order by DT desc,Bill_No desc", "tbl");
-                foreach (DataRow dr in ds.Tables[0].Rows)
-                    cboBillNo.Items.Add(dr["Bill_No"].ToString());
+                CheckoutShared.Fill(cboBillNo, "select Bill_No from FO_Bill_Mst where Status<>'C' order by DT desc,Bill_No desc");
             }
             catch (Exception ex)
             {
@@ -56,14 +52,7 @@ namespace FrontOffice
             changed.Clear();
             grd.Rows.Clear();
             txtregno.Text = ""; txtbilldate.Text = ""; txtguestname.Text = ""; txtbillamount.Text = "";
-            DataSet ds = global.GetDataset("select a.Reg_No,a.DT,a.Amount,b.GuestName from FO_Bill_Mst a left outer join FO_Checkin_Detail d on d.GR_No=a.Reg_No and d.SN=1 left outer join POS_Guest b on d.GuestID=b.ID where a.Bill_No=@billno", "tbl", new SqlParameter("@billno", cboBillNo.Text));
-            foreach (DataRow dr in ds.Tables[0].Rows)
-            {
-                txtregno.Text = dr["Reg_No"].ToString();
-                txtbilldate.Text = Convert.ToDateTime(dr["DT"]).ToString("dd/MM/yyyy");
-                txtguestname.Text = dr["GuestName"].ToString();
-                txtbillamount.Text = Convert.ToDouble(dr["Amount"]).ToString("0.00");
-            }
+            CheckoutShared.ShowBill(cboBillNo.Text, txtregno, txtbilldate, txtguestname, txtbillamount);
             DataSet dst = global.GetDataset("select a.TRN_REFNO,b.Name,a.TRN_TYPE,a.Room_No,a.Remark,d.Item_Code,d.Item_Name,d.Item_Qty,d.Item_Rate,d.Disc,d.Tax_Stru,d.Remark as ItemRemark from FO_BILL_TRN a join FO_Transaction_Head_Mst b on a.TRN_TYPE=b.Code join FO_BILL_TRN_DETAIL d on d.TRN_REFNO=a.TRN_REFNO where a.Bill_No=@billno and a.Status<>'C' order by a.DT,b.ORD,a.TRN_REFNO", "tbl", new SqlParameter("@billno", cboBillNo.Text));
             foreach (DataRow dr in dst.Tables[0].Rows)
             {
@@ -170,19 +159,8 @@ namespace FrontOffice
             global.ExecuteNonQuery("insert into FO_Bill_Tax(Property_ID,Bill_No,DT,TAXCODE,TAXONAMT,TAXAMT,TAXPER) select b.Property_ID,b.Bill_No,b.DT,x.TaxCode,sum(x.TaxOnAmt),sum(x.TaxAmt),0 from FO_TRN_TAX x join FO_BILL_TRN t on t.TRN_REFNO=x.TRN_REFNO join FO_Bill_Mst b on b.Bill_No=t.Bill_No where t.Bill_No=@billno and t.Status<>'C' group by b.Property_ID,b.Bill_No,b.DT,x.TaxCode", new SqlParameter("@billno", billno));
         }
 
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
+        private void btnClose_Click(object sender, EventArgs e) => Close();
 
-        private void frmcheckoutEdit_Paint(object sender, PaintEventArgs e)
-        {
-            try
-            {
-                using (Brush brush = new LinearGradientBrush(this.ClientRectangle, global.objmain.Get_FormBackColor1(), global.objmain.Get_FormBackColor2(), 90F))
-                    e.Graphics.FillRectangle(brush, this.ClientRectangle);
-            }
-            catch { }
-        }
+        private void frmcheckoutEdit_Paint(object sender, PaintEventArgs e) => CheckoutShared.Paint(this, e);
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace FrontOffice
@@ -24,9 +22,7 @@ namespace FrontOffice
         {
             try
             {
-                DataSet ds = global.GetDataset("select a.Room_No from FO_Checkin_Detail a where a.Status='I' and (select count(*) from FO_Checkin_Detail b where b.GR_No=a.GR_No and b.Property_ID=a.Property_ID and b.Status='I')>1 order by a.Room_No", "tbl");
-                foreach (DataRow dr in ds.Tables[0].Rows)
-                    cboroomNo.Items.Add(dr["Room_No"].ToString());
+                CheckoutShared.Fill(cboroomNo, "select a.Room_No from FO_Checkin_Detail a where a.Status='I' and (select count(*) from FO_Checkin_Detail b where b.GR_No=a.GR_No and b.Property_ID=a.Property_ID and b.Status='I')>1 order by a.Room_No");
             }
             catch (Exception ex)
             {
@@ -58,18 +54,7 @@ namespace FrontOffice
         {
             try
             {
-                if (cboroomNo.Text == "")
-                {
-                    MessageBox.Show("Room No. Can't be Blank", "Room No.");
-                    cboroomNo.Focus();
-                    return;
-                }
-                if (cboroomNo.SelectedIndex < 0 || txtregno.Text == "")
-                {
-                    MessageBox.Show("Invalid Room. Please select from the list.", "Room No.");
-                    cboroomNo.Focus();
-                    return;
-                }
+                if (!CheckoutShared.Picked(cboroomNo, txtregno.Text != "", "Room No.", "Invalid Room. Please select from the list.")) return;
                 global.ExecuteNonQuery("update FO_Checkin_Detail set Status='O',Dep_Date=@dt,Dep_Time=@time where GR_No=@regno and Room_No=@roomno and Status='I'",
                     new SqlParameter("@dt", global.AppDate.Date), new SqlParameter("@time", DateTime.Now), new SqlParameter("@regno", txtregno.Text), new SqlParameter("@roomno", cboroomNo.Text));
                 global.ExecuteNonQuery("update FO_Room_Mst set Room_Status='V' where RoomNo=@roomno", new SqlParameter("@roomno", cboroomNo.Text));
@@ -82,19 +67,8 @@ namespace FrontOffice
             }
         }
 
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
+        private void btnClose_Click(object sender, EventArgs e) => Close();
 
-        private void frmcheckoutsingleroom_Paint(object sender, PaintEventArgs e)
-        {
-            try
-            {
-                using (Brush brush = new LinearGradientBrush(this.ClientRectangle, global.objmain.Get_FormBackColor1(), global.objmain.Get_FormBackColor2(), 90F))
-                    e.Graphics.FillRectangle(brush, this.ClientRectangle);
-            }
-            catch { }
-        }
+        private void frmcheckoutsingleroom_Paint(object sender, PaintEventArgs e) => CheckoutShared.Paint(this, e);
     }
 }

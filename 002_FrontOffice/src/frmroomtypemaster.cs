@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
@@ -21,16 +20,7 @@ namespace FrontOffice
 
         private void frmroomtypemaster_Load(object sender, EventArgs e)
         {
-            try
-            {
-                global.setFormLabel(this);
-                bindgrid();
-                cmdNew_Click(this, new EventArgs());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            master.run(() => { global.setFormLabel(this); bindgrid(); cmdNew_Click(this, new EventArgs()); });
         }
 
         private void bindgrid()
@@ -41,64 +31,30 @@ namespace FrontOffice
         private void cmdNew_Click(object sender, EventArgs e)
         {
             typeid = 0;
-            txtroomtype.Text = "";
-            txttotalrooms.Text = "";
-            cboStatus.SelectedIndex = -1;
+            master.clear(this);
             txtroomtype.Focus();
         }
 
         private void cmdok_Click(object sender, EventArgs e)
         {
-            try
+            master.run(() =>
             {
-                if (txtroomtype.Text == "")
-                {
-                    MessageBox.Show("Room Type Can't be Blank", "Room Type");
-                    txtroomtype.Focus();
-                    return;
-                }
-                if (cboStatus.Text == "")
-                {
-                    MessageBox.Show("Status Can't be Blank", "Status");
-                    cboStatus.Focus();
-                    return;
-                }
+                if (!master.filled((txtroomtype, "Room Type"), (cboStatus, "Status"))) return;
                 int totalrooms = 0;
                 if (txttotalrooms.Text != "") totalrooms = Convert.ToInt32(txttotalrooms.Text);
                 SqlParameter[] prms = { new SqlParameter("@Room_Type", txtroomtype.Text), new SqlParameter("@TotalRooms", totalrooms), new SqlParameter("@Status", cboStatus.Text.Substring(0, 1)), new SqlParameter("@ID", typeid) };
-                if (typeid == 0)
-                    global.ExecuteNonQuery("Insert into FO_Room_Type_Mst(Room_Type,TotalRooms,Status) values(@Room_Type,@TotalRooms,@Status)", prms);
-                else
-                    global.ExecuteNonQuery("Update FO_Room_Type_Mst set Room_Type=@Room_Type,TotalRooms=@TotalRooms,Status=@Status where ID=@ID", prms);
+                global.ExecuteNonQuery(typeid == 0 ? "Insert into FO_Room_Type_Mst(Room_Type,TotalRooms,Status) values(@Room_Type,@TotalRooms,@Status)"
+                    : "Update FO_Room_Type_Mst set Room_Type=@Room_Type,TotalRooms=@TotalRooms,Status=@Status where ID=@ID", prms);
                 cmdNew_Click(this, new EventArgs());
                 bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            });
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (typeid == 0) return;
-                if (MessageBox.Show("Are You Sure to Delete ", "Delete", MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
-                DataSet ds = global.GetDataset("select RoomNo from FO_Room_Mst where Room_Type=@ID", "tbl", new SqlParameter("@ID", typeid));
-                if (ds.Tables[0].Rows.Count > 0)
-                {
-                    MessageBox.Show("Can't Delete, it is used in Room Master", "Can't Delete");
-                    return;
-                }
-                global.ExecuteNonQuery("Delete from FO_Room_Type_Mst where ID=@ID", new SqlParameter("@ID", typeid));
-                cmdNew_Click(this, new EventArgs());
-                bindgrid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "Error");
-            }
+            if (typeid != 0)
+                master.delete("select RoomNo from FO_Room_Mst where Room_Type=@ID", "Room Master", "Delete from FO_Room_Type_Mst where ID=@ID", "@ID", typeid,
+                    () => { cmdNew_Click(this, new EventArgs()); bindgrid(); });
         }
 
         private void grd_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -1,38 +1,25 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-
 namespace FrontOffice.Report
 {
-    public partial class frmperiodiccheckincheckout : Form
+    public partial class frmperiodiccheckincheckout : frmPeriodReport
     {
         public frmperiodiccheckincheckout()
         {
             InitializeComponent();
+            table = "CICO";
+            report = () => new FrontOffice.FO_Checkin_Checkout();
         }
 
-        private void frmperiodiccheckincheckout_Load(object sender, EventArgs e)
+        /// <summary>The stays with checkin status status (e.g. "&lt;&gt;'C'") whose date column col is in the period, on FO_Checkin_Checkout's columns.</summary>
+        internal static string Stays(string status, string col)
         {
-            this.dateTimePicker1.Value = global.AppDate;
-            this.dateTimePicker2.Value = global.AppDate;
+            return "select c.GuestName,m.Name as CompanyName,b.Room_No as RoomNo,b.Arr_Date as arrdate,b.Arr_Time as arrtime,b.Dep_Date as depdate,b.Dep_Time as deptime,b.Tariff,b.Adult as Pax,a.UID as Uid,a.Status as status,a.Bill_No as BillNo,b.Meal_Plan as mealplan,a.CO_UID as COUID from FO_Checkin a join FO_Checkin_Detail b on a.GR_No=b.GR_No join POS_Guest c on b.GuestID=c.ID left join FO_Company_Master m on m.ID=b.CompID where a.Status" + status + " and " + col + ">=@from and " + col + "<@to order by " + col + ",b.Room_No";
         }
 
-        private void btnclose_Click(object sender, EventArgs e)
+        protected override void btnok_Click(object sender, System.EventArgs e)
         {
-            this.Close();
-        }
-
-        private void btnok_Click(object sender, EventArgs e)
-        {
-            string col = optcheckin.Checked ? "b.Arr_Date" : "b.Dep_Date";
-            DataTable dt = global.GetDataset("select c.GuestName,m.Name as CompanyName,b.Room_No as RoomNo,b.Arr_Date as arrdate,b.Arr_Time as arrtime,b.Dep_Date as depdate,b.Dep_Time as deptime,b.Tariff,b.Adult as Pax,a.UID as Uid,a.Status as status,a.Bill_No as BillNo,b.Meal_Plan as mealplan,a.CO_UID as COUID from FO_Checkin a join FO_Checkin_Detail b on a.GR_No=b.GR_No join POS_Guest c on b.GuestID=c.ID left join FO_Company_Master m on m.ID=b.CompID where a.Status<>'C' and " + col + ">=@from and " + col + "<@to order by " + col + ",b.Room_No", "CICO", new SqlParameter("@from", dateTimePicker1.Value.Date), new SqlParameter("@to", dateTimePicker2.Value.Date.AddDays(1))).Tables[0];
-            ReportDocument doc = new FrontOffice.FO_Checkin_Checkout();
-            doc.SetDataSource(dt);
-            doc.Subreports[0].SetDataSource(global.GetDataset("Select comp_Name,Add1,Add2,Add3 from POS_COMP ", "tbl").Tables[0]);
-            doc.DataDefinition.FormulaFields["header"].Text = "'" + (optcheckin.Checked ? "Checkin" : "Checkout") + " List " + "From " + dateTimePicker1.Value.ToString("dd/MM/yyyy") + " To " + dateTimePicker2.Value.ToString("dd/MM/yyyy") + " '";
-            global.objmain.showReportViewer(doc);
+            sql = Stays("<>'C'", optcheckin.Checked ? "b.Arr_Date" : "b.Dep_Date");
+            header = (optcheckin.Checked ? "Checkin" : "Checkout") + " List";
+            base.btnok_Click(sender, e);
         }
     }
 }

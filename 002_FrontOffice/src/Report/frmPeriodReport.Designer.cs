@@ -1,6 +1,6 @@
 namespace FrontOffice.Report
 {
-    partial class frmUndoCheclout
+    partial class frmPeriodReport
     {
         /// <summary>
         /// Required designer variable.
@@ -92,10 +92,8 @@ namespace FrontOffice.Report
             this.btnclose.UseVisualStyleBackColor = true;
             this.btnclose.Click += new System.EventHandler(this.btnclose_Click);
             // 
-            // frmUndoCheclout
+            // frmPeriodReport
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(360, 195);
             this.Controls.Add(this.btnclose);
             this.Controls.Add(this.btnok);
@@ -106,10 +104,9 @@ namespace FrontOffice.Report
             this.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "frmUndoCheclout";
+            this.Name = "frmPeriodReport";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Undo Checkout / Bill Cancel Report";
-            this.Load += new System.EventHandler(this.frmUndoCheclout_Load);
+            this.Load += new System.EventHandler(this.frmPeriodReport_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -117,11 +114,11 @@ namespace FrontOffice.Report
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.DateTimePicker dateTimePicker1;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.DateTimePicker dateTimePicker2;
-        private System.Windows.Forms.Button btnok;
-        private System.Windows.Forms.Button btnclose;
+        protected System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.DateTimePicker dateTimePicker1;
+        protected System.Windows.Forms.Label label2;
+        protected System.Windows.Forms.DateTimePicker dateTimePicker2;
+        protected System.Windows.Forms.Button btnok;
+        protected System.Windows.Forms.Button btnclose;
     }
 }
