@@ -16,32 +16,14 @@ namespace FrontOffice.Tests
     {
         static string Scalar(string sql) => Desk.Query(sql).Rows[0][0].ToString();
 
-        // Opens Configuration Setting from frmmdifo's menu, shows the button's tab, presses the button
-        // and runs act on the screen it opens, then closes it.
+        // Opens Configuration Setting from frmmdifo's menu with the button's tab, presses the button and
+        // runs act on the screen it opens, then closes it.
         static void FromConfig<T>(string module, string button, Action<T> act) where T : Form
         {
             var mdi = Desk.OpenDesk();
-            Exception failure = null;
-            Desk.When<T>(f => { try { act(f); } catch (Exception ex) { failure = ex; } f.Close(); });
-            Desk.When<Main.frmConfig>(c =>
-            {
-                Control page = Desk.Get<Button>(c, button);
-                while (!(page is TabPage)) page = page.Parent;
-                // Mono leaves the page that moves to index 0 after a RemoveAt hidden: select another first.
-                var tabs = Desk.Get<TabControl>(c, "tabControl1");
-                tabs.SelectedTab = (TabPage)page;
-                if (!page.Visible)
-                {
-                    tabs.SelectedIndex = (tabs.TabPages.IndexOf((TabPage)page) + 1) % tabs.TabPages.Count;
-                    tabs.SelectedTab = (TabPage)page;
-                }
-                Desk.Click(c, button);
-                c.Close();
-            });
-            if (module != null) Main.objmain.SubModule = module;
-            try { Desk.Run(() => Desk.Click(mdi, "mnuconfigsetting")); }
-            finally { Main.objmain.SubModule = "F"; Desk.Run(() => mdi.Close()); }
-            if (failure != null) throw new Exception(failure.Message, failure);
+            ConfigurationTests.On(act);
+            try { ConfigurationTests.Config(mdi, button, c => Desk.Click(c, button), module ?? "F"); }
+            finally { Desk.Run(() => mdi.Close()); }
         }
 
         static void Invoke(object form, string method, params object[] args) =>

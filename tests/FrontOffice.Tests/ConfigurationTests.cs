@@ -14,12 +14,21 @@ namespace FrontOffice.Tests
     {
         // Opens Admin > Configuration Setting with the tabs module `sub` keeps (the front office is "F";
         // the POS, inventory and banquet programs open the same form as "S", "I", "B"), selects the
-        // tab and runs the action on the open form.
-        static void Config(frmmdifo mdi, string tab, Action<frmConfig> act, string sub = "F")
+        // tab (named, or the one holding the named control) and runs the action on the open form.
+        internal static void Config(frmmdifo mdi, string tab, Action<frmConfig> act, string sub = "F")
         {
             On<frmConfig>(f =>
             {
-                Desk.Get<TabControl>(f, "tabControl1").SelectedTab = Desk.Get<TabPage>(f, tab);
+                Control page = Desk.Get<Control>(f, tab);
+                while (!(page is TabPage)) page = page.Parent;
+                var tabs = Desk.Get<TabControl>(f, "tabControl1");
+                tabs.SelectedTab = (TabPage)page;
+                // Mono leaves the page that moves to index 0 after a RemoveAt hidden: select another first.
+                if (!page.Visible)
+                {
+                    tabs.SelectedIndex = (tabs.TabPages.IndexOf((TabPage)page) + 1) % tabs.TabPages.Count;
+                    tabs.SelectedTab = (TabPage)page;
+                }
                 Desk.Pump();
                 act(f);
             });
@@ -31,7 +40,7 @@ namespace FrontOffice.Tests
         static readonly List<Form> acted = new List<Form>();
 
         // Acts on a dialog the program opens and closes it; an error is thrown by Open.
-        static void On<T>(Action<T> act) where T : Form
+        internal static void On<T>(Action<T> act) where T : Form
         {
             Desk.When<T>(f =>
             {
