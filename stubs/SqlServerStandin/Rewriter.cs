@@ -188,7 +188,8 @@ static class Rewriter
         readonly IReadOnlyDictionary<string, object> _parms;
         readonly List<(string name, string alias)> _tables = new();
         readonly List<BinaryExpression> _adds = new();
-        readonly List<(string table, ColumnReferenceExpression col, ScalarExpression value)> _boolCandidates = new();
+        // column = value pairs of SET, VALUES and comparisons, whose text may depend on the column's type
+        readonly List<(string table, ColumnReferenceExpression col, ScalarExpression value)> _assignments = new();
         Dictionary<string, List<string[]>> _columns;
 
         public Visitor(Renderer r, IReadOnlyDictionary<string, object> parms) { _r = r; _parms = parms; }
@@ -253,7 +254,7 @@ static class Rewriter
         {
             var target = (u.Target as NamedTableReference)?.SchemaObject.BaseIdentifier.Value;
             foreach (var a in u.SetClauses.OfType<AssignmentSetClause>())
-                if (a.Column != null) _boolCandidates.Add((target, a.Column, a.NewValue));
+                if (a.Column != null) _assignments.Add((target, a.Column, a.NewValue));
         }
 
         public override void Visit(InsertSpecification i)
@@ -262,13 +263,13 @@ static class Rewriter
             if (i.InsertSource is not ValuesInsertSource v) return;
             foreach (var row in v.RowValues)
                 for (int k = 0; k < row.ColumnValues.Count && k < i.Columns.Count; k++)
-                    _boolCandidates.Add((target, i.Columns[k], row.ColumnValues[k]));
+                    _assignments.Add((target, i.Columns[k], row.ColumnValues[k]));
         }
 
         public override void Visit(BooleanComparisonExpression b)
         {
-            if (b.FirstExpression is ColumnReferenceExpression c1) _boolCandidates.Add((null, c1, b.SecondExpression));
-            if (b.SecondExpression is ColumnReferenceExpression c2) _boolCandidates.Add((null, c2, b.FirstExpression));
+            if (b.FirstExpression is ColumnReferenceExpression c1) _assignments.Add((null, c1, b.SecondExpression));
+            if (b.SecondExpression is ColumnReferenceExpression c2) _assignments.Add((null, c2, b.FirstExpression));
         }
 
         static string ColName(ColumnReferenceExpression c) => c.MultiPartIdentifier?.Identifiers.LastOrDefault()?.Value;
@@ -337,14 +338,14 @@ static class Rewriter
             else ops.Add(e);
         }
 
-        /// <summary>Looks up the column types it needs, then registers string '+' and 'True'/'False' rewrites.</summary>
+        /// <summary>Looks up the column types it needs, then registers string '+', 'True'/'False' and time-alone rewrites.</summary>
         public void Resolve(TSqlStatement st, ColumnLookup lookup, HashSet<string> boolParams)
         {
             var names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            var bools = _boolCandidates.Where(c => IsBoolText(c.value, out _)).ToList();
+            var bools = _assignments.Where(c => IsBoolText(c.value, out _)).ToList();
             foreach (var c in bools) names.Add(ColName(c.col));
             // SQL Server reads a time alone ('14:05', '12:00:00') into a datetime as that time on 1900-01-01.
-            var times = _boolCandidates.Where(c => c.value is StringLiteral l && TimeOnly.IsMatch(l.Value)).ToList();
+            var times = _assignments.Where(c => c.value is StringLiteral l && TimeOnly.IsMatch(l.Value)).ToList();
             foreach (var c in times) names.Add(ColName(c.col));
             var undecided = _adds.Where(b => IsString(b) == null).ToList();
             foreach (var b in undecided)
