@@ -18,6 +18,7 @@ namespace Main
         public frmDescriptionMaster(string caption, string label, string table, string idCol, string nameCol)
         {
             InitializeComponent();
+            Name = GetType().Name;
             Text = caption;
             label1.Text = label;
             this.table = table;

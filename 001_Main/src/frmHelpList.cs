@@ -20,6 +20,7 @@ namespace Main
         public frmHelpList()
         {
             InitializeComponent();
+            Name = GetType().Name;
         }
 
         /// <summary>" where HelpQuery", or "" when HelpQuery is empty.</summary>
