@@ -480,7 +480,7 @@ namespace Main
             this.tabPage4.Text = "Inventory";
             this.tabPage4.UseVisualStyleBackColor = true;
             this.tabPage4.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage4_Paint);
-            this.tabPage4.Enter += new System.EventHandler(this.tabPage4_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage4, this.tabPage4_Enter);
             this.tabPage4.Click += new System.EventHandler(this.tabPage4_Click);
             // 
             // label5
@@ -721,7 +721,7 @@ namespace Main
             this.tabPage15.TabIndex = 1;
             this.tabPage15.Text = "Pharmacy";
             this.tabPage15.UseVisualStyleBackColor = true;
-            this.tabPage15.Enter += new System.EventHandler(this.tabPage15_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage15, this.tabPage15_Enter);
             // 
             // groupBox14
             // 
@@ -838,7 +838,7 @@ namespace Main
             this.tabPage12.TabIndex = 2;
             this.tabPage12.Text = "Banquet";
             this.tabPage12.UseVisualStyleBackColor = true;
-            this.tabPage12.Enter += new System.EventHandler(this.tabPage12_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage12, this.tabPage12_Enter);
             this.tabPage12.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage12_Paint);
             // 
             // label62
@@ -1096,7 +1096,7 @@ namespace Main
             this.tabPage13.Text = "Front Office";
             this.tabPage13.UseVisualStyleBackColor = true;
             this.tabPage13.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage13_Paint);
-            this.tabPage13.Enter += new System.EventHandler(this.tabPage13_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage13, this.tabPage13_Enter);
             this.tabPage13.Click += new System.EventHandler(this.tabPage13_Click);
             // 
             // groupBox13
@@ -2011,7 +2011,7 @@ namespace Main
             this.tabPage14.TabIndex = 4;
             this.tabPage14.Text = "Restaurant POS";
             this.tabPage14.UseVisualStyleBackColor = true;
-            this.tabPage14.Enter += new System.EventHandler(this.tabPage14_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage14, this.tabPage14_Enter);
             this.tabPage14.Click += new System.EventHandler(this.tabPage14_Click);
             // 
             // label87
@@ -3453,7 +3453,7 @@ namespace Main
             this.tabPage5.Text = "Payroll";
             this.tabPage5.UseVisualStyleBackColor = true;
             this.tabPage5.Click += new System.EventHandler(this.tabPage5_Click);
-            this.tabPage5.Enter += new System.EventHandler(this.tabPage5_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage5, this.tabPage5_Enter);
             this.tabPage5.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage5_Paint);
             // 
             // label7
@@ -3875,7 +3875,7 @@ namespace Main
             this.tabPage6.Text = "Hospital";
             this.tabPage6.UseVisualStyleBackColor = true;
             this.tabPage6.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage6_Paint);
-            this.tabPage6.Enter += new System.EventHandler(this.tabPage6_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage6, this.tabPage6_Enter);
             // 
             // groupBox10
             // 
@@ -3982,7 +3982,7 @@ namespace Main
             this.tabPage3.Text = "Finance";
             this.tabPage3.UseVisualStyleBackColor = true;
             this.tabPage3.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage3_Paint);
-            this.tabPage3.Enter += new System.EventHandler(this.tabPage3_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage3, this.tabPage3_Enter);
             // 
             // groupBox12
             // 
@@ -4051,7 +4051,7 @@ namespace Main
             this.tabPage11.TabIndex = 9;
             this.tabPage11.Text = "School";
             this.tabPage11.UseVisualStyleBackColor = true;
-            this.tabPage11.Enter += new System.EventHandler(this.tabPage11_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage11, this.tabPage11_Enter);
             this.tabPage11.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage11_Paint);
             // 
             // btnokschool
@@ -4085,7 +4085,7 @@ namespace Main
             this.tabPage7.TabIndex = 10;
             this.tabPage7.Text = "Time";
             this.tabPage7.UseVisualStyleBackColor = true;
-            this.tabPage7.Enter += new System.EventHandler(this.tabPage7_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage7, this.tabPage7_Enter);
             this.tabPage7.Click += new System.EventHandler(this.tabPage7_Click);
             this.tabPage7.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage7_Paint);
             // 
@@ -4121,7 +4121,7 @@ namespace Main
             this.tabPage10.TabIndex = 11;
             this.tabPage10.Text = "Link";
             this.tabPage10.UseVisualStyleBackColor = true;
-            this.tabPage10.Enter += new System.EventHandler(this.tabPage10_Enter);
+            globalclass.LoadOnSelect(this, this.tabControl1, this.tabPage10, this.tabPage10_Enter);
             this.tabPage10.Paint += new System.Windows.Forms.PaintEventHandler(this.tabPage10_Paint);
             // 
             // btnqrcode

@@ -1436,7 +1436,7 @@ namespace Main
 			tabPage7.Text = "Nationality";
 			tabPage7.UseVisualStyleBackColor = true;
 			tabPage7.Paint += new PaintEventHandler(tabPage7_Paint);
-			tabPage7.Enter += new EventHandler(tabPage7_Enter);
+			globalclass.LoadOnSelect(this, tabControl1, tabPage7, tabPage7_Enter);
 			grdNationality.BackgroundColor = Color.FromArgb(192, 255, 255);
 			grdNationality.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			grdNationality.Location = new Point(7, 180);
@@ -1447,6 +1447,7 @@ namespace Main
 			grdNationality.Size = new Size(512, 344);
 			grdNationality.TabIndex = 69;
 			grdNationality.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(grdNationality_RowHeaderMouseClick);
+			grdNationality.CellMouseClick += new DataGridViewCellMouseEventHandler(grdNationality_RowHeaderMouseClick);
 			btnNclose.Image = (Image)resources.GetObject("btnNclose.Image");
 			btnNclose.ImageAlign = ContentAlignment.TopCenter;
 			btnNclose.Location = new Point(319, 130);
@@ -1518,7 +1519,7 @@ namespace Main
 			tabPage3.Text = "Locality";
 			tabPage3.UseVisualStyleBackColor = true;
 			tabPage3.Paint += new PaintEventHandler(tabPage3_Paint);
-			tabPage3.Enter += new EventHandler(tabPage3_Enter);
+			globalclass.LoadOnSelect(this, tabControl1, tabPage3, tabPage3_Enter);
 			cbostatuslocality.BackColor = Color.White;
 			cbostatuslocality.ForeColor = Color.Black;
 			cbostatuslocality.FormattingEnabled = true;
@@ -1573,6 +1574,7 @@ namespace Main
 			grdlocality.TabIndex = 62;
 			grdlocality.CellPainting += new DataGridViewCellPaintingEventHandler(grdlocality_CellPainting);
 			grdlocality.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(grdlocality_RowHeaderMouseClick);
+			grdlocality.CellMouseClick += new DataGridViewCellMouseEventHandler(grdlocality_RowHeaderMouseClick);
 			btncloselocality.Image = (Image)resources.GetObject("btncloselocality.Image");
 			btncloselocality.ImageAlign = ContentAlignment.TopCenter;
 			btncloselocality.Location = new Point(311, 151);
@@ -1621,7 +1623,7 @@ namespace Main
 			tabPage2.Text = "Area";
 			tabPage2.UseVisualStyleBackColor = true;
 			tabPage2.Paint += new PaintEventHandler(tabPage2_Paint);
-			tabPage2.Enter += new EventHandler(tabPage2_Enter);
+			globalclass.LoadOnSelect(this, tabControl1, tabPage2, tabPage2_Enter);
 			cbostatusarea.BackColor = Color.White;
 			cbostatusarea.ForeColor = Color.Black;
 			cbostatusarea.FormattingEnabled = true;
@@ -1676,6 +1678,7 @@ namespace Main
 			grdarea.TabIndex = 62;
 			grdarea.CellPainting += new DataGridViewCellPaintingEventHandler(grdarea_CellPainting);
 			grdarea.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(grdarea_RowHeaderMouseClick);
+			grdarea.CellMouseClick += new DataGridViewCellMouseEventHandler(grdarea_RowHeaderMouseClick);
 			btnareaclose.Image = (Image)resources.GetObject("btnareaclose.Image");
 			btnareaclose.ImageAlign = ContentAlignment.TopCenter;
 			btnareaclose.Location = new Point(309, 157);
@@ -1724,7 +1727,7 @@ namespace Main
 			tabPage1.Text = "City ";
 			tabPage1.UseVisualStyleBackColor = true;
 			tabPage1.Paint += new PaintEventHandler(tabPage1_Paint);
-			tabPage1.Enter += new EventHandler(tabPage1_Enter);
+			globalclass.LoadOnSelect(this, tabControl1, tabPage1, tabPage1_Enter);
 			btnclose.Image = (Image)resources.GetObject("btnclose.Image");
 			btnclose.ImageAlign = ContentAlignment.TopCenter;
 			btnclose.Location = new Point(330, 153);
@@ -1767,6 +1770,7 @@ namespace Main
 			grdcity.CellContentClick += new DataGridViewCellEventHandler(grdcity_CellContentClick);
 			grdcity.CellPainting += new DataGridViewCellPaintingEventHandler(grdcity_CellPainting);
 			grdcity.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(grdcity_RowHeaderMouseClick);
+			grdcity.CellMouseClick += new DataGridViewCellMouseEventHandler(grdcity_RowHeaderMouseClick);
 			cboStatusCity.BackColor = Color.White;
 			cboStatusCity.ForeColor = Color.Black;
 			cboStatusCity.FormattingEnabled = true;
@@ -1833,7 +1837,7 @@ namespace Main
 			tabPage5.Text = "State";
 			tabPage5.UseVisualStyleBackColor = true;
 			tabPage5.Paint += new PaintEventHandler(tabPage5_Paint);
-			tabPage5.Enter += new EventHandler(tabPage5_Enter);
+			globalclass.LoadOnSelect(this, tabControl1, tabPage5, tabPage5_Enter);
 			txtStateCode.BackColor = Color.White;
 			txtStateCode.ForeColor = Color.Black;
 			txtStateCode.Location = new Point(143, 94);
@@ -1861,6 +1865,7 @@ namespace Main
 			grdState.CellContentClick += new DataGridViewCellEventHandler(grdState_CellContentClick);
 			grdState.CellPainting += new DataGridViewCellPaintingEventHandler(grdState_CellPainting);
 			grdState.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(grdState_RowHeaderMouseClick);
+			grdState.CellMouseClick += new DataGridViewCellMouseEventHandler(grdState_RowHeaderMouseClick);
 			cboStatusState.BackColor = Color.White;
 			cboStatusState.ForeColor = Color.Black;
 			cboStatusState.FormattingEnabled = true;
@@ -1954,7 +1959,7 @@ namespace Main
 			tabPage6.UseVisualStyleBackColor = true;
 			tabPage6.Click += new EventHandler(tabPage6_Click);
 			tabPage6.Paint += new PaintEventHandler(tabPage6_Paint);
-			tabPage6.Enter += new EventHandler(tabPage6_Enter);
+			globalclass.LoadOnSelect(this, tabControl1, tabPage6, tabPage6_Enter);
 			grdcountry.BackgroundColor = Color.FromArgb(192, 255, 255);
 			grdcountry.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			grdcountry.Location = new Point(8, 208);
@@ -1966,6 +1971,7 @@ namespace Main
 			grdcountry.TabIndex = 15;
 			grdcountry.CellPainting += new DataGridViewCellPaintingEventHandler(grdcountry_CellPainting);
 			grdcountry.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(grdcountry_RowHeaderMouseClick);
+			grdcountry.CellMouseClick += new DataGridViewCellMouseEventHandler(grdcountry_RowHeaderMouseClick);
 			btnCountryClose.Image = (Image)resources.GetObject("btnCountryClose.Image");
 			btnCountryClose.ImageAlign = ContentAlignment.TopCenter;
 			btnCountryClose.Location = new Point(324, 146);

@@ -194,6 +194,7 @@ namespace Main
             this.dataGridView1.Size = new System.Drawing.Size(640, 180);
             this.dataGridView1.TabIndex = 6;
             this.dataGridView1.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView1_RowHeaderMouseClick);
+            this.dataGridView1.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView1_RowHeaderMouseClick);
             // 
             // frmtaxtemplate
             // 

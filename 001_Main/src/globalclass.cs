@@ -324,6 +324,17 @@ namespace Main
         }
 
         /// <summary>
+        /// Runs a tab page's loader when its tab is selected, and when the form is shown with that tab
+        /// selected. Mono raises TabPage.Enter on every focus move inside the page, so a loader wired to
+        /// Enter reloaded or cleared the page while the user typed.
+        /// </summary>
+        public static void LoadOnSelect(Form frm, TabControl tabs, TabPage page, EventHandler load)
+        {
+            tabs.Selected += (s, e) => { if (e.TabPage == page) load(page, e); };
+            frm.Shown += (s, e) => { if (tabs.SelectedTab == page) load(page, e); };
+        }
+
+        /// <summary>
         /// Splits a reference at its first digit into a text prefix and a numeric tail, then adds
         /// one to the tail. For "INV009", the prefix is "INV" and the tail 9 becomes 10. The digits
         /// must run to the end of the string and fit in an int. Otherwise Convert.ToInt32 throws,

@@ -2206,8 +2206,10 @@ namespace Main
                         str.Close();
                         frmDataSource objdc = new frmDataSource();
                         objdc.ShowDialog();
-
-
+                        objdc.Dispose();
+                        // The dialog wrote startup.sys afresh: read on from what it wrote.
+                        str = new StreamReader(app + @"\startup.sys");
+                        globalclass.compcode = str.ReadLine();
                     }
                     globalclass.Server = str.ReadLine().ToString();
                     globalclass.sqluid = str.ReadLine();
@@ -2377,8 +2379,13 @@ namespace Main
                         globalclass.compcode = str.ReadLine();
                         if (globalclass.compcode == "")
                         {
+                            str.Close();
                             frmDataSource objdc = new frmDataSource();
                             objdc.ShowDialog();
+                            objdc.Dispose();
+                            // The dialog wrote startup.sys afresh, database first: read on from what it wrote.
+                            str = new StreamReader(app + @"\startup.sys");
+                            globalclass.compcode = str.ReadLine();
                         }
                         globalclass.Server = str.ReadLine().ToString();
                         globalclass.sqluid = str.ReadLine();

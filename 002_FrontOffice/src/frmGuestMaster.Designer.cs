@@ -393,6 +393,7 @@ namespace FrontOffice
             this.grd.Size = new System.Drawing.Size(796, 250);
             this.grd.TabIndex = 18;
             this.grd.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grd_RowHeaderMouseClick);
+            this.grd.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grd_RowHeaderMouseClick);
             // 
             // frmGuestMaster
             // 

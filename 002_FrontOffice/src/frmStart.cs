@@ -837,6 +837,7 @@ namespace FrontOffice {
             grdcheckin.TabIndex = 0;
             grdcheckin.CellContentClick += grdcheckin_CellContentClick;
             grdcheckin.CellContentDoubleClick += grdcheckin_CellContentDoubleClick;
+            grdcheckin.CellDoubleClick += grdcheckin_CellContentDoubleClick;
             grdcheckin.CellPainting += grdcheckin_CellPainting;
             grdcheckin.RowHeaderMouseClick += grdcheckin_RowHeaderMouseClick;
             // 

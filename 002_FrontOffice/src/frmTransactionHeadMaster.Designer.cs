@@ -292,6 +292,7 @@ namespace FrontOffice
             this.grd.Size = new System.Drawing.Size(796, 250);
             this.grd.TabIndex = 8;
             this.grd.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grd_RowHeaderMouseClick);
+            this.grd.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grd_RowHeaderMouseClick);
             // 
             // tabPage2
             // 
@@ -557,6 +558,7 @@ namespace FrontOffice
             this.grdsub.Size = new System.Drawing.Size(796, 250);
             this.grdsub.TabIndex = 12;
             this.grdsub.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grdsub_RowHeaderMouseClick);
+            this.grdsub.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grdsub_RowHeaderMouseClick);
             // 
             // frmTransactionHeadMaster
             // 

@@ -162,6 +162,7 @@ namespace FrontOffice
             this.grd.Size = new System.Drawing.Size(416, 250);
             this.grd.TabIndex = 5;
             this.grd.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grd_RowHeaderMouseClick);
+            this.grd.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grd_RowHeaderMouseClick);
             // 
             // frmagentmaster
             // 

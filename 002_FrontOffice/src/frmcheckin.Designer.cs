@@ -308,6 +308,7 @@ namespace FrontOffice
             this.grdguest.ReadOnly = true;
             this.grdguest.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdguest.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grdguest_RowHeaderMouseClick);
+            this.grdguest.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grdguest_RowHeaderMouseClick);
             this.grdguest.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grdguest_KeyDown);
             this.grdguest.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdguest_CellContentClick);
             this.grdguest.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdguest_CellContentDoubleClick);

@@ -59,11 +59,17 @@ namespace FrontOffice.Tests
             if (failure != null) throw new Exception(failure.Message, failure);
         }
 
+        // Moves into the box, types (a check box: ticks or clears it) and tabs on, as a user does; under Mono
+        // each move raises the tab page's Enter.
         static void Set(Form f, string field, string text)
         {
             var c = Desk.Get<Control>(f, field);
+            c.Focus();
             if (c is ComboBox cbo && cbo.FindStringExact(text) >= 0) cbo.SelectedIndex = cbo.FindStringExact(text);
+            else if (c is CheckBox chk) chk.Checked = text == "True";
             else c.Text = text;
+            f.SelectNextControl(c, true, true, true, true);
+            Desk.Pump();
         }
 
         static string Text(Form f, string field) => Desk.Get<Control>(f, field).Text;
@@ -100,16 +106,24 @@ namespace FrontOffice.Tests
             DateTime day = DateTime.Today.AddDays(-3);
             Config(mdi, "tabPage13", f =>
             {
-                Set(f, "cbobillformat", "3");
                 Desk.Get<DateTimePicker>(f, "dtpfodate").Value = day;
+                Set(f, "chkhousekeeping", "True");
+                Set(f, "txtReservationNo", "RS0100");
+                Set(f, "cbobillformat", "3");
                 Desk.Click(f, "btnfook");
             });
             Assert.Equal(new[] { "Done: Data Saved" }, Desk.Messages);
-            string format = null; DateTime shown = default;
-            Config(mdi, "tabPage13", f => { format = Text(f, "cbobillformat"); shown = Desk.Get<DateTimePicker>(f, "dtpfodate").Value; });
+            string format = null; DateTime shown = default; bool housekeeping = false; string resno = null;
+            Config(mdi, "tabPage13", f =>
+            {
+                format = Text(f, "cbobillformat"); shown = Desk.Get<DateTimePicker>(f, "dtpfodate").Value;
+                housekeeping = Desk.Get<CheckBox>(f, "chkhousekeeping").Checked; resno = Text(f, "txtReservationNo");
+            });
             Assert.Equal("3", format);
             Assert.Equal(day, shown.Date);
-            Assert.Equal("3", Scalar("select Bill_Format from FO_Config"));
+            Assert.True(housekeeping);
+            Assert.Equal("RS0100", resno);
+            Assert.Equal("3|True|RS0100", string.Join("|", Desk.Query("select Bill_Format,House_Keeping,Res_No from FO_Config").Rows[0].ItemArray));
             Desk.Run(() => Assert.Equal(day, global.objmain.Get_FODATE().Date));
             Desk.Run(() => mdi.Close());
         }
@@ -322,6 +336,15 @@ namespace FrontOffice.Tests
             Assert.Equal("True", Scalar("select AD from POS_USER_RIGHT where UserID='clerk' and OP='CI' and Module='F'"));
             Assert.Empty(Desk.Messages);
             Desk.Run(() => mdi.Close());
+            // Started as clerk, the saved right applies: Check In opens, Check Out (not granted) is refused.
+            Assert.True(Desk.Start("clerk", desk =>
+            {
+                Desk.Click(desk, "mnuCheckin");
+                Desk.Click(desk, "mnucheckout");
+                Assert.Contains(desk.MdiChildren, c => c is frmcheckin);
+                Assert.DoesNotContain(desk.MdiChildren, c => c is frmcheckout);
+            }));
+            Assert.Equal(new[] { "Permission: Not Authorized" }, Desk.Messages);
         }
     }
 }

@@ -125,6 +125,10 @@ namespace FrontOffice.Tests
                 Assert.Equal("G1", Desk.Get<TextBox>(f, "txtRegNo").Text);
                 Assert.Equal("Ravi Kumar", Desk.Get<TextBox>(f, "txtGuestName").Text);
                 Assert.Equal("1500.00", Desk.Get<Label>(f, "lblbalance").Text);
+                f.Close();
+                // A double-click on the stay in the in-house list opens the same room.
+                Desk.ClickCell(Desk.Get<DataGridView>(Start(mdi), "grdcheckin"), "Ravi Kumar", true);
+                Assert.Equal("102", mdi.MdiChildren.OfType<frmRoomExplorer>().Single().cboRoomNo.Text);
                 mdi.Close();
             });
         }

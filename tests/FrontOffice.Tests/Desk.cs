@@ -102,12 +102,35 @@ namespace FrontOffice.Tests
                 Main.globalclass.conn.Close();
                 global.conn.Close();
                 if (!global.objmain.Alreadyconnect(dir.TrimEnd('/'), 1, "FO", "admin")) throw new Exception("connect failed");
+                // The seeded admin's role, as the program's start takes it (an earlier test may have started as another user).
+                Main.globalclass.UserTyp = 0;
+                Main.objmain.AdminRights = false;
                 global.ConnectionOpen();
                 // The application date the desk reads at its start, so that set-up made before the desk opens
                 // carries it too (an earlier test may have moved it).
                 global.AppDate = Convert.ToDateTime(Main.globalclass.GetDataset("select App_Date from FO_Config", "tbl").Tables[0].Rows[0][0]);
             });
             Messages.Clear();
+        }
+
+        /// <summary>Runs the program's start (Program.Main) as the user, with the test's startup.sys beside the program
+        /// unless the test set it up itself; desk acts on the front-office window the start opens, which is then closed.
+        /// Returns whether a desk opened.</summary>
+        public static bool Start(string user, Action<frmmdifo> desk, bool ownStartup = false)
+        {
+            if (!ownStartup) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "startup.sys"), Path.Combine(Application.StartupPath, "startup.sys"), true);
+            Exception error = null;
+            bool opened = false;
+            When<frmmdifo>(f => { opened = true; try { desk(f); } catch (Exception ex) { error = ex; } f.Close(); });
+            Run(() =>
+            {
+                Main.globalclass.conn.Close();
+                global.conn.Close();
+                typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new[] { user } });
+            });
+            handlers.RemoveAll(h => h.Key == typeof(frmmdifo));
+            if (error != null) throw new Exception(error.Message, error);
+            return opened;
         }
 
         /// <summary>Opens the front-office window as the program's start does (its Load opens frmStart).</summary>
@@ -136,6 +159,26 @@ namespace FrontOffice.Tests
             if (c is Button b) b.PerformClick();
             else ((ToolStripItem)c).PerformClick();
             Pump();
+        }
+
+        /// <summary>Clicks (twice: double-clicks) a grid's cell the way Mono's X11 driver delivers a click: the
+        /// pointer moved onto the cell, then the button messages to the grid's window procedure.</summary>
+        public static void ClickCell(DataGridView g, int row, int col, bool twice = false)
+        {
+            var r = g.GetCellDisplayRectangle(col, row, false);
+            int x = r.X + r.Width / 2, y = r.Y + r.Height / 2;
+            Cursor.Position = g.PointToScreen(new System.Drawing.Point(x, y));
+            foreach (int msg in twice ? new[] { 0x201, 0x202, 0x203, 0x202 } : new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(g, new object[] { Message.Create(g.Handle, msg, (IntPtr)1, (IntPtr)((y << 16) | x)) });
+            Pump();
+        }
+
+        /// <summary>Clicks the first grid cell that shows the text.</summary>
+        public static void ClickCell(DataGridView g, string text, bool twice = false)
+        {
+            var c = g.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).First(x => x.Visible && x.FormattedValue.ToString() == text);
+            ClickCell(g, c.RowIndex, c.ColumnIndex, twice);
         }
 
         public static DataTable Query(string sql)

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,14 +8,8 @@ namespace FrontOffice.Tests
     /// <summary>The Master menu's screens (J37-J43), each opened from frmmdifo's menu item.</summary>
     public class MastersTests
     {
-        // Clicks the row header of a master's grid, which is how a record is picked to edit or delete.
-        static void PickRow(Form f, string grid, string text)
-        {
-            var g = Desk.Get<DataGridView>(f, grid);
-            int row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => c.FormattedValue.ToString() == text)).Index;
-            f.GetType().GetMethod(grid + "_RowHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(f, new object[] { g, new DataGridViewCellMouseEventArgs(-1, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
-        }
+        // Clicks the entry in a master's grid, which is how a record is picked to edit or delete.
+        static void PickRow(Form f, string grid, string text) => Desk.ClickCell(Desk.Get<DataGridView>(f, grid), text);
 
         static void Set(Form f, string field, string text)
         {
@@ -95,11 +88,11 @@ namespace FrontOffice.Tests
             Assert.Equal(new[] { type, floor, "A", "V", "1" }, Desk.Query("select Room_Type,Floor,Status,Room_Status,Property_ID from FO_Room_Mst where RoomNo='101'").Rows[0].ItemArray.Select(x => x.ToString()).ToArray());
             Assert.Equal(new[] { "1500", "1800", "0", "2500" }, Desk.Query("select EP_Single,EP_Double,CP_Single,MAP_Single from FO_Room_Rate where Room_No='101'").Rows[0].ItemArray.Select(x => x.ToString()).ToArray());
 
-            // Picking the room shows what was saved; saving it again with a new rate keeps the rest.
+            // Picking the room in the list shows what was saved; saving it again with a new rate keeps the rest.
             string[] shown = null;
             Desk.When<frmRoomMaster>(f =>
             {
-                Set(f, "cboroomno", "101");
+                PickRow(f, "grd", "101");
                 var rate = Desk.Get<DataGridView>(f, "grdrate");
                 shown = new[] { Desk.Get<ComboBox>(f, "cboroomtype").Text, Desk.Get<ComboBox>(f, "cboFloor").Text, rate.Rows[0].Cells[1].FormattedValue.ToString(), rate.Rows[0].Cells[2].FormattedValue.ToString(), rate.Rows[2].Cells[1].FormattedValue.ToString() };
                 rate.Rows[1].Cells[1].Value = "1700";
@@ -202,7 +195,10 @@ namespace FrontOffice.Tests
             {
                 Set(f, "txtName", "GoTrips"); Set(f, "txtcomm", "12.5"); Set(f, "cboStatus", "Active");
                 Desk.Click(f, "cmdok");
-                Set(f, "txtName", "Old Tours"); Set(f, "cboStatus", "Inactive");
+                Set(f, "txtName", "Old Tours"); Set(f, "cboStatus", "Active");
+                Desk.Click(f, "cmdok");
+                PickRow(f, "grd", "Old Tours");
+                Set(f, "cboStatus", "Inactive");
                 Desk.Click(f, "cmdok");
                 f.Close();
             });
@@ -231,7 +227,10 @@ namespace FrontOffice.Tests
             Desk.When<frmTransactionHeadMaster>(f =>
             {
                 Set(f, "txtcode", "LAU"); Set(f, "txtname", "Laundry Charges"); Set(f, "cbohead", "Laundry");
-                Set(f, "txtcurrentno", "LA0001"); Set(f, "cboStatus", "Active");
+                Set(f, "txtcurrentno", "LA0009"); Set(f, "cboStatus", "Active");
+                Desk.Click(f, "cmdok");
+                PickRow(f, "grd", "Laundry Charges");
+                Set(f, "txtcurrentno", "LA0001");
                 Desk.Click(f, "cmdok");
                 Desk.Get<TabControl>(f, "tabControl1").SelectedIndex = 1;
                 Set(f, "cbosubhead", "Laundry Charges"); Set(f, "txtsubcode", "L01"); Set(f, "txtsubname", "Shirt");

@@ -144,22 +144,37 @@ namespace FrontOffice.Tests
                 Set(f, "cbosetttype", "DEBIT CARD");
                 Set(f, "cbostatus", "Active");
                 Desk.Click(f, "cmdok");
+                Desk.ClickCell(Desk.Get<DataGridView>(f, "dataGridView1"), "UPI");
+                Set(f, "cbosetttype", "CREDIT CARD");
+                Desk.Click(f, "cmdok");
+                Set(f, "txtsettdescription", "Coupon"); Set(f, "cbostatus", "Active");
+                Desk.Click(f, "cmdok");
+                Desk.ClickCell(Desk.Get<DataGridView>(f, "dataGridView1"), "Coupon");
+                Desk.Answers.Enqueue("OK");
+                Desk.Click(f, "btnDelete");
                 f.Close();
             });
             Desk.Run(() => Desk.Click(mdi, "settlementDaybookMasterToolStripMenuItem"));
 
-            Assert.Equal("UPI|D|A", Row("select Sett_Desc,Sett_Typ,Status from POS_Settlement_Mst"));
+            Assert.Equal("UPI|R|A|1", Row("select max(Sett_Desc),max(Sett_Typ),max(Status),count(*) from POS_Settlement_Mst"));
             Assert.Contains("Settlement Description: Settlement Description Can't be Blank", Desk.Messages);
             Assert.Contains("UPI", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cboSettlement")));
         }
 
-        // Picks a tab and moves into its first box, so the tab's Enter handler loads its lists.
+        // Picks a tab and moves into its first box.
         static void Open(Form f, string page, string box)
         {
             Desk.Get<TabControl>(f, "tabControl1").SelectedTab = Desk.Get<TabPage>(f, page);
             Desk.Pump();
-            Desk.Get<Control>(f, box).Focus();
+            Type(f, box, "");
+        }
+
+        // Moves into a box and types there, as a user moves from box to box within a tab.
+        static void Type(Form f, string field, string text)
+        {
+            Desk.Get<Control>(f, field).Focus();
             Desk.Pump();
+            if (text != "") Set(f, field, text);
         }
 
         [Fact]
@@ -171,19 +186,23 @@ namespace FrontOffice.Tests
             {
                 Open(f, "tabPage6", "txtCountryName");
                 Desk.Click(f, "btnokCountry");
-                Set(f, "txtCountryName", "India"); Set(f, "cboStatusCountry", "Active");
+                Type(f, "txtCountryName", "Indai"); Type(f, "cboStatusCountry", "Active");
+                Desk.Click(f, "btnokCountry");
+                Desk.ClickCell(Desk.Get<DataGridView>(f, "grdcountry"), "Indai");
+                Type(f, "txtCountryName", "India");
                 Desk.Click(f, "btnokCountry");
                 Open(f, "tabPage5", "cboState");
-                Set(f, "cboState", "Maharashtra"); Set(f, "cboCountry", "India"); Set(f, "cboStatusState", "Active");
+                Type(f, "cboState", "Maharashtra"); Type(f, "cboCountry", "India"); Type(f, "cboStatusState", "Active");
                 Desk.Click(f, "btnokState");
                 Open(f, "tabPage1", "cboCity");
-                Set(f, "cboCity", "Pune"); Set(f, "cboStateCity", "Maharashtra"); Set(f, "cboStatusCity", "Active");
+                Type(f, "cboCity", "Pune"); Type(f, "cboStateCity", "Maharashtra"); Type(f, "cboStatusCity", "Active");
                 Desk.Click(f, "btnok");
                 f.Close();
             });
             Desk.Run(() => Desk.Click(mdi, "geographyMasterToolStripMenuItem"));
 
             Assert.Contains("Country: Country Can't be Blank", Desk.Messages);
+            Assert.Equal("India|1", Row("select max(Country),count(*) from POS_Geography where Flag='C'"));
             Assert.Equal("T|Pune|A", Row("select Flag,City,Status from POS_Geography where Flag='T'"));
             Assert.Equal(Row("select ID from POS_Geography where Flag='S' and State='Maharashtra'"), Row("select State from POS_Geography where Flag='T'"));
             Assert.Contains("Pune", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cbocity")));

@@ -45,10 +45,19 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
             int id = AddTaxCode(mdi, "CGST", 0, "1");
+            // Picked in the list, the code is changed, not added again.
+            Desk.When<Main.TaxCodeMaster>(f =>
+            {
+                Desk.ClickCell(Desk.Get<DataGridView>(f, "dataGridView1"), "CGST");
+                Desk.Get<TextBox>(f, "txtprnord").Text = "2";
+                Desk.Click(f, "cmdok");
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "mnutaxMaster"));
             var r = Desk.Query("select * from POS_TAXCODE").Rows;
             Assert.Single(r);
             Assert.Equal(0, Convert.ToInt32(r[0]["TaxType"]));
-            Assert.Equal(1, Convert.ToInt32(r[0]["PrnOrd"]));
+            Assert.Equal(2, Convert.ToInt32(r[0]["PrnOrd"]));
             Assert.Equal("A", r[0]["Status"].ToString());
             Assert.Equal(id, Convert.ToInt32(r[0]["TAXCODE"]));
         }
@@ -60,7 +69,18 @@ namespace FrontOffice.Tests
             var mdi = Desk.OpenDesk();
             int cgst = AddTaxCode(mdi, "CGST", 0, "1");
             int id = AddTemplate(mdi, "GST 12", new object[] { "CGST", "Val", "0", "", "0", "6" });
+            // Picked in the list, the template is renamed with its lines kept.
+            Desk.When<Main.frmtaxtemplate>(f =>
+            {
+                Desk.ClickCell(Desk.Get<DataGridView>(f, "dataGridView1"), "GST 12");
+                Desk.Get<TextBox>(f, "txttaxstruname").Text = "GST 12%";
+                Desk.Click(f, "cmdok");
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "taxTemplateMasterToolStripMenuItem"));
+            Assert.Single(Desk.Query("select * from POS_TAXSTRU").Rows);
             var s = Desk.Query("select * from POS_TAXSTRU").Rows[0];
+            Assert.Equal("GST 12%", s["TaxStruName"].ToString());
             Assert.Equal("F", s["Modules"].ToString());
             Assert.Equal("A", s["Status"].ToString());
             Assert.Equal(id.ToString(), s["TaxStruCode"].ToString());
