@@ -7,8 +7,8 @@ namespace FrontOffice
 {
     /// <summary>
     /// Moves an in-house room of a stay to a vacant room: the stay's room and tariff change, the old
-    /// room becomes vacant, the new one occupied, and the move is logged in FO_Transfer_Room for the
-    /// room transfer report.
+    /// room becomes vacant, the new one occupied, the stay's unbilled postings follow it, and the move
+    /// is logged in FO_Transfer_Room for the room transfer report.
     /// </summary>
     public partial class frmtransferroom : Form
     {
@@ -65,6 +65,7 @@ namespace FrontOffice
             {
                 Exec(tr, "update FO_Checkin_Detail set Room_No=@to,Tariff=@totariff where GR_No=@regno and Room_No=@from and Status='I'");
                 Exec(tr, "update FO_Checkin_Pax_Detail set Room_No=@to where GR_No=@regno and Room_No=@from");
+                Exec(tr, "update FO_Bill_Trn set Room_No=@to where Reg_No=@regno and Room_No=@from and (Bill_No is null or Bill_No='')");
                 Exec(tr, "update FO_Room_Mst set Room_Status='V' where RoomNo=@from");
                 Exec(tr, "update FO_Room_Mst set Room_Status='O' where RoomNo=@to");
                 Exec(tr, "insert into FO_Transfer_Room(DT,Reg_No,From_Room,To_Room,From_Tariff,To_Tariff,UID,Remark) values(@dt,@regno,@from,@to,@fromtariff,@totariff,@uid,@remark)");

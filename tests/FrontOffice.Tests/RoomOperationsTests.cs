@@ -87,6 +87,7 @@ namespace FrontOffice.Tests
             string reg = Stay.CheckIn("Asha Rao", 0, 0, 0, ("101", 2500));
             DateTime dt = AppDate();
             Desk.Exec("insert into FO_Block_Room(Room_No,From_Date,To_Date) values('102','" + dt.ToString("yyyy/MM/dd") + "','" + dt.ToString("yyyy/MM/dd") + "')");
+            Desk.Exec("insert into FO_BILL_TRN(TRN_REFNO,DT,REG_NO,Room_No,TRN_TYPE,Amount) values('FB0001','" + dt.ToString("yyyy/MM/dd") + "','" + reg + "','101','FB',300)");
             var mdi = Desk.OpenDesk();
             string[] offered = null;
             Act<frmtransferroom>(f =>
@@ -106,6 +107,7 @@ namespace FrontOffice.Tests
             Assert.Equal(new[] { "Room No: To Room No Can't be Blank", "Transfer Room: Room Transferred Successfully" }, Desk.Messages);
             Assert.Equal(new[] { reg + " 103 Asha Rao 2800.00" }, InHouse(mdi));
             Assert.Equal("V O", string.Join(" ", Desk.Query("select Room_Status from FO_Room_Mst where RoomNo in ('101','103') order by RoomNo").Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal("103", Desk.Query("select Room_No from FO_BILL_TRN where TRN_REFNO='FB0001'").Rows[0][0]);
 
             DataTable shown = null;
             Act<FrontOffice.Report.frmmiscreport>(f => { Desk.Click(f, "btnprint"); shown = Viewed(); f.Close(); });
