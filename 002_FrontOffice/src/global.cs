@@ -526,21 +526,19 @@ namespace FrontOffice
                 double ttl = 0;
                 ttl = actamt + svalue - disamt;
                 double ttlamt = 0;
-                // The totals in aTX are never reset between transactions. So after each
-                // transaction the running sum for every tax is inserted again, and the inserts
-                // repeat for every later transaction. Any tax whose running total is exactly 0 is
-                // skipped.
-                for (int j = 0; j <= aa - 1; j++)
-                {
-                    if (Convert.ToDouble(aTX[j, 1]) == 0) continue;
-                    // The date comes from the DT argument and not from the transaction row, so all
-                    // rows of one repost carry a single date. The amounts are put into the SQL as
-                    // text formatted with two decimals.
-                    ExecuteNonQuery("insert into FO_Bill_Tax(Property_ID,Bill_No,DT,TAXCODE,TAXONAMT,TAXAMT,TAXPER) values(@PropertyID,@BillNo,'" + DT.ToString("yyyy/MM/dd") + "',@TaxCode," +
-                            "'" + aTX[j, 2] + "','" + aTX[j, 1] + "',0)",
-                            SqlPrm("@PropertyID", objmain.getPropertyID()), SqlPrm("@BillNo", BillNo), SqlPrm("@TaxCode", aTX[j, 4]));
-                }
 
+            }
+            // The totals in aTX run over all the bill's transactions; once every transaction is
+            // added in, one row per tax is inserted. Any tax whose total is exactly 0 is skipped.
+            for (int j = 0; j <= aa - 1; j++)
+            {
+                if (Convert.ToDouble(aTX[j, 1]) == 0) continue;
+                // The date comes from the DT argument and not from the transaction row, so all
+                // rows of one repost carry a single date. The amounts are put into the SQL as
+                // text formatted with two decimals.
+                ExecuteNonQuery("insert into FO_Bill_Tax(Property_ID,Bill_No,DT,TAXCODE,TAXONAMT,TAXAMT,TAXPER) values(@PropertyID,@BillNo,'" + DT.ToString("yyyy/MM/dd") + "',@TaxCode," +
+                        "'" + aTX[j, 2] + "','" + aTX[j, 1] + "',0)",
+                        SqlPrm("@PropertyID", objmain.getPropertyID()), SqlPrm("@BillNo", BillNo), SqlPrm("@TaxCode", aTX[j, 4]));
             }
         }
         /// <summary>

@@ -128,6 +128,7 @@ namespace FrontOffice.Tests
             Assert.Equal("BL00001|1568", merged);
             Assert.Equal(whole, Row("select Amount,Total,CGST,SGST from FO_Bill_Mst where Bill_No='BL00001'"));
             Assert.Equal("0", Row("select count(*) from FO_Bill_Mst where Bill_No='FBL00001'"));
+            Assert.Equal("1|84;2|84", string.Join(";", Desk.Query("select TAXCODE,TAXAMT from FO_Bill_Tax where Bill_No='BL00001' order by TAXCODE").Rows.Cast<System.Data.DataRow>().Select(r => r[0] + "|" + r[1])));
             Assert.Equal(new[] { "Bill No: Select Bill No", "Split: Bill Split Successfully. Bill No. BL00001,FBL00001", "Merge: Bill Merged Successfully. Bill No. BL00001" },
                 Desk.Messages.Skip(Desk.Messages.Count - 3).ToArray());
         }
