@@ -133,7 +133,10 @@ namespace FrontOffice
 
                     discamt = discamt + ((o * Convert.ToDouble(grd.Rows[i].Cells[5].FormattedValue.ToString())) / 100);
 
-                    t = global.objmain.CalculateTax(grd.Rows[i].Cells[6].FormattedValue.ToString(), Convert.ToDouble(grd.Rows[i].Cells[5].FormattedValue.ToString()).ToString(), (o * Convert.ToDouble(grd.Rows[i].Cells[5].FormattedValue.ToString()) / 100).ToString(), null);
+                    // The line holds the tax structure's name; CalculateTax looks the structure up by its code.
+                    String stru = grd.Rows[i].Cells[6].FormattedValue.ToString();
+                    foreach (DataRow sr in ((DataTable)cbotaxstr.DataSource).Rows) if (sr["Description"].ToString() == stru) stru = sr["Code"].ToString();
+                    t = global.objmain.CalculateTax(stru, Convert.ToDouble(grd.Rows[i].Cells[5].FormattedValue.ToString()).ToString(), (o * Convert.ToDouble(grd.Rows[i].Cells[5].FormattedValue.ToString()) / 100).ToString(), null);
                     {
                         Double taxamt = 0;
                         String[] arr1 = t.Split(Convert.ToChar(2));

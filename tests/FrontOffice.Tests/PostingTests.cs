@@ -143,6 +143,7 @@ namespace FrontOffice.Tests
             Masters();
             var mdi = Desk.OpenDesk();
             string regno = Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
+            string total = null;
             Open<frmTransactionPostingDetail>(mdi, "detailToolStripMenuItem", f =>
             {
                 Set(f, "cboRoomNo", "101"); Set(f, "cbotransactionhead", "Minibar");
@@ -152,10 +153,12 @@ namespace FrontOffice.Tests
                 Desk.Click(f, "btnadd");
                 Set(f, "cbotaxstr", "GST 12");
                 Desk.Click(f, "btnadd");
+                total = Desk.Get<Label>(f, "lbltotal").Text;
                 Set(f, "cboRoomNo", "101"); Set(f, "cbotransactionhead", "Minibar");
                 Desk.Click(f, "btnok");
             });
 
+            Assert.Equal("224.00", total);
             Assert.Equal(new[] { "Select Item: No any Item", "Tax Structure: Tax Structure Can't be Blank" }, Desk.Messages);
             Assert.Equal(new[] { "SODA", "Soda", "4", "50", "1" }, Row("select Item_Code,Item_Name,Item_Qty,Item_Rate,Tax_Stru from FO_BILL_TRN_DETAIL where TRN_REFNO='MB0001'"));
             Assert.Equal(new[] { regno, "101", "MB", "200", "12", "12" }, Row("select REG_NO,Room_No,TRN_TYPE,Amount,CGST,SGST from FO_BILL_TRN where TRN_REFNO='MB0001'"));
