@@ -299,9 +299,9 @@ BEGIN
 END //
 
 -- Checkout: bills the stay's unbilled postings and receipts under a new number from FO_Config.Bill_No
--- (FO_BILL_MST: Amount = postings less discount plus taxes, rounded, Total unrounded; FO_BILL_TAX: the
--- postings' FO_TRN_TAX per tax code), settles settamt in mode settid, sets the stay and its rooms checked
--- out on dt and the rooms vacant, and returns the bill number.
+-- (FO_BILL_MST: Status 'P', the status the bill-wise Tally export takes, Amount = postings less discount plus
+-- taxes, rounded, Total unrounded; FO_BILL_TAX: the postings' FO_TRN_TAX per tax code), settles settamt in
+-- mode settid, sets the stay and its rooms checked out on dt and the rooms vacant, and returns the bill number.
 CREATE PROCEDURE Checkout(IN propertyid INT, IN uid VARCHAR(50), IN regno VARCHAR(20), IN dt DATETIME(3),
   IN deptime DATETIME(3), IN remark VARCHAR(200), IN settid INT, IN settamt DOUBLE, IN settremark VARCHAR(200))
 BEGIN
@@ -320,7 +320,7 @@ BEGIN
   SET v_amt = v_amt - v_disc + v_c + v_s + v_i + v_x;
   INSERT INTO FO_BILL_MST (Bill_No, Reg_No, DT, Amount, Discount, Status, CGST, SGST, IGST, Cess, Total, Property_ID,
     UID, TRN_Time, Remark, IS_Split, IS_Food)
-  VALUES (v_bill, regno, DATE(dt), ROUND(v_amt, 0), ROUND(v_disc, 2), 'A', v_c, v_s, v_i, v_x, ROUND(v_amt, 2),
+  VALUES (v_bill, regno, DATE(dt), ROUND(v_amt, 0), ROUND(v_disc, 2), 'P', v_c, v_s, v_i, v_x, ROUND(v_amt, 2),
     propertyid, uid, NOW(3), remark, 0, 0);
   INSERT INTO FO_BILL_TAX (Property_ID, Bill_No, DT, TAXCODE, TAXONAMT, TAXAMT, TAXPER)
   SELECT propertyid, v_bill, DATE(dt), x.TaxCode, SUM(x.TaxOnAmt), SUM(x.TaxAmt), 0

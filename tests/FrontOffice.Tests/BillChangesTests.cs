@@ -99,7 +99,7 @@ namespace FrontOffice.Tests
             Assert.Equal(new[] { "101" }, InHouseRooms());
             // Checked out again, the stay gets a new bill with the same postings.
             CheckOut(mdi);
-            Assert.Equal("BL00002|" + regno + "|1568|A", Rows("select Bill_No,Reg_No,Amount,Status from FO_Bill_Mst where Status<>'C'"));
+            Assert.Equal("BL00002|" + regno + "|1568|P", Rows("select Bill_No,Reg_No,Amount,Status from FO_Bill_Mst where Status<>'C'"));
         }
 
         [Fact]

@@ -30,7 +30,7 @@ namespace FrontOffice.Tests
             Desk.When<frmprintBill>(f => f.Close());
             Stay.CheckOut(mdi);
 
-            Assert.Equal("BL00001|" + regno + "|1568|A", string.Join("|", Desk.Query("select Bill_No,Reg_No,Amount,Status from FO_Bill_Mst").Rows[0].ItemArray));
+            Assert.Equal("BL00001|" + regno + "|1568|P", string.Join("|", Desk.Query("select Bill_No,Reg_No,Amount,Status from FO_Bill_Mst").Rows[0].ItemArray));
             Assert.Equal("2", Stay.Scalar("select count(*) from FO_Bill_Trn where Bill_No='BL00001'"));
             Assert.Equal("O|BL00001", string.Join("|", Desk.Query("select Status,Bill_No from FO_Checkin").Rows[0].ItemArray));
             Assert.Equal("V", Stay.Scalar("select Room_Status from FO_Room_Mst where RoomNo='101'"));

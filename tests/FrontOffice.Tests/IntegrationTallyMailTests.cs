@@ -45,7 +45,7 @@ namespace FrontOffice.Tests
         }
 
         // Saves the FO Tally link (ledger names copied from the descriptions) for the given folder.
-        static void LinkFoTally(frmmdifo mdi, string path, bool generate)
+        static void LinkFoTally(frmmdifo mdi, string path, bool generate, bool billWise = false)
         {
             InConfig(mdi, cfg =>
             {
@@ -53,7 +53,7 @@ namespace FrontOffice.Tests
                 {
                     Desk.Get<ComboBox>(f, "cboledgeron").Text = "Head";
                     Desk.Get<TextBox>(f, "txtpath").Text = path;
-                    Desk.Get<RadioButton>(f, "optpayment").Checked = true;
+                    Desk.Get<RadioButton>(f, billWise ? "optBill" : "optpayment").Checked = true;
                     Desk.Get<CheckBox>(f, "chkTallyLink").Checked = true;
                     Desk.Get<CheckBox>(f, "chkcopydescription").Checked = true;
                     Desk.Click(f, "btnSalesOk");
@@ -116,6 +116,27 @@ namespace FrontOffice.Tests
             Assert.Equal(-1180, lines["CASH"]);
             Assert.Equal(1000, lines["ROOM RENT"]);
             Assert.Equal(180, lines["CGST"]);
+        }
+
+        [Fact]
+        public void J124_TallyPosting_bill_wise_exports_a_checked_out_bill_with_its_settlements()
+        {
+            Desk.FreshDatabase();
+            var mdi = Desk.OpenDesk();
+            Stay.GuestInHouse();
+            Desk.When<frmprintBill>(f => f.Close());
+            Stay.CheckOut(mdi);
+            string path = Temp();
+            LinkFoTally(mdi, path, false, true);
+
+            mdi = Desk.OpenDesk();
+            Desk.When<frmTallyDataPosting>(f => { Desk.Click(f, "btnok"); f.Close(); });
+            Desk.Run(() => Desk.Click(mdi, "tooltallyposting"));
+
+            // Advance 500 and settlement 1068, both cash, against room rent 900, restaurant 500 and GST 84 + 84.
+            var voucher = XDocument.Load(Path.Combine(path, "Voucher.xml")).Descendants("VOUCHER").Single();
+            var lines = voucher.Descendants("ALLLEDGERENTRIES.LIST").ToDictionary(l => (string)l.Element("LEDGERNAME"), l => (double)l.Element("AMOUNT"));
+            Assert.Equal(new[] { -1568.0, 900, 500, 84, 84 }, new[] { "Cash", "Room Rent", "Restaurant", "CGST", "SGST" }.Select(l => lines[l]));
         }
 
         // Fills and saves a Tally link screen (ledger names copied from the descriptions), then writes its master file.
