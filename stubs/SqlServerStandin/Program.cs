@@ -284,6 +284,9 @@ sealed class Session
             Shell($"mariadb-dump {login} --routines --single-transaction {name} > \"{path}\"");
         else
         {
+            // As SQL Server, a backup file that can't be read stops the restore before the database is touched.
+            if (!File.Exists(path))
+                throw new TdsError(3201, $"Cannot open backup device '{path}'. Operating system error 2(The system cannot find the file specified.).\nRESTORE DATABASE is terminating abnormally.");
             using (var cmd = Command($"DROP DATABASE IF EXISTS `{name}`; CREATE DATABASE `{name}` CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci"))
                 cmd.ExecuteNonQuery();
             Shell($"mariadb {login} {name} < \"{path}\"");

@@ -109,6 +109,11 @@ namespace FrontOffice.Tests
             Show<frmbackuprestore>(o => o.ShowBackUpRestore(), f => { Set(f, "txtPath", file); Desk.Click(f, "btnbackup"); });
             Assert.Contains("Backup: Backup Completed", Desk.Messages);
             Assert.True(File.Exists(file));
+
+            // A restore from a file that is not there is refused, and the database keeps its rows.
+            Show<frmbackuprestore>(o => o.ShowBackUpRestore(), f => { Set(f, "txtPath", file + ".missing"); Desk.Answers.Enqueue("Yes"); Desk.Click(f, "btnrestore"); });
+            Assert.Contains(Desk.Messages, m => m.StartsWith("Restore: Cannot open backup device '" + file + ".missing'"));
+            Assert.Equal("1", Scalar("select count(*) from FO_Config"));
         }
 
         [Fact]
