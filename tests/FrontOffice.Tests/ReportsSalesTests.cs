@@ -87,8 +87,10 @@ namespace FrontOffice.Tests
             rpt = Print<FrontOffice.Report.frmgstreport>("gstReportToolStripMenuItem", f => Check(f, "optAllNew"));
             Assert.Equal("FO_GST_NEW", rpt.Name);
             Assert.Equal("BL00001|Arun Kumar|1000|1120|60|60", Rows(rpt, "billno", "guestname", "Taxable", "amount", "cgstamount", "sgstamount"));
+            // A posting of 2500 less 10% carries 135+135 GST on 2250: its total is 2520.
+            Stay.Post(Stay.Scalar("select GR_No from FO_Checkin"), "LA", 2500, 10, name: "Laundry");
             rpt = Print<FrontOffice.Report.frmgstreport>("gstReportToolStripMenuItem", f => Check(f, "opttransaction"));
-            Assert.Equal("LD0001|Arun Kumar|101|Room Rent|1000|60|60|1120", Rows(rpt, "billno", "guestname", "roomno", "head", "amount", "cgstamount", "sgstamount", "Total"));
+            Assert.Equal("LA0001|Arun Kumar|101|Laundry|2500|135|135|2520,LD0001|Arun Kumar|101|Room Rent|1000|60|60|1120", Rows(rpt, "billno", "guestname", "roomno", "head", "amount", "cgstamount", "sgstamount", "Total"));
         }
 
         [Fact]
