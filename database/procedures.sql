@@ -110,9 +110,9 @@ BEGIN
     WHILE EXISTS (SELECT 1 FROM FO_CFORM_DETAIL f WHERE f.Ref_No = v_no) DO SET v_no = GenNextNumber(v_no); END WHILE;
     UPDATE FO_CONFIG c SET c.CForm_RefNo = GenNextNumber(v_no);
     INSERT INTO FO_CFORM_DETAIL (Ref_No, GR_No, Nationality, Arrived_From, Proceed_To, Stay_Duration, Passport_No,
-      PIssue_Place, PIssue_Date, PExpiry_Date, Visa_Type, visa_RegNo, visa_Issue_Place, visa_Issue_Date, visa_Expiry_Date)
+      PIssue_Place, PIssue_Date, PExpiry_Date, Visa_Type, visa_RegNo, visa_Issue_Place, visa_Issue_Date, visa_Expiry_Date, DT)
     VALUES (v_no, v_reg, cnationality, arrivedfrom, preceedingto, stayduration, passportno, pissueplace, pissuedate,
-      pexpirydate, visatype, visaregno, visaissueplace, visaissdate, visaexpdate);
+      pexpirydate, visatype, visaregno, visaissueplace, visaissdate, visaexpdate, DATE(dt));
   END IF;
   IF IFNULL(advamt, 0) > 0 THEN
     SET v_no = IFNULL(NULLIF((SELECT c.Rec_No FROM FO_CONFIG c LIMIT 1), ''), '1');

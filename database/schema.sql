@@ -25,7 +25,7 @@ CREATE TABLE FO_BLOCK_ROOM (Room_No VARCHAR(10), From_Date DATETIME(3), To_Date 
 CREATE TABLE FO_CFORM_DETAIL (Ref_No VARCHAR(20), GR_No VARCHAR(20), Nationality VARCHAR(50), Arrived_From VARCHAR(100),
   Proceed_To VARCHAR(100), Stay_Duration VARCHAR(50), Passport_No VARCHAR(50), PIssue_Place VARCHAR(100),
   PIssue_Date VARCHAR(20), PExpiry_Date VARCHAR(20), Visa_Type VARCHAR(50), visa_RegNo VARCHAR(50),
-  visa_Issue_Place VARCHAR(100), visa_Issue_Date VARCHAR(100), visa_Expiry_Date VARCHAR(20));
+  visa_Issue_Place VARCHAR(100), visa_Issue_Date VARCHAR(100), visa_Expiry_Date VARCHAR(20), DT DATETIME(3));
 CREATE TABLE FO_CHECKIN (GR_No VARCHAR(20) NOT NULL, DT DATETIME(3), Property_ID INT NOT NULL, C_Type VARCHAR(1),
   AgentID INT DEFAULT 0, Booking_No VARCHAR(50), Remark VARCHAR(200), Visit_Purpose VARCHAR(100),
   Arrival_Date DATETIME(3), Arrival_Time DATETIME(3), Exp_Dep DATETIME(3), Exp_Time DATETIME(3), Dep_Date DATETIME(3),

@@ -212,6 +212,7 @@ namespace FrontOffice.Tests
             });
             Assert.Equal("CF00001|GR00001|British|P1234567|Tourist|01/12/2026|31/05/2027",
                 Row("select Ref_No,GR_No,Nationality,Passport_No,Visa_Type,visa_Issue_Date,visa_Expiry_Date from FO_CFORM_Detail"));
+            Assert.Equal(global.AppDate.Date, Desk.Query("select DT from FO_CFORM_Detail").Rows[0][0]);
             Assert.Equal("British", Row("select n.Nationality from POS_Guest g,POS_GEOGRAPHY n where g.Nationality=n.ID"));
             Desk.Run(() => mdi.Close());
         }

@@ -55,7 +55,10 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             string regno = GuestInHouse();
             Stay.Exec("insert into FO_CFORM_DETAIL(Ref_No,GR_No,Nationality,Passport_No) values('CF0001','" + regno + "','British','P1234')");
-            var rpt = Print<FrontOffice.Report.frmForeinerPrint>("toolcformprint", f => Desk.Get<TextBox>(f, "txtrefno").Text = "CF0001");
+            // The read-only ref-no box is filled through the lookup, its one row picked.
+            Desk.When<Main.frmMultiColumnHelp>(h => { Desk.Click(h, "btnok"); if (!h.IsDisposed) h.Close(); });
+            var rpt = Print<FrontOffice.Report.frmForeinerPrint>("toolcformprint", f => Desk.Click(f, "btnbillhelp"));
+            Assert.Empty(Desk.Messages);
             Assert.Equal("cform", rpt.DataTables[0].TableName);
             Assert.Equal("Arun Kumar", Col(rpt, "guestname"));
             Assert.Equal("P1234", Col(rpt, "passportno"));
