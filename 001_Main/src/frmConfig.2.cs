@@ -947,6 +947,7 @@ namespace Main
         private void btnImportItemMaster_Click(object sender, EventArgs e)
         {
             frmExcelItemImportInv frm = new frmExcelItemImportInv();
+            frm.openoption = "ITM";
             frm.ShowDialog();
         }
 
@@ -980,8 +981,8 @@ namespace Main
         private void btnimportmanufacture_Click(object sender, EventArgs e)
         {
             frmExcelItemImportInv frm = new frmExcelItemImportInv();
-            // The same import form serves both item and manufacturer imports. openoption "MNF"
-            // selects the manufacturer mode, and btnImportItemMaster_Click leaves it unset.
+            // The same import form serves item and manufacturer imports. openoption "MNF"
+            // selects the manufacturer mode, and btnImportItemMaster_Click sets "ITM".
             frm.openoption = "MNF";
             frm.ShowDialog();
         }

@@ -901,17 +901,20 @@ namespace Main
         private void btnSalesOk_Click(object sender, EventArgs e)
         {
             // Only an empty path is rejected here. A missing or unreadable file surfaces inside
-            // ReadExcel.
+            // the importer the caller's openoption names: "ITM" POS items, "MNF" manufacturers,
+            // otherwise the inventory items (ReadExcel).
             if (txtFilePath.Text.Trim() == "")
             {
                 MessageBox.Show("Select File, then try again", "Invalid File");
             }
             else
             {
-                ReadExcel(txtFilePath.Text);
+                if (openoption == "ITM") importdata();
+                else if (openoption == "MNF") importdataManufacture();
+                else ReadExcel(txtFilePath.Text);
 
-                // ReadExcel catches its own errors, so this message also appears after an error
-                // box.
+                // The importers catch their own errors, so this message also appears after an
+                // error box.
                 MessageBox.Show("Data Imported", "Process Completed");
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -167,13 +168,21 @@ namespace FrontOffice.Tests
         }
 
         [Fact]
-        public void J116_Manufacturer_import_opens_the_item_import_and_wants_a_file()
+        public void J116_Item_and_manufacturer_imports_want_a_file_and_run_their_own_importers()
         {
             Desk.FreshDatabase();
             string option = null;
             FromConfig<Main.frmExcelItemImportInv>(null, "btnimportmanufacture", f => { option = f.openoption; Desk.Click(f, "btnSalesOk"); });
             Assert.Equal("MNF", option);
             Assert.Equal(new[] { "Invalid File: Select File, then try again" }, Desk.Messages);
+            // Items and Manufacturers run the form's OleDb importers, not the inventory import: under Mono each shows its
+            // error box, and the connection it leaves to the finalizer does not end the program.
+            foreach (string button in new[] { "btnImportItemMaster", "btnimportmanufacture" })
+                FromConfig<Main.frmExcelItemImportInv>(null, button, f => { Desk.Get<TextBox>(f, "txtFilePath").Text = "items.xlsx"; Desk.Click(f, "btnSalesOk"); });
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            var imported = new[] { "Error: OleDb is not implemented.", "Process Completed: Data Imported" };
+            Assert.Equal(new[] { "Invalid File: Select File, then try again" }.Concat(imported).Concat(imported), Desk.Messages);
         }
 
         [Fact]
