@@ -10,14 +10,14 @@ namespace FrontOffice.Tests
     /// <summary>
     /// The screens opened from the buttons of Admin > Configuration Setting (frmConfig), J105-J122.
     /// The front office runs frmConfig as module "F", which drops the Inventory, Pharmacy, Banquet and
-    /// Restaurant POS tabs; a test of a button on one of those tabs sets the module that keeps the tab
-    /// (Main.dll serves those modules too) before opening the menu item.
+    /// Restaurant POS tabs; a test of a button on one of those tabs opens Configuration as the program of
+    /// the module that keeps the tab does (Main.dll serves those modules too), through the example host.
     /// </summary>
     public class ConfigScreensTests
     {
         static string Scalar(string sql) => Desk.Query(sql).Rows[0][0].ToString();
 
-        // Opens Configuration Setting from frmmdifo's menu with the button's tab, presses the button and
+        // Opens Configuration Setting (from frmmdifo's menu, or as the module's program) with the button's tab, presses the button and
         // runs act on the screen it opens, then closes it.
         static void FromConfig<T>(string module, string button, Action<T> act) where T : Form
         {

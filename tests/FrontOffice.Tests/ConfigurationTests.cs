@@ -13,8 +13,9 @@ namespace FrontOffice.Tests
     public class ConfigurationTests
     {
         // Opens Admin > Configuration Setting with the tabs module `sub` keeps (the front office is "F";
-        // the POS, inventory and banquet programs open the same form as "S", "I", "B"), selects the
-        // tab (named, or the one holding the named control) and runs the action on the open form.
+        // the POS, inventory and banquet programs open the same form as "S", "I", "B", here through the
+        // example host as they do), selects the tab (named, or the one holding the named control) and runs
+        // the action on the open form.
         internal static void Config(frmmdifo mdi, string tab, Action<frmConfig> act, string sub = "F")
         {
             On<frmConfig>(f =>
@@ -32,8 +33,12 @@ namespace FrontOffice.Tests
                 Desk.Pump();
                 act(f);
             });
-            objmain.SubModule = sub;
-            try { Open(mdi, "mnuconfigsetting"); } finally { objmain.SubModule = "F"; }
+            try
+            {
+                if (sub == "F") Open(mdi, "mnuconfigsetting");
+                else Open(() => Desk.Host("ShowConfig", "admin", sub));
+            }
+            finally { objmain.SubModule = "F"; }
         }
 
         static Exception failure;
@@ -52,10 +57,13 @@ namespace FrontOffice.Tests
 
         // Clicks the menu item, then disposes the dialogs (under Mono a closed dialog left to the
         // finalizer fails while the test domain unloads) and throws what failed in them.
-        static void Open(frmmdifo mdi, string item)
+        static void Open(frmmdifo mdi, string item) => Open(() => Desk.Run(() => Desk.Click(mdi, item)));
+
+        static void Open(Action open)
         {
             failure = null;
-            Desk.Run(() => { Desk.Click(mdi, item); acted.ForEach(f => f.Dispose()); acted.Clear(); });
+            open();
+            Desk.Run(() => { acted.ForEach(f => f.Dispose()); acted.Clear(); });
             if (failure != null) throw new Exception(failure.Message, failure);
         }
 

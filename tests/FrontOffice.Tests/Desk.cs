@@ -118,7 +118,7 @@ namespace FrontOffice.Tests
         /// Returns whether a desk opened.</summary>
         public static bool Start(string user, Action<frmmdifo> desk, bool ownStartup = false)
         {
-            if (!ownStartup) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "startup.sys"), Path.Combine(Application.StartupPath, "startup.sys"), true);
+            if (!ownStartup) StartupBesideProgram();
             Exception error = null;
             bool opened = false;
             When<frmmdifo>(f => { opened = true; try { desk(f); } catch (Exception ex) { error = ex; } f.Close(); });
@@ -132,6 +132,20 @@ namespace FrontOffice.Tests
             if (error != null) throw new Exception(error.Message, error);
             return opened;
         }
+
+        /// <summary>Runs the example host (examples/MainHost) the way a program of another module opens Main's screens,
+        /// e.g. Host("ShowConfig", "admin", "S"), with the test's startup.sys beside the program.</summary>
+        public static void Host(params string[] args)
+        {
+            StartupBesideProgram();
+            Run(() =>
+            {
+                Main.globalclass.conn.Close();
+                System.Reflection.Assembly.Load("MainHost").GetType("MainHost.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { args });
+            });
+        }
+
+        static void StartupBesideProgram() => File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "startup.sys"), Path.Combine(Application.StartupPath, "startup.sys"), true);
 
         /// <summary>Opens the front-office window as the program's start does (its Load opens frmStart).</summary>
         public static frmmdifo OpenDesk()

@@ -21,11 +21,13 @@ namespace FrontOffice.Tests
             return d;
         }
 
-        // Opens Configuration from the desk's menu and runs the action inside it.
-        static void InConfig(frmmdifo mdi, Action<frmConfig> action)
+        // Opens Configuration from the desk's menu (another module's program: through the example host with its
+        // sub-module) and runs the action inside it.
+        static void InConfig(frmmdifo mdi, Action<frmConfig> action, string sub = "F")
         {
             Desk.When<frmConfig>(cfg => { action(cfg); cfg.Close(); });
-            Desk.Run(() => Desk.Click(mdi, "mnuconfigsetting"));
+            if (sub == "F") Desk.Run(() => Desk.Click(mdi, "mnuconfigsetting"));
+            else try { Desk.Host("ShowConfig", "admin", sub); } finally { Main.objmain.SubModule = "F"; }
         }
 
         // Clicks a button of frmConfig after bringing up the tab page it sits on.
@@ -33,13 +35,6 @@ namespace FrontOffice.Tests
         {
             Control page = Desk.Get<Button>(cfg, button);
             while (!(page is TabPage)) page = page.Parent;
-            if (page.Parent == null)
-            {
-                // Configuration drops this module's page in the front office, so its button is run directly.
-                typeof(frmConfig).GetMethod(button + "_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(cfg, new object[] { cfg, EventArgs.Empty });
-                return;
-            }
             ((TabControl)page.Parent).SelectedTab = (TabPage)page;
             Desk.Click(cfg, button);
         }
@@ -164,7 +159,7 @@ namespace FrontOffice.Tests
             {
                 Desk.When<frmTallyLink>(f => SaveLink(f, "Item", path));
                 Press(cfg, "btnRTallyLink");
-            });
+            }, "S");
 
             Assert.Contains("Tally XML: Tally XML File Generated", Desk.Messages);
             Assert.Equal("MASALA DOSA", Desk.Query("select Ledger from POS_Tally_Link_TRN where OP='S' and Flag='I'").Rows[0][0]);
@@ -183,7 +178,7 @@ namespace FrontOffice.Tests
             {
                 Desk.When<frmTallyLinkMms>(f => SaveLink(f, "Category", path));
                 Press(cfg, "btntallyinvlink");
-            });
+            }, "I");
 
             Assert.Contains("Tally XML: Tally XML File Generated", Desk.Messages);
             Assert.Equal("True", Desk.Query("select InvTally_Link from POS_Config").Rows[0][0].ToString());
@@ -270,15 +265,19 @@ namespace FrontOffice.Tests
                     });
                     Press(cfg, "btnsmsetup");
                 });
+                // Sending is Main's screen of the other modules' programs, opened here as the example host does.
+                System.Drawing.Size size = default;
                 Desk.When<frmSendSMSWhatsapp>(f =>
                 {
+                    size = f.Size;
                     Desk.Get<TextBox>(f, "txtmobile").Text = "9876543210";
                     Desk.Get<TextBox>(f, "txtmessage").Text = "Room 101 is ready";
                     Desk.Click(f, "btnsend");
                     f.Close();
                 });
-                Desk.Run(() => new objmain().ShowSendWhatsApp());
+                Desk.Host("ShowSendWhatsApp");
 
+                Assert.True(size.Width > 300 && size.Height > 200, size.ToString());
                 Assert.Equal(new[] { "/api/send?user=hotel&to=9876543210&text=Room%20101%20is%20ready" }, svc.Received("sms"));
                 Assert.Contains("SMS: Message Submitted Successfully, ID 1", Desk.Messages);
             }
