@@ -330,6 +330,7 @@ namespace Main
 		{
 			cboState.Text = "";
 			cboCountry.Text = "";
+			cboCountry.SelectedIndex = -1;
 			cboStatusState.Text = "";
 			txtStateCode.Text = "";
 			stateedit = false;
@@ -417,6 +418,8 @@ namespace Main
 			cboCountry.DisplayMember = "Country";
 			cboCountry.ValueMember = "ID";
 			cboCountry.Text = "";
+			// Under Mono a blanked text keeps the first country selected, and picking it then shows nothing.
+			cboCountry.SelectedIndex = -1;
 		}
 
 		private void bindFloorCombo()
@@ -927,6 +930,7 @@ namespace Main
 		{
 			cboarea.Text = "";
 			cbocityarea.Text = "";
+			cbocityarea.SelectedIndex = -1;
 			cbostatusarea.Text = "";
 			areaedit = false;
 		}
@@ -935,6 +939,7 @@ namespace Main
 		{
 			cbolocality.Text = "";
 			cboarealocality.Text = "";
+			cboarealocality.SelectedIndex = -1;
 			cbostatuslocality.Text = "";
 			localityedit = false;
 		}

@@ -170,12 +170,15 @@ namespace FrontOffice.Tests
             Type(f, box, "");
         }
 
-        // Moves into a box and types there, as a user moves from box to box within a tab.
+        // Moves into a box and types there (a list: picks the item, which sets its index as a click does), as a
+        // user moves from box to box within a tab.
         static void Type(Form f, string field, string text)
         {
-            Desk.Get<Control>(f, field).Focus();
+            var c = Desk.Get<Control>(f, field);
+            c.Focus();
             Desk.Pump();
-            if (text != "") Set(f, field, text);
+            if (c is ComboBox cbo && cbo.FindStringExact(text) >= 0) cbo.SelectedIndex = cbo.FindStringExact(text);
+            else if (text != "") c.Text = text;
         }
 
         [Fact]
