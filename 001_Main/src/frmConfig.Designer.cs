@@ -505,7 +505,7 @@ namespace Main
             // 
             this.label12.AutoSize = true;
             this.label12.BackColor = System.Drawing.Color.Transparent;
-            this.label12.Location = new System.Drawing.Point(16, 51);
+            this.label12.Location = new System.Drawing.Point(16, 56);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(94, 17);
             this.label12.TabIndex = 2;
@@ -514,7 +514,7 @@ namespace Main
             // cbopurtaxstru
             // 
             this.cbopurtaxstru.FormattingEnabled = true;
-            this.cbopurtaxstru.Location = new System.Drawing.Point(156, 48);
+            this.cbopurtaxstru.Location = new System.Drawing.Point(156, 53);
             this.cbopurtaxstru.Name = "cbopurtaxstru";
             this.cbopurtaxstru.Size = new System.Drawing.Size(220, 25);
             this.cbopurtaxstru.TabIndex = 3;
@@ -523,7 +523,7 @@ namespace Main
             // 
             this.label51.AutoSize = true;
             this.label51.BackColor = System.Drawing.Color.Transparent;
-            this.label51.Location = new System.Drawing.Point(16, 83);
+            this.label51.Location = new System.Drawing.Point(16, 93);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(94, 17);
             this.label51.TabIndex = 4;
@@ -535,7 +535,7 @@ namespace Main
             this.cboReceiptRate.Items.AddRange(new object[] {
             "Cost Price",
             "Last Purchase Price"});
-            this.cboReceiptRate.Location = new System.Drawing.Point(156, 80);
+            this.cboReceiptRate.Location = new System.Drawing.Point(156, 90);
             this.cboReceiptRate.Name = "cboReceiptRate";
             this.cboReceiptRate.Size = new System.Drawing.Size(220, 25);
             this.cboReceiptRate.TabIndex = 5;
@@ -546,9 +546,9 @@ namespace Main
             this.groupBox20.Controls.Add(this.optlastpurchase);
             this.groupBox20.Controls.Add(this.optaverageprice);
             this.groupBox20.Controls.Add(this.optcost);
-            this.groupBox20.Location = new System.Drawing.Point(16, 116);
+            this.groupBox20.Location = new System.Drawing.Point(16, 128);
             this.groupBox20.Name = "groupBox20";
-            this.groupBox20.Size = new System.Drawing.Size(360, 56);
+            this.groupBox20.Size = new System.Drawing.Size(360, 76);
             this.groupBox20.TabIndex = 6;
             this.groupBox20.TabStop = false;
             this.groupBox20.Text = "Issue Price";
@@ -600,7 +600,7 @@ namespace Main
             // 
             this.chkLastPurchaseRate.AutoSize = true;
             this.chkLastPurchaseRate.BackColor = System.Drawing.Color.Transparent;
-            this.chkLastPurchaseRate.Location = new System.Drawing.Point(420, 44);
+            this.chkLastPurchaseRate.Location = new System.Drawing.Point(420, 49);
             this.chkLastPurchaseRate.Name = "chkLastPurchaseRate";
             this.chkLastPurchaseRate.Size = new System.Drawing.Size(200, 21);
             this.chkLastPurchaseRate.TabIndex = 8;
@@ -610,7 +610,7 @@ namespace Main
             // 
             this.chkLocLocked.AutoSize = true;
             this.chkLocLocked.BackColor = System.Drawing.Color.Transparent;
-            this.chkLocLocked.Location = new System.Drawing.Point(420, 72);
+            this.chkLocLocked.Location = new System.Drawing.Point(420, 82);
             this.chkLocLocked.Name = "chkLocLocked";
             this.chkLocLocked.Size = new System.Drawing.Size(136, 21);
             this.chkLocLocked.TabIndex = 9;
@@ -620,7 +620,7 @@ namespace Main
             // 
             this.chkPostPhysical.AutoSize = true;
             this.chkPostPhysical.BackColor = System.Drawing.Color.Transparent;
-            this.chkPostPhysical.Location = new System.Drawing.Point(420, 100);
+            this.chkPostPhysical.Location = new System.Drawing.Point(420, 115);
             this.chkPostPhysical.Name = "chkPostPhysical";
             this.chkPostPhysical.Size = new System.Drawing.Size(164, 21);
             this.chkPostPhysical.TabIndex = 10;
@@ -630,7 +630,7 @@ namespace Main
             // 
             this.chkparstock.AutoSize = true;
             this.chkparstock.BackColor = System.Drawing.Color.Transparent;
-            this.chkparstock.Location = new System.Drawing.Point(420, 128);
+            this.chkparstock.Location = new System.Drawing.Point(420, 148);
             this.chkparstock.Name = "chkparstock";
             this.chkparstock.Size = new System.Drawing.Size(92, 21);
             this.chkparstock.TabIndex = 11;
@@ -640,7 +640,7 @@ namespace Main
             // 
             this.chkIndentApproval.AutoSize = true;
             this.chkIndentApproval.BackColor = System.Drawing.Color.Transparent;
-            this.chkIndentApproval.Location = new System.Drawing.Point(420, 156);
+            this.chkIndentApproval.Location = new System.Drawing.Point(420, 181);
             this.chkIndentApproval.Name = "chkIndentApproval";
             this.chkIndentApproval.Size = new System.Drawing.Size(136, 21);
             this.chkIndentApproval.TabIndex = 12;
@@ -648,9 +648,9 @@ namespace Main
             // 
             // btnRepost
             // 
-            this.btnRepost.Location = new System.Drawing.Point(16, 200);
+            this.btnRepost.Location = new System.Drawing.Point(16, 220);
             this.btnRepost.Name = "btnRepost";
-            this.btnRepost.Size = new System.Drawing.Size(130, 34);
+            this.btnRepost.Size = new System.Drawing.Size(130, 40);
             this.btnRepost.TabIndex = 13;
             this.btnRepost.Text = "Repost Items";
             this.btnRepost.UseVisualStyleBackColor = true;
@@ -658,9 +658,9 @@ namespace Main
             // 
             // btnimportInventoryitem
             // 
-            this.btnimportInventoryitem.Location = new System.Drawing.Point(156, 200);
+            this.btnimportInventoryitem.Location = new System.Drawing.Point(156, 220);
             this.btnimportInventoryitem.Name = "btnimportInventoryitem";
-            this.btnimportInventoryitem.Size = new System.Drawing.Size(130, 34);
+            this.btnimportInventoryitem.Size = new System.Drawing.Size(130, 40);
             this.btnimportInventoryitem.TabIndex = 14;
             this.btnimportInventoryitem.Text = "Import Items";
             this.btnimportInventoryitem.UseVisualStyleBackColor = true;
@@ -668,9 +668,9 @@ namespace Main
             // 
             // btntallyinvlink
             // 
-            this.btntallyinvlink.Location = new System.Drawing.Point(296, 200);
+            this.btntallyinvlink.Location = new System.Drawing.Point(296, 220);
             this.btntallyinvlink.Name = "btntallyinvlink";
-            this.btntallyinvlink.Size = new System.Drawing.Size(130, 34);
+            this.btntallyinvlink.Size = new System.Drawing.Size(130, 40);
             this.btntallyinvlink.TabIndex = 15;
             this.btntallyinvlink.Text = "Tally Link";
             this.btntallyinvlink.UseVisualStyleBackColor = true;
@@ -678,9 +678,9 @@ namespace Main
             // 
             // btnrefresh
             // 
-            this.btnrefresh.Location = new System.Drawing.Point(436, 200);
+            this.btnrefresh.Location = new System.Drawing.Point(436, 220);
             this.btnrefresh.Name = "btnrefresh";
-            this.btnrefresh.Size = new System.Drawing.Size(130, 34);
+            this.btnrefresh.Size = new System.Drawing.Size(130, 40);
             this.btnrefresh.TabIndex = 16;
             this.btnrefresh.Text = "Copy POS Items";
             this.btnrefresh.UseVisualStyleBackColor = true;
@@ -688,9 +688,9 @@ namespace Main
             // 
             // btnInvSave
             // 
-            this.btnInvSave.Location = new System.Drawing.Point(680, 560);
+            this.btnInvSave.Location = new System.Drawing.Point(680, 552);
             this.btnInvSave.Name = "btnInvSave";
-            this.btnInvSave.Size = new System.Drawing.Size(95, 34);
+            this.btnInvSave.Size = new System.Drawing.Size(95, 40);
             this.btnInvSave.TabIndex = 17;
             this.btnInvSave.Text = "Save";
             this.btnInvSave.UseVisualStyleBackColor = true;
@@ -698,9 +698,9 @@ namespace Main
             // 
             // btnInvClose
             // 
-            this.btnInvClose.Location = new System.Drawing.Point(780, 560);
+            this.btnInvClose.Location = new System.Drawing.Point(780, 552);
             this.btnInvClose.Name = "btnInvClose";
-            this.btnInvClose.Size = new System.Drawing.Size(95, 34);
+            this.btnInvClose.Size = new System.Drawing.Size(95, 40);
             this.btnInvClose.TabIndex = 18;
             this.btnInvClose.Text = "Close";
             this.btnInvClose.UseVisualStyleBackColor = true;
@@ -730,7 +730,7 @@ namespace Main
             this.groupBox14.Controls.Add(this.optItemCodeManualP);
             this.groupBox14.Location = new System.Drawing.Point(16, 16);
             this.groupBox14.Name = "groupBox14";
-            this.groupBox14.Size = new System.Drawing.Size(260, 56);
+            this.groupBox14.Size = new System.Drawing.Size(260, 76);
             this.groupBox14.TabIndex = 0;
             this.groupBox14.TabStop = false;
             this.groupBox14.Text = "Item Code";
@@ -761,9 +761,9 @@ namespace Main
             // 
             // btnPharmacyConfig
             // 
-            this.btnPharmacyConfig.Location = new System.Drawing.Point(16, 90);
+            this.btnPharmacyConfig.Location = new System.Drawing.Point(16, 108);
             this.btnPharmacyConfig.Name = "btnPharmacyConfig";
-            this.btnPharmacyConfig.Size = new System.Drawing.Size(140, 34);
+            this.btnPharmacyConfig.Size = new System.Drawing.Size(140, 40);
             this.btnPharmacyConfig.TabIndex = 1;
             this.btnPharmacyConfig.Text = "Pharmacy Config";
             this.btnPharmacyConfig.UseVisualStyleBackColor = true;
@@ -771,9 +771,9 @@ namespace Main
             // 
             // btnPPosConfig
             // 
-            this.btnPPosConfig.Location = new System.Drawing.Point(166, 90);
+            this.btnPPosConfig.Location = new System.Drawing.Point(166, 108);
             this.btnPPosConfig.Name = "btnPPosConfig";
-            this.btnPPosConfig.Size = new System.Drawing.Size(140, 34);
+            this.btnPPosConfig.Size = new System.Drawing.Size(140, 40);
             this.btnPPosConfig.TabIndex = 2;
             this.btnPPosConfig.Text = "POS Config";
             this.btnPPosConfig.UseVisualStyleBackColor = true;
@@ -781,9 +781,9 @@ namespace Main
             // 
             // btnPTallyLink
             // 
-            this.btnPTallyLink.Location = new System.Drawing.Point(316, 90);
+            this.btnPTallyLink.Location = new System.Drawing.Point(316, 108);
             this.btnPTallyLink.Name = "btnPTallyLink";
-            this.btnPTallyLink.Size = new System.Drawing.Size(140, 34);
+            this.btnPTallyLink.Size = new System.Drawing.Size(140, 40);
             this.btnPTallyLink.TabIndex = 3;
             this.btnPTallyLink.Text = "Tally Link";
             this.btnPTallyLink.UseVisualStyleBackColor = true;
@@ -791,9 +791,9 @@ namespace Main
             // 
             // btnPOK
             // 
-            this.btnPOK.Location = new System.Drawing.Point(680, 560);
+            this.btnPOK.Location = new System.Drawing.Point(680, 552);
             this.btnPOK.Name = "btnPOK";
-            this.btnPOK.Size = new System.Drawing.Size(95, 34);
+            this.btnPOK.Size = new System.Drawing.Size(95, 40);
             this.btnPOK.TabIndex = 4;
             this.btnPOK.Text = "OK";
             this.btnPOK.UseVisualStyleBackColor = true;
@@ -801,9 +801,9 @@ namespace Main
             // 
             // btnPClose
             // 
-            this.btnPClose.Location = new System.Drawing.Point(780, 560);
+            this.btnPClose.Location = new System.Drawing.Point(780, 552);
             this.btnPClose.Name = "btnPClose";
-            this.btnPClose.Size = new System.Drawing.Size(95, 34);
+            this.btnPClose.Size = new System.Drawing.Size(95, 40);
             this.btnPClose.TabIndex = 5;
             this.btnPClose.Text = "Close";
             this.btnPClose.UseVisualStyleBackColor = true;
@@ -903,7 +903,7 @@ namespace Main
             // 
             this.label55.AutoSize = true;
             this.label55.BackColor = System.Drawing.Color.Transparent;
-            this.label55.Location = new System.Drawing.Point(16, 91);
+            this.label55.Location = new System.Drawing.Point(16, 96);
             this.label55.Name = "label55";
             this.label55.Size = new System.Drawing.Size(87, 17);
             this.label55.TabIndex = 6;
@@ -911,7 +911,7 @@ namespace Main
             // 
             // txtresno
             // 
-            this.txtresno.Location = new System.Drawing.Point(156, 88);
+            this.txtresno.Location = new System.Drawing.Point(156, 93);
             this.txtresno.Name = "txtresno";
             this.txtresno.Size = new System.Drawing.Size(130, 25);
             this.txtresno.TabIndex = 7;
@@ -920,7 +920,7 @@ namespace Main
             // 
             this.label29.AutoSize = true;
             this.label29.BackColor = System.Drawing.Color.Transparent;
-            this.label29.Location = new System.Drawing.Point(310, 91);
+            this.label29.Location = new System.Drawing.Point(310, 96);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(108, 17);
             this.label29.TabIndex = 8;
@@ -934,7 +934,7 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cboBookingFormat.Location = new System.Drawing.Point(430, 88);
+            this.cboBookingFormat.Location = new System.Drawing.Point(430, 93);
             this.cboBookingFormat.Name = "cboBookingFormat";
             this.cboBookingFormat.Size = new System.Drawing.Size(80, 25);
             this.cboBookingFormat.TabIndex = 9;
@@ -943,7 +943,7 @@ namespace Main
             // 
             this.label56.AutoSize = true;
             this.label56.BackColor = System.Drawing.Color.Transparent;
-            this.label56.Location = new System.Drawing.Point(16, 123);
+            this.label56.Location = new System.Drawing.Point(16, 133);
             this.label56.Name = "label56";
             this.label56.Size = new System.Drawing.Size(65, 17);
             this.label56.TabIndex = 10;
@@ -951,7 +951,7 @@ namespace Main
             // 
             // txtBillNo
             // 
-            this.txtBillNo.Location = new System.Drawing.Point(156, 120);
+            this.txtBillNo.Location = new System.Drawing.Point(156, 130);
             this.txtBillNo.Name = "txtBillNo";
             this.txtBillNo.Size = new System.Drawing.Size(130, 25);
             this.txtBillNo.TabIndex = 11;
@@ -960,7 +960,7 @@ namespace Main
             // 
             this.label30.AutoSize = true;
             this.label30.BackColor = System.Drawing.Color.Transparent;
-            this.label30.Location = new System.Drawing.Point(310, 123);
+            this.label30.Location = new System.Drawing.Point(310, 133);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(87, 17);
             this.label30.TabIndex = 12;
@@ -974,7 +974,7 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cbobnqBillFormat.Location = new System.Drawing.Point(430, 120);
+            this.cbobnqBillFormat.Location = new System.Drawing.Point(430, 130);
             this.cbobnqBillFormat.Name = "cbobnqBillFormat";
             this.cbobnqBillFormat.Size = new System.Drawing.Size(80, 25);
             this.cbobnqBillFormat.TabIndex = 13;
@@ -983,7 +983,7 @@ namespace Main
             // 
             this.label57.AutoSize = true;
             this.label57.BackColor = System.Drawing.Color.Transparent;
-            this.label57.Location = new System.Drawing.Point(16, 155);
+            this.label57.Location = new System.Drawing.Point(16, 170);
             this.label57.Name = "label57";
             this.label57.Size = new System.Drawing.Size(87, 17);
             this.label57.TabIndex = 14;
@@ -991,7 +991,7 @@ namespace Main
             // 
             // txtBnqrec
             // 
-            this.txtBnqrec.Location = new System.Drawing.Point(156, 152);
+            this.txtBnqrec.Location = new System.Drawing.Point(156, 167);
             this.txtBnqrec.Name = "txtBnqrec";
             this.txtBnqrec.Size = new System.Drawing.Size(130, 25);
             this.txtBnqrec.TabIndex = 15;
@@ -1000,7 +1000,7 @@ namespace Main
             // 
             this.label31.AutoSize = true;
             this.label31.BackColor = System.Drawing.Color.Transparent;
-            this.label31.Location = new System.Drawing.Point(310, 155);
+            this.label31.Location = new System.Drawing.Point(310, 170);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(108, 17);
             this.label31.TabIndex = 16;
@@ -1014,16 +1014,16 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cboBnqRecFormat.Location = new System.Drawing.Point(430, 152);
+            this.cboBnqRecFormat.Location = new System.Drawing.Point(430, 167);
             this.cboBnqRecFormat.Name = "cboBnqRecFormat";
             this.cboBnqRecFormat.Size = new System.Drawing.Size(80, 25);
             this.cboBnqRecFormat.TabIndex = 17;
             // 
             // btnbnqok
             // 
-            this.btnbnqok.Location = new System.Drawing.Point(680, 560);
+            this.btnbnqok.Location = new System.Drawing.Point(680, 552);
             this.btnbnqok.Name = "btnbnqok";
-            this.btnbnqok.Size = new System.Drawing.Size(95, 34);
+            this.btnbnqok.Size = new System.Drawing.Size(95, 40);
             this.btnbnqok.TabIndex = 18;
             this.btnbnqok.Text = "OK";
             this.btnbnqok.UseVisualStyleBackColor = true;
@@ -1031,9 +1031,9 @@ namespace Main
             // 
             // btnbqnclose
             // 
-            this.btnbqnclose.Location = new System.Drawing.Point(780, 560);
+            this.btnbqnclose.Location = new System.Drawing.Point(780, 552);
             this.btnbqnclose.Name = "btnbqnclose";
-            this.btnbqnclose.Size = new System.Drawing.Size(95, 34);
+            this.btnbqnclose.Size = new System.Drawing.Size(95, 40);
             this.btnbqnclose.TabIndex = 19;
             this.btnbqnclose.Text = "Close";
             this.btnbqnclose.UseVisualStyleBackColor = true;
@@ -1041,6 +1041,18 @@ namespace Main
             // 
             // tabPage13
             // 
+            this.tabPage13.Controls.Add(this.label63);
+            this.tabPage13.Controls.Add(this.txtforegno);
+            this.tabPage13.Controls.Add(this.label65);
+            this.tabPage13.Controls.Add(this.txtFoBillNo);
+            this.tabPage13.Controls.Add(this.label64);
+            this.tabPage13.Controls.Add(this.txtforecrefno);
+            this.tabPage13.Controls.Add(this.label66);
+            this.tabPage13.Controls.Add(this.txtfopayrefno);
+            this.tabPage13.Controls.Add(this.label102);
+            this.tabPage13.Controls.Add(this.txtReservationNo);
+            this.tabPage13.Controls.Add(this.label6);
+            this.tabPage13.Controls.Add(this.txtcformrefno);
             this.tabPage13.Controls.Add(this.groupBox13);
             this.tabPage13.Controls.Add(this.label101);
             this.tabPage13.Controls.Add(this.dtpfodate);
@@ -1081,7 +1093,28 @@ namespace Main
             this.tabPage13.Controls.Add(this.label124);
             this.tabPage13.Controls.Add(this.cboTransactionFormat);
             this.tabPage13.Controls.Add(this.btntransactionheader);
+            this.tabPage13.Controls.Add(this.chkapplylodging);
+            this.tabPage13.Controls.Add(this.chkactivateposlink);
+            this.tabPage13.Controls.Add(this.chkhousekeeping);
+            this.tabPage13.Controls.Add(this.chklodgingafterdeparture);
+            this.tabPage13.Controls.Add(this.chkfobillsettlement);
+            this.tabPage13.Controls.Add(this.chklockarrdepdatetime);
+            this.tabPage13.Controls.Add(this.chkfoodbillsplit);
+            this.tabPage13.Controls.Add(this.chkEarlyArrival);
             this.tabPage13.Controls.Add(this.groupBox21);
+            this.tabPage13.Controls.Add(this.label33);
+            this.tabPage13.Controls.Add(this.chkaddressmandatory);
+            this.tabPage13.Controls.Add(this.chkcitymandatory);
+            this.tabPage13.Controls.Add(this.chkstatemandatory);
+            this.tabPage13.Controls.Add(this.chkcountrymandatory);
+            this.tabPage13.Controls.Add(this.chknationalitymandatory);
+            this.tabPage13.Controls.Add(this.chksexmandatory);
+            this.tabPage13.Controls.Add(this.chkphonemandatory);
+            this.tabPage13.Controls.Add(this.chkemailmandatory);
+            this.tabPage13.Controls.Add(this.chkdobmandatory);
+            this.tabPage13.Controls.Add(this.chkdommandatory);
+            this.tabPage13.Controls.Add(this.chkidmandatory);
+            this.tabPage13.Controls.Add(this.chkvisitpurposemandatory);
             this.tabPage13.Controls.Add(this.panel9);
             this.tabPage13.Controls.Add(this.btnfolink);
             this.tabPage13.Controls.Add(this.btnfotallylink);
@@ -1102,21 +1135,9 @@ namespace Main
             // groupBox13
             // 
             this.groupBox13.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox13.Controls.Add(this.label63);
-            this.groupBox13.Controls.Add(this.txtforegno);
-            this.groupBox13.Controls.Add(this.label65);
-            this.groupBox13.Controls.Add(this.txtFoBillNo);
-            this.groupBox13.Controls.Add(this.label64);
-            this.groupBox13.Controls.Add(this.txtforecrefno);
-            this.groupBox13.Controls.Add(this.label66);
-            this.groupBox13.Controls.Add(this.txtfopayrefno);
-            this.groupBox13.Controls.Add(this.label102);
-            this.groupBox13.Controls.Add(this.txtReservationNo);
-            this.groupBox13.Controls.Add(this.label6);
-            this.groupBox13.Controls.Add(this.txtcformrefno);
-            this.groupBox13.Location = new System.Drawing.Point(8, 6);
+            this.groupBox13.Location = new System.Drawing.Point(8, 4);
             this.groupBox13.Name = "groupBox13";
-            this.groupBox13.Size = new System.Drawing.Size(290, 218);
+            this.groupBox13.Size = new System.Drawing.Size(290, 254);
             this.groupBox13.TabIndex = 0;
             this.groupBox13.TabStop = false;
             this.groupBox13.Text = "Number Series";
@@ -1125,129 +1146,129 @@ namespace Main
             // 
             this.label63.AutoSize = true;
             this.label63.BackColor = System.Drawing.Color.Transparent;
-            this.label63.Location = new System.Drawing.Point(10, 27);
+            this.label63.Location = new System.Drawing.Point(18, 33);
             this.label63.Name = "label63";
             this.label63.Size = new System.Drawing.Size(123, 17);
-            this.label63.TabIndex = 0;
+            this.label63.TabIndex = 1;
             this.label63.Text = "Registration No.";
             // 
             // txtforegno
             // 
-            this.txtforegno.Location = new System.Drawing.Point(140, 24);
+            this.txtforegno.Location = new System.Drawing.Point(148, 30);
             this.txtforegno.Name = "txtforegno";
             this.txtforegno.Size = new System.Drawing.Size(135, 25);
-            this.txtforegno.TabIndex = 1;
+            this.txtforegno.TabIndex = 2;
             // 
             // label65
             // 
             this.label65.AutoSize = true;
             this.label65.BackColor = System.Drawing.Color.Transparent;
-            this.label65.Location = new System.Drawing.Point(10, 58);
+            this.label65.Location = new System.Drawing.Point(18, 70);
             this.label65.Name = "label65";
             this.label65.Size = new System.Drawing.Size(65, 17);
-            this.label65.TabIndex = 2;
+            this.label65.TabIndex = 3;
             this.label65.Text = "Bill No.";
             // 
             // txtFoBillNo
             // 
-            this.txtFoBillNo.Location = new System.Drawing.Point(140, 55);
+            this.txtFoBillNo.Location = new System.Drawing.Point(148, 67);
             this.txtFoBillNo.Name = "txtFoBillNo";
             this.txtFoBillNo.Size = new System.Drawing.Size(135, 25);
-            this.txtFoBillNo.TabIndex = 3;
+            this.txtFoBillNo.TabIndex = 4;
             // 
             // label64
             // 
             this.label64.AutoSize = true;
             this.label64.BackColor = System.Drawing.Color.Transparent;
-            this.label64.Location = new System.Drawing.Point(10, 89);
+            this.label64.Location = new System.Drawing.Point(18, 107);
             this.label64.Name = "label64";
             this.label64.Size = new System.Drawing.Size(87, 17);
-            this.label64.TabIndex = 4;
+            this.label64.TabIndex = 5;
             this.label64.Text = "Receipt No.";
             // 
             // txtforecrefno
             // 
-            this.txtforecrefno.Location = new System.Drawing.Point(140, 86);
+            this.txtforecrefno.Location = new System.Drawing.Point(148, 104);
             this.txtforecrefno.Name = "txtforecrefno";
             this.txtforecrefno.Size = new System.Drawing.Size(135, 25);
-            this.txtforecrefno.TabIndex = 5;
+            this.txtforecrefno.TabIndex = 6;
             // 
             // label66
             // 
             this.label66.AutoSize = true;
             this.label66.BackColor = System.Drawing.Color.Transparent;
-            this.label66.Location = new System.Drawing.Point(10, 120);
+            this.label66.Location = new System.Drawing.Point(18, 144);
             this.label66.Name = "label66";
             this.label66.Size = new System.Drawing.Size(94, 17);
-            this.label66.TabIndex = 6;
+            this.label66.TabIndex = 7;
             this.label66.Text = "Paid Out No.";
             // 
             // txtfopayrefno
             // 
-            this.txtfopayrefno.Location = new System.Drawing.Point(140, 117);
+            this.txtfopayrefno.Location = new System.Drawing.Point(148, 141);
             this.txtfopayrefno.Name = "txtfopayrefno";
             this.txtfopayrefno.Size = new System.Drawing.Size(135, 25);
-            this.txtfopayrefno.TabIndex = 7;
+            this.txtfopayrefno.TabIndex = 8;
             // 
             // label102
             // 
             this.label102.AutoSize = true;
             this.label102.BackColor = System.Drawing.Color.Transparent;
-            this.label102.Location = new System.Drawing.Point(10, 151);
+            this.label102.Location = new System.Drawing.Point(18, 181);
             this.label102.Name = "label102";
             this.label102.Size = new System.Drawing.Size(116, 17);
-            this.label102.TabIndex = 8;
+            this.label102.TabIndex = 9;
             this.label102.Text = "Reservation No.";
             // 
             // txtReservationNo
             // 
-            this.txtReservationNo.Location = new System.Drawing.Point(140, 148);
+            this.txtReservationNo.Location = new System.Drawing.Point(148, 178);
             this.txtReservationNo.Name = "txtReservationNo";
             this.txtReservationNo.Size = new System.Drawing.Size(135, 25);
-            this.txtReservationNo.TabIndex = 9;
+            this.txtReservationNo.TabIndex = 10;
             // 
             // label6
             // 
             this.label6.AutoSize = true;
             this.label6.BackColor = System.Drawing.Color.Transparent;
-            this.label6.Location = new System.Drawing.Point(10, 182);
+            this.label6.Location = new System.Drawing.Point(18, 218);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(116, 17);
-            this.label6.TabIndex = 10;
+            this.label6.TabIndex = 11;
             this.label6.Text = "C-Form Ref. No.";
             // 
             // txtcformrefno
             // 
-            this.txtcformrefno.Location = new System.Drawing.Point(140, 179);
+            this.txtcformrefno.Location = new System.Drawing.Point(148, 215);
             this.txtcformrefno.Name = "txtcformrefno";
             this.txtcformrefno.Size = new System.Drawing.Size(135, 25);
-            this.txtcformrefno.TabIndex = 11;
+            this.txtcformrefno.TabIndex = 12;
             // 
             // label101
             // 
             this.label101.AutoSize = true;
             this.label101.BackColor = System.Drawing.Color.Transparent;
-            this.label101.Location = new System.Drawing.Point(8, 237);
+            this.label101.Location = new System.Drawing.Point(8, 273);
             this.label101.Name = "label101";
             this.label101.Size = new System.Drawing.Size(72, 17);
-            this.label101.TabIndex = 1;
+            this.label101.TabIndex = 13;
             this.label101.Text = "App. Date";
             // 
             // dtpfodate
             // 
             this.dtpfodate.CustomFormat = "dd/MM/yyyy";
             this.dtpfodate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpfodate.Location = new System.Drawing.Point(108, 234);
+            this.dtpfodate.Location = new System.Drawing.Point(108, 268);
             this.dtpfodate.Name = "dtpfodate";
             this.dtpfodate.Size = new System.Drawing.Size(110, 25);
-            this.dtpfodate.TabIndex = 2;
+            this.dtpfodate.TabIndex = 14;
             // 
             // btnfodate
             // 
-            this.btnfodate.Location = new System.Drawing.Point(222, 232);
+            this.btnfodate.Location = new System.Drawing.Point(222, 264);
             this.btnfodate.Name = "btnfodate";
-            this.btnfodate.Size = new System.Drawing.Size(76, 28);
-            this.btnfodate.TabIndex = 3;
+            this.btnfodate.Size = new System.Drawing.Size(76, 40);
+            this.btnfodate.TabIndex = 15;
             this.btnfodate.Text = "Change";
             this.btnfodate.UseVisualStyleBackColor = true;
             this.btnfodate.Click += new System.EventHandler(this.btnfodate_Click);
@@ -1256,10 +1277,10 @@ namespace Main
             // 
             this.label32.AutoSize = true;
             this.label32.BackColor = System.Drawing.Color.Transparent;
-            this.label32.Location = new System.Drawing.Point(8, 269);
+            this.label32.Location = new System.Drawing.Point(8, 317);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(94, 17);
-            this.label32.TabIndex = 4;
+            this.label32.TabIndex = 16;
             this.label32.Text = "Arrival Time";
             this.label32.Click += new System.EventHandler(this.label32_Click);
             // 
@@ -1267,40 +1288,40 @@ namespace Main
             // 
             this.dtparrtime.CustomFormat = "HH:mm";
             this.dtparrtime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtparrtime.Location = new System.Drawing.Point(108, 266);
+            this.dtparrtime.Location = new System.Drawing.Point(108, 312);
             this.dtparrtime.Name = "dtparrtime";
             this.dtparrtime.ShowUpDown = true;
             this.dtparrtime.Size = new System.Drawing.Size(110, 25);
-            this.dtparrtime.TabIndex = 5;
+            this.dtparrtime.TabIndex = 17;
             // 
             // label110
             // 
             this.label110.AutoSize = true;
             this.label110.BackColor = System.Drawing.Color.Transparent;
-            this.label110.Location = new System.Drawing.Point(8, 301);
+            this.label110.Location = new System.Drawing.Point(8, 354);
             this.label110.Name = "label110";
             this.label110.Size = new System.Drawing.Size(108, 17);
-            this.label110.TabIndex = 6;
+            this.label110.TabIndex = 18;
             this.label110.Text = "Departure Time";
             // 
             // dtpdeptime
             // 
             this.dtpdeptime.CustomFormat = "HH:mm";
             this.dtpdeptime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpdeptime.Location = new System.Drawing.Point(108, 298);
+            this.dtpdeptime.Location = new System.Drawing.Point(108, 349);
             this.dtpdeptime.Name = "dtpdeptime";
             this.dtpdeptime.ShowUpDown = true;
             this.dtpdeptime.Size = new System.Drawing.Size(110, 25);
-            this.dtpdeptime.TabIndex = 7;
+            this.dtpdeptime.TabIndex = 19;
             // 
             // chkAutoDateChange
             // 
             this.chkAutoDateChange.AutoSize = true;
             this.chkAutoDateChange.BackColor = System.Drawing.Color.Transparent;
-            this.chkAutoDateChange.Location = new System.Drawing.Point(8, 332);
+            this.chkAutoDateChange.Location = new System.Drawing.Point(8, 388);
             this.chkAutoDateChange.Name = "chkAutoDateChange";
             this.chkAutoDateChange.Size = new System.Drawing.Size(143, 21);
-            this.chkAutoDateChange.TabIndex = 8;
+            this.chkAutoDateChange.TabIndex = 20;
             this.chkAutoDateChange.Text = "Auto Date Change";
             this.chkAutoDateChange.CheckedChanged += new System.EventHandler(this.chkAutoDateChange_CheckedChanged);
             // 
@@ -1309,10 +1330,10 @@ namespace Main
             this.pnlTime.BackColor = System.Drawing.Color.Transparent;
             this.pnlTime.Controls.Add(this.label35);
             this.pnlTime.Controls.Add(this.dtptime);
-            this.pnlTime.Location = new System.Drawing.Point(8, 358);
+            this.pnlTime.Location = new System.Drawing.Point(8, 420);
             this.pnlTime.Name = "pnlTime";
-            this.pnlTime.Size = new System.Drawing.Size(290, 34);
-            this.pnlTime.TabIndex = 9;
+            this.pnlTime.Size = new System.Drawing.Size(290, 46);
+            this.pnlTime.TabIndex = 21;
             this.pnlTime.Visible = false;
             // 
             // label35
@@ -1339,21 +1360,21 @@ namespace Main
             // 
             this.label11.AutoSize = true;
             this.label11.BackColor = System.Drawing.Color.Transparent;
-            this.label11.Location = new System.Drawing.Point(8, 400);
+            this.label11.Location = new System.Drawing.Point(8, 470);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(101, 17);
-            this.label11.TabIndex = 10;
+            this.label11.TabIndex = 22;
             this.label11.Text = "Property Logo";
             // 
             // picpropertylogo
             // 
             this.picpropertylogo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.picpropertylogo.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picpropertylogo.Location = new System.Drawing.Point(8, 420);
+            this.picpropertylogo.Location = new System.Drawing.Point(8, 498);
             this.picpropertylogo.Name = "picpropertylogo";
-            this.picpropertylogo.Size = new System.Drawing.Size(200, 110);
+            this.picpropertylogo.Size = new System.Drawing.Size(200, 88);
             this.picpropertylogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.picpropertylogo.TabIndex = 11;
+            this.picpropertylogo.TabIndex = 23;
             this.picpropertylogo.TabStop = false;
             this.picpropertylogo.Click += new System.EventHandler(this.picpropertylogo_Click);
             // 
@@ -1361,82 +1382,82 @@ namespace Main
             // 
             this.label105.AutoSize = true;
             this.label105.BackColor = System.Drawing.Color.Transparent;
-            this.label105.Location = new System.Drawing.Point(306, 15);
+            this.label105.Location = new System.Drawing.Point(306, 11);
             this.label105.Name = "label105";
             this.label105.Size = new System.Drawing.Size(87, 17);
-            this.label105.TabIndex = 12;
+            this.label105.TabIndex = 24;
             this.label105.Text = "Nationality";
             // 
             // cbofonationality
             // 
             this.cbofonationality.FormattingEnabled = true;
-            this.cbofonationality.Location = new System.Drawing.Point(416, 12);
+            this.cbofonationality.Location = new System.Drawing.Point(416, 8);
             this.cbofonationality.Name = "cbofonationality";
             this.cbofonationality.Size = new System.Drawing.Size(175, 25);
-            this.cbofonationality.TabIndex = 13;
+            this.cbofonationality.TabIndex = 25;
             // 
             // label106
             // 
             this.label106.AutoSize = true;
             this.label106.BackColor = System.Drawing.Color.Transparent;
-            this.label106.Location = new System.Drawing.Point(306, 46);
+            this.label106.Location = new System.Drawing.Point(306, 48);
             this.label106.Name = "label106";
             this.label106.Size = new System.Drawing.Size(58, 17);
-            this.label106.TabIndex = 14;
+            this.label106.TabIndex = 26;
             this.label106.Text = "Country";
             // 
             // cbofocountry
             // 
             this.cbofocountry.FormattingEnabled = true;
-            this.cbofocountry.Location = new System.Drawing.Point(416, 43);
+            this.cbofocountry.Location = new System.Drawing.Point(416, 45);
             this.cbofocountry.Name = "cbofocountry";
             this.cbofocountry.Size = new System.Drawing.Size(175, 25);
-            this.cbofocountry.TabIndex = 15;
+            this.cbofocountry.TabIndex = 27;
             // 
             // label107
             // 
             this.label107.AutoSize = true;
             this.label107.BackColor = System.Drawing.Color.Transparent;
-            this.label107.Location = new System.Drawing.Point(306, 77);
+            this.label107.Location = new System.Drawing.Point(306, 85);
             this.label107.Name = "label107";
             this.label107.Size = new System.Drawing.Size(44, 17);
-            this.label107.TabIndex = 16;
+            this.label107.TabIndex = 28;
             this.label107.Text = "State";
             // 
             // cbofostate
             // 
             this.cbofostate.FormattingEnabled = true;
-            this.cbofostate.Location = new System.Drawing.Point(416, 74);
+            this.cbofostate.Location = new System.Drawing.Point(416, 82);
             this.cbofostate.Name = "cbofostate";
             this.cbofostate.Size = new System.Drawing.Size(175, 25);
-            this.cbofostate.TabIndex = 17;
+            this.cbofostate.TabIndex = 29;
             // 
             // label109
             // 
             this.label109.AutoSize = true;
             this.label109.BackColor = System.Drawing.Color.Transparent;
-            this.label109.Location = new System.Drawing.Point(306, 108);
+            this.label109.Location = new System.Drawing.Point(306, 122);
             this.label109.Name = "label109";
             this.label109.Size = new System.Drawing.Size(101, 17);
-            this.label109.TabIndex = 18;
+            this.label109.TabIndex = 30;
             this.label109.Text = "Default Title";
             // 
             // cbodefaulttitle
             // 
             this.cbodefaulttitle.FormattingEnabled = true;
-            this.cbodefaulttitle.Location = new System.Drawing.Point(416, 105);
+            this.cbodefaulttitle.Location = new System.Drawing.Point(416, 119);
             this.cbodefaulttitle.Name = "cbodefaulttitle";
             this.cbodefaulttitle.Size = new System.Drawing.Size(175, 25);
-            this.cbodefaulttitle.TabIndex = 19;
+            this.cbodefaulttitle.TabIndex = 31;
             // 
             // label111
             // 
             this.label111.AutoSize = true;
             this.label111.BackColor = System.Drawing.Color.Transparent;
-            this.label111.Location = new System.Drawing.Point(306, 139);
+            this.label111.Location = new System.Drawing.Point(306, 159);
             this.label111.Name = "label111";
             this.label111.Size = new System.Drawing.Size(72, 17);
-            this.label111.TabIndex = 20;
+            this.label111.TabIndex = 32;
             this.label111.Text = "Meal Plan";
             // 
             // cbodefaultmealplan
@@ -1447,19 +1468,19 @@ namespace Main
             "CP",
             "MAP",
             "AP"});
-            this.cbodefaultmealplan.Location = new System.Drawing.Point(416, 136);
+            this.cbodefaultmealplan.Location = new System.Drawing.Point(416, 156);
             this.cbodefaultmealplan.Name = "cbodefaultmealplan";
             this.cbodefaultmealplan.Size = new System.Drawing.Size(175, 25);
-            this.cbodefaultmealplan.TabIndex = 21;
+            this.cbodefaultmealplan.TabIndex = 33;
             // 
             // label9
             // 
             this.label9.AutoSize = true;
             this.label9.BackColor = System.Drawing.Color.Transparent;
-            this.label9.Location = new System.Drawing.Point(306, 170);
+            this.label9.Location = new System.Drawing.Point(306, 196);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(58, 17);
-            this.label9.TabIndex = 22;
+            this.label9.TabIndex = 34;
             this.label9.Text = "Ref. By";
             // 
             // cborefby
@@ -1470,56 +1491,56 @@ namespace Main
             "Company",
             "OTA/Travel Agent",
             "Reservation"});
-            this.cborefby.Location = new System.Drawing.Point(416, 167);
+            this.cborefby.Location = new System.Drawing.Point(416, 193);
             this.cborefby.Name = "cborefby";
             this.cborefby.Size = new System.Drawing.Size(175, 25);
-            this.cborefby.TabIndex = 23;
+            this.cborefby.TabIndex = 35;
             // 
             // label27
             // 
             this.label27.AutoSize = true;
             this.label27.BackColor = System.Drawing.Color.Transparent;
-            this.label27.Location = new System.Drawing.Point(306, 201);
+            this.label27.Location = new System.Drawing.Point(306, 233);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(94, 17);
-            this.label27.TabIndex = 24;
+            this.label27.TabIndex = 36;
             this.label27.Text = "Tax Template";
             this.label27.Click += new System.EventHandler(this.label27_Click);
             // 
             // cbotaxtemplate
             // 
             this.cbotaxtemplate.FormattingEnabled = true;
-            this.cbotaxtemplate.Location = new System.Drawing.Point(416, 198);
+            this.cbotaxtemplate.Location = new System.Drawing.Point(416, 230);
             this.cbotaxtemplate.Name = "cbotaxtemplate";
             this.cbotaxtemplate.Size = new System.Drawing.Size(175, 25);
-            this.cbotaxtemplate.TabIndex = 25;
+            this.cbotaxtemplate.TabIndex = 37;
             // 
             // label34
             // 
             this.label34.AutoSize = true;
             this.label34.BackColor = System.Drawing.Color.Transparent;
-            this.label34.Location = new System.Drawing.Point(306, 232);
+            this.label34.Location = new System.Drawing.Point(306, 270);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(101, 17);
-            this.label34.TabIndex = 26;
+            this.label34.TabIndex = 38;
             this.label34.Text = "Default Folio";
             // 
             // cboFolio
             // 
             this.cboFolio.FormattingEnabled = true;
-            this.cboFolio.Location = new System.Drawing.Point(416, 229);
+            this.cboFolio.Location = new System.Drawing.Point(416, 267);
             this.cboFolio.Name = "cboFolio";
             this.cboFolio.Size = new System.Drawing.Size(175, 25);
-            this.cboFolio.TabIndex = 27;
+            this.cboFolio.TabIndex = 39;
             // 
             // label104
             // 
             this.label104.AutoSize = true;
             this.label104.BackColor = System.Drawing.Color.Transparent;
-            this.label104.Location = new System.Drawing.Point(306, 275);
+            this.label104.Location = new System.Drawing.Point(306, 316);
             this.label104.Name = "label104";
             this.label104.Size = new System.Drawing.Size(87, 17);
-            this.label104.TabIndex = 28;
+            this.label104.TabIndex = 40;
             this.label104.Text = "Bill Format";
             // 
             // cbobillformat
@@ -1529,17 +1550,17 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cbobillformat.Location = new System.Drawing.Point(436, 272);
+            this.cbobillformat.Location = new System.Drawing.Point(436, 311);
             this.cbobillformat.Name = "cbobillformat";
             this.cbobillformat.Size = new System.Drawing.Size(60, 25);
-            this.cbobillformat.TabIndex = 29;
+            this.cbobillformat.TabIndex = 41;
             // 
             // btnfoheader
             // 
-            this.btnfoheader.Location = new System.Drawing.Point(498, 271);
+            this.btnfoheader.Location = new System.Drawing.Point(498, 308);
             this.btnfoheader.Name = "btnfoheader";
-            this.btnfoheader.Size = new System.Drawing.Size(96, 28);
-            this.btnfoheader.TabIndex = 30;
+            this.btnfoheader.Size = new System.Drawing.Size(96, 40);
+            this.btnfoheader.TabIndex = 42;
             this.btnfoheader.Text = "Header/Footer";
             this.btnfoheader.UseVisualStyleBackColor = true;
             this.btnfoheader.Click += new System.EventHandler(this.btnfoheader_Click);
@@ -1548,10 +1569,10 @@ namespace Main
             // 
             this.label114.AutoSize = true;
             this.label114.BackColor = System.Drawing.Color.Transparent;
-            this.label114.Location = new System.Drawing.Point(306, 306);
+            this.label114.Location = new System.Drawing.Point(306, 360);
             this.label114.Name = "label114";
             this.label114.Size = new System.Drawing.Size(108, 17);
-            this.label114.TabIndex = 31;
+            this.label114.TabIndex = 43;
             this.label114.Text = "Check-in Print";
             // 
             // cbocheckinprint
@@ -1561,17 +1582,17 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cbocheckinprint.Location = new System.Drawing.Point(436, 303);
+            this.cbocheckinprint.Location = new System.Drawing.Point(436, 355);
             this.cbocheckinprint.Name = "cbocheckinprint";
             this.cbocheckinprint.Size = new System.Drawing.Size(60, 25);
-            this.cbocheckinprint.TabIndex = 32;
+            this.cbocheckinprint.TabIndex = 44;
             // 
             // btncheckinprint
             // 
-            this.btncheckinprint.Location = new System.Drawing.Point(498, 302);
+            this.btncheckinprint.Location = new System.Drawing.Point(498, 352);
             this.btncheckinprint.Name = "btncheckinprint";
-            this.btncheckinprint.Size = new System.Drawing.Size(96, 28);
-            this.btncheckinprint.TabIndex = 33;
+            this.btncheckinprint.Size = new System.Drawing.Size(96, 40);
+            this.btncheckinprint.TabIndex = 45;
             this.btncheckinprint.Text = "Header/Footer";
             this.btncheckinprint.UseVisualStyleBackColor = true;
             this.btncheckinprint.Click += new System.EventHandler(this.btncheckinprint_Click);
@@ -1580,10 +1601,10 @@ namespace Main
             // 
             this.label123.AutoSize = true;
             this.label123.BackColor = System.Drawing.Color.Transparent;
-            this.label123.Location = new System.Drawing.Point(306, 337);
+            this.label123.Location = new System.Drawing.Point(306, 404);
             this.label123.Name = "label123";
             this.label123.Size = new System.Drawing.Size(108, 17);
-            this.label123.TabIndex = 34;
+            this.label123.TabIndex = 46;
             this.label123.Text = "Receipt Format";
             // 
             // cboReceiptFormat
@@ -1593,17 +1614,17 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cboReceiptFormat.Location = new System.Drawing.Point(436, 334);
+            this.cboReceiptFormat.Location = new System.Drawing.Point(436, 399);
             this.cboReceiptFormat.Name = "cboReceiptFormat";
             this.cboReceiptFormat.Size = new System.Drawing.Size(60, 25);
-            this.cboReceiptFormat.TabIndex = 35;
+            this.cboReceiptFormat.TabIndex = 47;
             // 
             // btnreceiptheader
             // 
-            this.btnreceiptheader.Location = new System.Drawing.Point(498, 333);
+            this.btnreceiptheader.Location = new System.Drawing.Point(498, 396);
             this.btnreceiptheader.Name = "btnreceiptheader";
-            this.btnreceiptheader.Size = new System.Drawing.Size(96, 28);
-            this.btnreceiptheader.TabIndex = 36;
+            this.btnreceiptheader.Size = new System.Drawing.Size(96, 40);
+            this.btnreceiptheader.TabIndex = 48;
             this.btnreceiptheader.Text = "Header/Footer";
             this.btnreceiptheader.UseVisualStyleBackColor = true;
             this.btnreceiptheader.Click += new System.EventHandler(this.btnreceiptheader_Click);
@@ -1612,10 +1633,10 @@ namespace Main
             // 
             this.label124.AutoSize = true;
             this.label124.BackColor = System.Drawing.Color.Transparent;
-            this.label124.Location = new System.Drawing.Point(306, 368);
+            this.label124.Location = new System.Drawing.Point(306, 448);
             this.label124.Name = "label124";
             this.label124.Size = new System.Drawing.Size(137, 17);
-            this.label124.TabIndex = 37;
+            this.label124.TabIndex = 49;
             this.label124.Text = "Transaction Format";
             // 
             // cboTransactionFormat
@@ -1625,17 +1646,17 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cboTransactionFormat.Location = new System.Drawing.Point(436, 365);
+            this.cboTransactionFormat.Location = new System.Drawing.Point(436, 443);
             this.cboTransactionFormat.Name = "cboTransactionFormat";
             this.cboTransactionFormat.Size = new System.Drawing.Size(60, 25);
-            this.cboTransactionFormat.TabIndex = 38;
+            this.cboTransactionFormat.TabIndex = 50;
             // 
             // btntransactionheader
             // 
-            this.btntransactionheader.Location = new System.Drawing.Point(498, 364);
+            this.btntransactionheader.Location = new System.Drawing.Point(498, 440);
             this.btntransactionheader.Name = "btntransactionheader";
-            this.btntransactionheader.Size = new System.Drawing.Size(96, 28);
-            this.btntransactionheader.TabIndex = 39;
+            this.btntransactionheader.Size = new System.Drawing.Size(96, 40);
+            this.btntransactionheader.TabIndex = 51;
             this.btntransactionheader.Text = "Header/Footer";
             this.btntransactionheader.UseVisualStyleBackColor = true;
             this.btntransactionheader.Click += new System.EventHandler(this.btntransactionheader_Click);
@@ -1643,18 +1664,10 @@ namespace Main
             // groupBox21
             // 
             this.groupBox21.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox21.Controls.Add(this.chkapplylodging);
-            this.groupBox21.Controls.Add(this.chkactivateposlink);
-            this.groupBox21.Controls.Add(this.chkhousekeeping);
-            this.groupBox21.Controls.Add(this.chklodgingafterdeparture);
-            this.groupBox21.Controls.Add(this.chkfobillsettlement);
-            this.groupBox21.Controls.Add(this.chklockarrdepdatetime);
-            this.groupBox21.Controls.Add(this.chkfoodbillsplit);
-            this.groupBox21.Controls.Add(this.chkEarlyArrival);
-            this.groupBox21.Location = new System.Drawing.Point(604, 6);
+            this.groupBox21.Location = new System.Drawing.Point(604, 4);
             this.groupBox21.Name = "groupBox21";
-            this.groupBox21.Size = new System.Drawing.Size(280, 222);
-            this.groupBox21.TabIndex = 40;
+            this.groupBox21.Size = new System.Drawing.Size(280, 292);
+            this.groupBox21.TabIndex = 52;
             this.groupBox21.TabStop = false;
             this.groupBox21.Text = "Options";
             // 
@@ -1662,281 +1675,268 @@ namespace Main
             // 
             this.chkapplylodging.AutoSize = true;
             this.chkapplylodging.BackColor = System.Drawing.Color.Transparent;
-            this.chkapplylodging.Location = new System.Drawing.Point(10, 22);
+            this.chkapplylodging.Location = new System.Drawing.Point(614, 30);
             this.chkapplylodging.Name = "chkapplylodging";
             this.chkapplylodging.Size = new System.Drawing.Size(121, 21);
-            this.chkapplylodging.TabIndex = 0;
+            this.chkapplylodging.TabIndex = 53;
             this.chkapplylodging.Text = "Apply Lodging";
             // 
             // chkactivateposlink
             // 
             this.chkactivateposlink.AutoSize = true;
             this.chkactivateposlink.BackColor = System.Drawing.Color.Transparent;
-            this.chkactivateposlink.Location = new System.Drawing.Point(10, 46);
+            this.chkactivateposlink.Location = new System.Drawing.Point(614, 63);
             this.chkactivateposlink.Name = "chkactivateposlink";
             this.chkactivateposlink.Size = new System.Drawing.Size(150, 21);
-            this.chkactivateposlink.TabIndex = 1;
+            this.chkactivateposlink.TabIndex = 54;
             this.chkactivateposlink.Text = "Activate POS Link";
             // 
             // chkhousekeeping
             // 
             this.chkhousekeeping.AutoSize = true;
             this.chkhousekeeping.BackColor = System.Drawing.Color.Transparent;
-            this.chkhousekeeping.Location = new System.Drawing.Point(10, 70);
+            this.chkhousekeeping.Location = new System.Drawing.Point(614, 96);
             this.chkhousekeeping.Name = "chkhousekeeping";
             this.chkhousekeeping.Size = new System.Drawing.Size(121, 21);
-            this.chkhousekeeping.TabIndex = 2;
+            this.chkhousekeeping.TabIndex = 55;
             this.chkhousekeeping.Text = "House Keeping";
             // 
             // chklodgingafterdeparture
             // 
             this.chklodgingafterdeparture.AutoSize = true;
             this.chklodgingafterdeparture.BackColor = System.Drawing.Color.Transparent;
-            this.chklodgingafterdeparture.Location = new System.Drawing.Point(10, 94);
+            this.chklodgingafterdeparture.Location = new System.Drawing.Point(614, 129);
             this.chklodgingafterdeparture.Name = "chklodgingafterdeparture";
             this.chklodgingafterdeparture.Size = new System.Drawing.Size(193, 21);
-            this.chklodgingafterdeparture.TabIndex = 3;
+            this.chklodgingafterdeparture.TabIndex = 56;
             this.chklodgingafterdeparture.Text = "Lodging after Departure";
             // 
             // chkfobillsettlement
             // 
             this.chkfobillsettlement.AutoSize = true;
             this.chkfobillsettlement.BackColor = System.Drawing.Color.Transparent;
-            this.chkfobillsettlement.Location = new System.Drawing.Point(10, 118);
+            this.chkfobillsettlement.Location = new System.Drawing.Point(614, 162);
             this.chkfobillsettlement.Name = "chkfobillsettlement";
             this.chkfobillsettlement.Size = new System.Drawing.Size(208, 21);
-            this.chkfobillsettlement.TabIndex = 4;
+            this.chkfobillsettlement.TabIndex = 57;
             this.chkfobillsettlement.Text = "Bill Settlement Mandatory";
             // 
             // chklockarrdepdatetime
             // 
             this.chklockarrdepdatetime.AutoSize = true;
             this.chklockarrdepdatetime.BackColor = System.Drawing.Color.Transparent;
-            this.chklockarrdepdatetime.Location = new System.Drawing.Point(10, 142);
+            this.chklockarrdepdatetime.Location = new System.Drawing.Point(614, 195);
             this.chklockarrdepdatetime.Name = "chklockarrdepdatetime";
             this.chklockarrdepdatetime.Size = new System.Drawing.Size(200, 21);
-            this.chklockarrdepdatetime.TabIndex = 5;
+            this.chklockarrdepdatetime.TabIndex = 58;
             this.chklockarrdepdatetime.Text = "Lock Arr./Dep. Date Time";
             // 
             // chkfoodbillsplit
             // 
             this.chkfoodbillsplit.AutoSize = true;
             this.chkfoodbillsplit.BackColor = System.Drawing.Color.Transparent;
-            this.chkfoodbillsplit.Location = new System.Drawing.Point(10, 166);
+            this.chkfoodbillsplit.Location = new System.Drawing.Point(614, 228);
             this.chkfoodbillsplit.Name = "chkfoodbillsplit";
             this.chkfoodbillsplit.Size = new System.Drawing.Size(136, 21);
-            this.chkfoodbillsplit.TabIndex = 6;
+            this.chkfoodbillsplit.TabIndex = 59;
             this.chkfoodbillsplit.Text = "Food Bill Split";
             // 
             // chkEarlyArrival
             // 
             this.chkEarlyArrival.AutoSize = true;
             this.chkEarlyArrival.BackColor = System.Drawing.Color.Transparent;
-            this.chkEarlyArrival.Location = new System.Drawing.Point(10, 190);
+            this.chkEarlyArrival.Location = new System.Drawing.Point(614, 261);
             this.chkEarlyArrival.Name = "chkEarlyArrival";
             this.chkEarlyArrival.Size = new System.Drawing.Size(121, 21);
-            this.chkEarlyArrival.TabIndex = 7;
+            this.chkEarlyArrival.TabIndex = 60;
             this.chkEarlyArrival.Text = "Early Arrival";
             // 
             // panel9
             // 
             this.panel9.BackColor = System.Drawing.Color.Transparent;
             this.panel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel9.Controls.Add(this.label33);
-            this.panel9.Controls.Add(this.chkaddressmandatory);
-            this.panel9.Controls.Add(this.chkcitymandatory);
-            this.panel9.Controls.Add(this.chkstatemandatory);
-            this.panel9.Controls.Add(this.chkcountrymandatory);
-            this.panel9.Controls.Add(this.chknationalitymandatory);
-            this.panel9.Controls.Add(this.chksexmandatory);
-            this.panel9.Controls.Add(this.chkphonemandatory);
-            this.panel9.Controls.Add(this.chkemailmandatory);
-            this.panel9.Controls.Add(this.chkdobmandatory);
-            this.panel9.Controls.Add(this.chkdommandatory);
-            this.panel9.Controls.Add(this.chkidmandatory);
-            this.panel9.Controls.Add(this.chkvisitpurposemandatory);
-            this.panel9.Location = new System.Drawing.Point(604, 234);
+            this.panel9.Location = new System.Drawing.Point(604, 300);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(280, 176);
-            this.panel9.TabIndex = 41;
+            this.panel9.Size = new System.Drawing.Size(280, 232);
+            this.panel9.TabIndex = 61;
             this.panel9.Paint += new System.Windows.Forms.PaintEventHandler(this.panel9_Paint);
             // 
             // label33
             // 
             this.label33.AutoSize = true;
             this.label33.BackColor = System.Drawing.Color.Transparent;
-            this.label33.Location = new System.Drawing.Point(6, 4);
+            this.label33.Location = new System.Drawing.Point(610, 306);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(159, 17);
-            this.label33.TabIndex = 0;
+            this.label33.TabIndex = 62;
             this.label33.Text = "Mandatory at Check-in";
             // 
             // chkaddressmandatory
             // 
             this.chkaddressmandatory.AutoSize = true;
             this.chkaddressmandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkaddressmandatory.Location = new System.Drawing.Point(8, 26);
+            this.chkaddressmandatory.Location = new System.Drawing.Point(612, 332);
             this.chkaddressmandatory.Name = "chkaddressmandatory";
             this.chkaddressmandatory.Size = new System.Drawing.Size(78, 21);
-            this.chkaddressmandatory.TabIndex = 1;
+            this.chkaddressmandatory.TabIndex = 63;
             this.chkaddressmandatory.Text = "Address";
             // 
             // chkcitymandatory
             // 
             this.chkcitymandatory.AutoSize = true;
             this.chkcitymandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkcitymandatory.Location = new System.Drawing.Point(144, 26);
+            this.chkcitymandatory.Location = new System.Drawing.Point(748, 332);
             this.chkcitymandatory.Name = "chkcitymandatory";
             this.chkcitymandatory.Size = new System.Drawing.Size(56, 21);
-            this.chkcitymandatory.TabIndex = 2;
+            this.chkcitymandatory.TabIndex = 64;
             this.chkcitymandatory.Text = "City";
             // 
             // chkstatemandatory
             // 
             this.chkstatemandatory.AutoSize = true;
             this.chkstatemandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkstatemandatory.Location = new System.Drawing.Point(8, 50);
+            this.chkstatemandatory.Location = new System.Drawing.Point(612, 365);
             this.chkstatemandatory.Name = "chkstatemandatory";
             this.chkstatemandatory.Size = new System.Drawing.Size(64, 21);
-            this.chkstatemandatory.TabIndex = 3;
+            this.chkstatemandatory.TabIndex = 65;
             this.chkstatemandatory.Text = "State";
             // 
             // chkcountrymandatory
             // 
             this.chkcountrymandatory.AutoSize = true;
             this.chkcountrymandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkcountrymandatory.Location = new System.Drawing.Point(144, 50);
+            this.chkcountrymandatory.Location = new System.Drawing.Point(748, 365);
             this.chkcountrymandatory.Name = "chkcountrymandatory";
             this.chkcountrymandatory.Size = new System.Drawing.Size(78, 21);
-            this.chkcountrymandatory.TabIndex = 4;
+            this.chkcountrymandatory.TabIndex = 66;
             this.chkcountrymandatory.Text = "Country";
             // 
             // chknationalitymandatory
             // 
             this.chknationalitymandatory.AutoSize = true;
             this.chknationalitymandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chknationalitymandatory.Location = new System.Drawing.Point(8, 74);
+            this.chknationalitymandatory.Location = new System.Drawing.Point(612, 398);
             this.chknationalitymandatory.Name = "chknationalitymandatory";
             this.chknationalitymandatory.Size = new System.Drawing.Size(107, 21);
-            this.chknationalitymandatory.TabIndex = 5;
+            this.chknationalitymandatory.TabIndex = 67;
             this.chknationalitymandatory.Text = "Nationality";
             // 
             // chksexmandatory
             // 
             this.chksexmandatory.AutoSize = true;
             this.chksexmandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chksexmandatory.Location = new System.Drawing.Point(144, 74);
+            this.chksexmandatory.Location = new System.Drawing.Point(748, 398);
             this.chksexmandatory.Name = "chksexmandatory";
             this.chksexmandatory.Size = new System.Drawing.Size(49, 21);
-            this.chksexmandatory.TabIndex = 6;
+            this.chksexmandatory.TabIndex = 68;
             this.chksexmandatory.Text = "Sex";
             // 
             // chkphonemandatory
             // 
             this.chkphonemandatory.AutoSize = true;
             this.chkphonemandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkphonemandatory.Location = new System.Drawing.Point(8, 98);
+            this.chkphonemandatory.Location = new System.Drawing.Point(612, 431);
             this.chkphonemandatory.Name = "chkphonemandatory";
             this.chkphonemandatory.Size = new System.Drawing.Size(64, 21);
-            this.chkphonemandatory.TabIndex = 7;
+            this.chkphonemandatory.TabIndex = 69;
             this.chkphonemandatory.Text = "Phone";
             // 
             // chkemailmandatory
             // 
             this.chkemailmandatory.AutoSize = true;
             this.chkemailmandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkemailmandatory.Location = new System.Drawing.Point(144, 98);
+            this.chkemailmandatory.Location = new System.Drawing.Point(748, 431);
             this.chkemailmandatory.Name = "chkemailmandatory";
             this.chkemailmandatory.Size = new System.Drawing.Size(64, 21);
-            this.chkemailmandatory.TabIndex = 8;
+            this.chkemailmandatory.TabIndex = 70;
             this.chkemailmandatory.Text = "Email";
             // 
             // chkdobmandatory
             // 
             this.chkdobmandatory.AutoSize = true;
             this.chkdobmandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkdobmandatory.Location = new System.Drawing.Point(8, 122);
+            this.chkdobmandatory.Location = new System.Drawing.Point(612, 464);
             this.chkdobmandatory.Name = "chkdobmandatory";
             this.chkdobmandatory.Size = new System.Drawing.Size(121, 21);
-            this.chkdobmandatory.TabIndex = 9;
+            this.chkdobmandatory.TabIndex = 71;
             this.chkdobmandatory.Text = "Date of Birth";
             // 
             // chkdommandatory
             // 
             this.chkdommandatory.AutoSize = true;
             this.chkdommandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkdommandatory.Location = new System.Drawing.Point(144, 122);
+            this.chkdommandatory.Location = new System.Drawing.Point(748, 464);
             this.chkdommandatory.Name = "chkdommandatory";
             this.chkdommandatory.Size = new System.Drawing.Size(107, 21);
-            this.chkdommandatory.TabIndex = 10;
+            this.chkdommandatory.TabIndex = 72;
             this.chkdommandatory.Text = "Anniversary";
             // 
             // chkidmandatory
             // 
             this.chkidmandatory.AutoSize = true;
             this.chkidmandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkidmandatory.Location = new System.Drawing.Point(8, 146);
+            this.chkidmandatory.Location = new System.Drawing.Point(612, 497);
             this.chkidmandatory.Name = "chkidmandatory";
             this.chkidmandatory.Size = new System.Drawing.Size(85, 21);
-            this.chkidmandatory.TabIndex = 11;
+            this.chkidmandatory.TabIndex = 73;
             this.chkidmandatory.Text = "ID Proof";
             // 
             // chkvisitpurposemandatory
             // 
             this.chkvisitpurposemandatory.AutoSize = true;
             this.chkvisitpurposemandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkvisitpurposemandatory.Location = new System.Drawing.Point(144, 146);
+            this.chkvisitpurposemandatory.Location = new System.Drawing.Point(748, 497);
             this.chkvisitpurposemandatory.Name = "chkvisitpurposemandatory";
             this.chkvisitpurposemandatory.Size = new System.Drawing.Size(121, 21);
-            this.chkvisitpurposemandatory.TabIndex = 12;
+            this.chkvisitpurposemandatory.TabIndex = 74;
             this.chkvisitpurposemandatory.Text = "Visit Purpose";
             // 
             // btnfolink
             // 
-            this.btnfolink.Location = new System.Drawing.Point(306, 560);
+            this.btnfolink.Location = new System.Drawing.Point(306, 552);
             this.btnfolink.Name = "btnfolink";
-            this.btnfolink.Size = new System.Drawing.Size(95, 34);
-            this.btnfolink.TabIndex = 42;
+            this.btnfolink.Size = new System.Drawing.Size(95, 40);
+            this.btnfolink.TabIndex = 75;
             this.btnfolink.Text = "POS Link";
             this.btnfolink.UseVisualStyleBackColor = true;
             this.btnfolink.Click += new System.EventHandler(this.btnfolink_Click);
             // 
             // btnfotallylink
             // 
-            this.btnfotallylink.Location = new System.Drawing.Point(406, 560);
+            this.btnfotallylink.Location = new System.Drawing.Point(406, 552);
             this.btnfotallylink.Name = "btnfotallylink";
-            this.btnfotallylink.Size = new System.Drawing.Size(95, 34);
-            this.btnfotallylink.TabIndex = 43;
+            this.btnfotallylink.Size = new System.Drawing.Size(95, 40);
+            this.btnfotallylink.TabIndex = 76;
             this.btnfotallylink.Text = "Tally Link";
             this.btnfotallylink.UseVisualStyleBackColor = true;
             this.btnfotallylink.Click += new System.EventHandler(this.btnfotallylink_Click);
             // 
             // btnfowhatsapp
             // 
-            this.btnfowhatsapp.Location = new System.Drawing.Point(506, 560);
+            this.btnfowhatsapp.Location = new System.Drawing.Point(506, 552);
             this.btnfowhatsapp.Name = "btnfowhatsapp";
-            this.btnfowhatsapp.Size = new System.Drawing.Size(95, 34);
-            this.btnfowhatsapp.TabIndex = 44;
+            this.btnfowhatsapp.Size = new System.Drawing.Size(95, 40);
+            this.btnfowhatsapp.TabIndex = 77;
             this.btnfowhatsapp.Text = "WhatsApp";
             this.btnfowhatsapp.UseVisualStyleBackColor = true;
             this.btnfowhatsapp.Click += new System.EventHandler(this.btnfowhatsapp_Click);
             // 
             // btnfook
             // 
-            this.btnfook.Location = new System.Drawing.Point(680, 560);
+            this.btnfook.Location = new System.Drawing.Point(680, 552);
             this.btnfook.Name = "btnfook";
-            this.btnfook.Size = new System.Drawing.Size(95, 34);
-            this.btnfook.TabIndex = 45;
+            this.btnfook.Size = new System.Drawing.Size(95, 40);
+            this.btnfook.TabIndex = 78;
             this.btnfook.Text = "OK";
             this.btnfook.UseVisualStyleBackColor = true;
             this.btnfook.Click += new System.EventHandler(this.btnfook_Click);
             // 
             // btnclosefo
             // 
-            this.btnclosefo.Location = new System.Drawing.Point(780, 560);
+            this.btnclosefo.Location = new System.Drawing.Point(780, 552);
             this.btnclosefo.Name = "btnclosefo";
-            this.btnclosefo.Size = new System.Drawing.Size(95, 34);
-            this.btnclosefo.TabIndex = 46;
+            this.btnclosefo.Size = new System.Drawing.Size(95, 40);
+            this.btnclosefo.TabIndex = 79;
             this.btnclosefo.Text = "Close";
             this.btnclosefo.UseVisualStyleBackColor = true;
             this.btnclosefo.Click += new System.EventHandler(this.btnclosefo_Click);
@@ -1947,12 +1947,34 @@ namespace Main
             this.tabPage14.Controls.Add(this.label87);
             this.tabPage14.Controls.Add(this.dtpRAppDate);
             this.tabPage14.Controls.Add(this.btndateedit);
+            this.tabPage14.Controls.Add(this.label81);
+            this.tabPage14.Controls.Add(this.cboRNewCard);
+            this.tabPage14.Controls.Add(this.label82);
+            this.tabPage14.Controls.Add(this.cboRRecFormat);
+            this.tabPage14.Controls.Add(this.label83);
+            this.tabPage14.Controls.Add(this.cboRRefNo);
+            this.tabPage14.Controls.Add(this.label84);
+            this.tabPage14.Controls.Add(this.txtRRecRefNo);
+            this.tabPage14.Controls.Add(this.label85);
+            this.tabPage14.Controls.Add(this.txtRPaymentRefNo);
+            this.tabPage14.Controls.Add(this.chkmultipaymentonnewcard);
             this.tabPage14.Controls.Add(this.groupBox17);
+            this.tabPage14.Controls.Add(this.label77);
+            this.tabPage14.Controls.Add(this.txtRTax1);
+            this.tabPage14.Controls.Add(this.label78);
+            this.tabPage14.Controls.Add(this.txtRTax2);
+            this.tabPage14.Controls.Add(this.label79);
+            this.tabPage14.Controls.Add(this.txtRTax3);
+            this.tabPage14.Controls.Add(this.label54);
+            this.tabPage14.Controls.Add(this.txtRTax4);
             this.tabPage14.Controls.Add(this.groupBox18);
             this.tabPage14.Controls.Add(this.label80);
             this.tabPage14.Controls.Add(this.txtRRecNo);
             this.tabPage14.Controls.Add(this.label113);
             this.tabPage14.Controls.Add(this.txtguestreceiptno);
+            this.tabPage14.Controls.Add(this.label2);
+            this.tabPage14.Controls.Add(this.txtRound);
+            this.tabPage14.Controls.Add(this.cboRoundBy);
             this.tabPage14.Controls.Add(this.groupBox1);
             this.tabPage14.Controls.Add(this.groupBox15);
             this.tabPage14.Controls.Add(this.chkRBillUpdate);
@@ -1977,15 +1999,25 @@ namespace Main
             this.tabPage14.Controls.Add(this.chkTender);
             this.tabPage14.Controls.Add(this.chkordermodCon);
             this.tabPage14.Controls.Add(this.chktablestartup);
+            this.tabPage14.Controls.Add(this.chkshiftop);
+            this.tabPage14.Controls.Add(this.pnlshift);
             this.tabPage14.Controls.Add(this.groupBox2);
+            this.tabPage14.Controls.Add(this.chkactmaxtime);
+            this.tabPage14.Controls.Add(this.label10);
+            this.tabPage14.Controls.Add(this.dtpmaxtime);
             this.tabPage14.Controls.Add(this.groupBox3);
             this.tabPage14.Controls.Add(this.chkexpenseentry);
             this.tabPage14.Controls.Add(this.chkstockentry);
             this.tabPage14.Controls.Add(this.panelexpense);
             this.tabPage14.Controls.Add(this.panelbasicstock);
+            this.tabPage14.Controls.Add(this.chktablechart);
+            this.tabPage14.Controls.Add(this.label13);
+            this.tabPage14.Controls.Add(this.cbooutlet);
             this.tabPage14.Controls.Add(this.groupBox4);
             this.tabPage14.Controls.Add(this.lblReportLogo);
             this.tabPage14.Controls.Add(this.pictReportlogo);
+            this.tabPage14.Controls.Add(this.btnbackcolor);
+            this.tabPage14.Controls.Add(this.btnforecolor);
             this.tabPage14.Controls.Add(this.groupBox6);
             this.tabPage14.Controls.Add(this.btnRLoyaltySetup);
             this.tabPage14.Controls.Add(this.btnRTallyLink);
@@ -2028,16 +2060,16 @@ namespace Main
             // 
             this.dtpRAppDate.CustomFormat = "dd/MM/yyyy";
             this.dtpRAppDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpRAppDate.Location = new System.Drawing.Point(98, 8);
+            this.dtpRAppDate.Location = new System.Drawing.Point(98, 7);
             this.dtpRAppDate.Name = "dtpRAppDate";
             this.dtpRAppDate.Size = new System.Drawing.Size(110, 25);
             this.dtpRAppDate.TabIndex = 1;
             // 
             // btndateedit
             // 
-            this.btndateedit.Location = new System.Drawing.Point(210, 6);
+            this.btndateedit.Location = new System.Drawing.Point(212, 4);
             this.btndateedit.Name = "btndateedit";
-            this.btndateedit.Size = new System.Drawing.Size(76, 28);
+            this.btndateedit.Size = new System.Drawing.Size(80, 40);
             this.btndateedit.TabIndex = 2;
             this.btndateedit.Text = "Change";
             this.btndateedit.UseVisualStyleBackColor = true;
@@ -2046,20 +2078,9 @@ namespace Main
             // groupBox17
             // 
             this.groupBox17.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox17.Controls.Add(this.label81);
-            this.groupBox17.Controls.Add(this.cboRNewCard);
-            this.groupBox17.Controls.Add(this.label82);
-            this.groupBox17.Controls.Add(this.cboRRecFormat);
-            this.groupBox17.Controls.Add(this.label83);
-            this.groupBox17.Controls.Add(this.cboRRefNo);
-            this.groupBox17.Controls.Add(this.label84);
-            this.groupBox17.Controls.Add(this.txtRRecRefNo);
-            this.groupBox17.Controls.Add(this.label85);
-            this.groupBox17.Controls.Add(this.txtRPaymentRefNo);
-            this.groupBox17.Controls.Add(this.chkmultipaymentonnewcard);
-            this.groupBox17.Location = new System.Drawing.Point(8, 40);
+            this.groupBox17.Location = new System.Drawing.Point(8, 50);
             this.groupBox17.Name = "groupBox17";
-            this.groupBox17.Size = new System.Drawing.Size(280, 194);
+            this.groupBox17.Size = new System.Drawing.Size(292, 246);
             this.groupBox17.TabIndex = 3;
             this.groupBox17.TabStop = false;
             this.groupBox17.Text = "Card";
@@ -2068,10 +2089,10 @@ namespace Main
             // 
             this.label81.AutoSize = true;
             this.label81.BackColor = System.Drawing.Color.Transparent;
-            this.label81.Location = new System.Drawing.Point(8, 25);
+            this.label81.Location = new System.Drawing.Point(16, 79);
             this.label81.Name = "label81";
             this.label81.Size = new System.Drawing.Size(116, 17);
-            this.label81.TabIndex = 0;
+            this.label81.TabIndex = 4;
             this.label81.Text = "New Card Format";
             // 
             // cboRNewCard
@@ -2081,19 +2102,19 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cboRNewCard.Location = new System.Drawing.Point(134, 22);
+            this.cboRNewCard.Location = new System.Drawing.Point(142, 76);
             this.cboRNewCard.Name = "cboRNewCard";
-            this.cboRNewCard.Size = new System.Drawing.Size(136, 25);
-            this.cboRNewCard.TabIndex = 1;
+            this.cboRNewCard.Size = new System.Drawing.Size(150, 25);
+            this.cboRNewCard.TabIndex = 5;
             // 
             // label82
             // 
             this.label82.AutoSize = true;
             this.label82.BackColor = System.Drawing.Color.Transparent;
-            this.label82.Location = new System.Drawing.Point(8, 55);
+            this.label82.Location = new System.Drawing.Point(16, 116);
             this.label82.Name = "label82";
             this.label82.Size = new System.Drawing.Size(108, 17);
-            this.label82.TabIndex = 2;
+            this.label82.TabIndex = 6;
             this.label82.Text = "Receipt Format";
             // 
             // cboRRecFormat
@@ -2103,19 +2124,19 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cboRRecFormat.Location = new System.Drawing.Point(134, 52);
+            this.cboRRecFormat.Location = new System.Drawing.Point(142, 113);
             this.cboRRecFormat.Name = "cboRRecFormat";
-            this.cboRRecFormat.Size = new System.Drawing.Size(136, 25);
-            this.cboRRecFormat.TabIndex = 3;
+            this.cboRRecFormat.Size = new System.Drawing.Size(150, 25);
+            this.cboRRecFormat.TabIndex = 7;
             // 
             // label83
             // 
             this.label83.AutoSize = true;
             this.label83.BackColor = System.Drawing.Color.Transparent;
-            this.label83.Location = new System.Drawing.Point(8, 85);
+            this.label83.Location = new System.Drawing.Point(16, 153);
             this.label83.Name = "label83";
             this.label83.Size = new System.Drawing.Size(116, 17);
-            this.label83.TabIndex = 4;
+            this.label83.TabIndex = 8;
             this.label83.Text = "Ref. No. Format";
             // 
             // cboRRefNo
@@ -2125,70 +2146,62 @@ namespace Main
             "1",
             "2",
             "3"});
-            this.cboRRefNo.Location = new System.Drawing.Point(134, 82);
+            this.cboRRefNo.Location = new System.Drawing.Point(142, 150);
             this.cboRRefNo.Name = "cboRRefNo";
-            this.cboRRefNo.Size = new System.Drawing.Size(136, 25);
-            this.cboRRefNo.TabIndex = 5;
+            this.cboRRefNo.Size = new System.Drawing.Size(150, 25);
+            this.cboRRefNo.TabIndex = 9;
             // 
             // label84
             // 
             this.label84.AutoSize = true;
             this.label84.BackColor = System.Drawing.Color.Transparent;
-            this.label84.Location = new System.Drawing.Point(8, 115);
+            this.label84.Location = new System.Drawing.Point(16, 190);
             this.label84.Name = "label84";
             this.label84.Size = new System.Drawing.Size(123, 17);
-            this.label84.TabIndex = 6;
+            this.label84.TabIndex = 10;
             this.label84.Text = "Receipt Ref. No.";
             // 
             // txtRRecRefNo
             // 
-            this.txtRRecRefNo.Location = new System.Drawing.Point(134, 112);
+            this.txtRRecRefNo.Location = new System.Drawing.Point(142, 187);
             this.txtRRecRefNo.Name = "txtRRecRefNo";
-            this.txtRRecRefNo.Size = new System.Drawing.Size(136, 25);
-            this.txtRRecRefNo.TabIndex = 7;
+            this.txtRRecRefNo.Size = new System.Drawing.Size(150, 25);
+            this.txtRRecRefNo.TabIndex = 11;
             // 
             // label85
             // 
             this.label85.AutoSize = true;
             this.label85.BackColor = System.Drawing.Color.Transparent;
-            this.label85.Location = new System.Drawing.Point(8, 145);
+            this.label85.Location = new System.Drawing.Point(16, 227);
             this.label85.Name = "label85";
             this.label85.Size = new System.Drawing.Size(123, 17);
-            this.label85.TabIndex = 8;
+            this.label85.TabIndex = 12;
             this.label85.Text = "Payment Ref. No.";
             // 
             // txtRPaymentRefNo
             // 
-            this.txtRPaymentRefNo.Location = new System.Drawing.Point(134, 142);
+            this.txtRPaymentRefNo.Location = new System.Drawing.Point(142, 224);
             this.txtRPaymentRefNo.Name = "txtRPaymentRefNo";
-            this.txtRPaymentRefNo.Size = new System.Drawing.Size(136, 25);
-            this.txtRPaymentRefNo.TabIndex = 9;
+            this.txtRPaymentRefNo.Size = new System.Drawing.Size(150, 25);
+            this.txtRPaymentRefNo.TabIndex = 13;
             // 
             // chkmultipaymentonnewcard
             // 
             this.chkmultipaymentonnewcard.AutoSize = true;
             this.chkmultipaymentonnewcard.BackColor = System.Drawing.Color.Transparent;
-            this.chkmultipaymentonnewcard.Location = new System.Drawing.Point(8, 168);
+            this.chkmultipaymentonnewcard.Location = new System.Drawing.Point(16, 260);
             this.chkmultipaymentonnewcard.Name = "chkmultipaymentonnewcard";
             this.chkmultipaymentonnewcard.Size = new System.Drawing.Size(208, 21);
-            this.chkmultipaymentonnewcard.TabIndex = 10;
+            this.chkmultipaymentonnewcard.TabIndex = 14;
             this.chkmultipaymentonnewcard.Text = "Multi Payment on New Card";
             // 
             // groupBox18
             // 
             this.groupBox18.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox18.Controls.Add(this.label77);
-            this.groupBox18.Controls.Add(this.txtRTax1);
-            this.groupBox18.Controls.Add(this.label78);
-            this.groupBox18.Controls.Add(this.txtRTax2);
-            this.groupBox18.Controls.Add(this.label79);
-            this.groupBox18.Controls.Add(this.txtRTax3);
-            this.groupBox18.Controls.Add(this.label54);
-            this.groupBox18.Controls.Add(this.txtRTax4);
-            this.groupBox18.Location = new System.Drawing.Point(8, 238);
+            this.groupBox18.Location = new System.Drawing.Point(8, 302);
             this.groupBox18.Name = "groupBox18";
-            this.groupBox18.Size = new System.Drawing.Size(280, 90);
-            this.groupBox18.TabIndex = 4;
+            this.groupBox18.Size = new System.Drawing.Size(292, 104);
+            this.groupBox18.TabIndex = 15;
             this.groupBox18.TabStop = false;
             this.groupBox18.Text = "Tax Names";
             // 
@@ -2196,115 +2209,112 @@ namespace Main
             // 
             this.label77.AutoSize = true;
             this.label77.BackColor = System.Drawing.Color.Transparent;
-            this.label77.Location = new System.Drawing.Point(8, 25);
+            this.label77.Location = new System.Drawing.Point(16, 331);
             this.label77.Name = "label77";
             this.label77.Size = new System.Drawing.Size(44, 17);
-            this.label77.TabIndex = 0;
+            this.label77.TabIndex = 16;
             this.label77.Text = "Tax 1";
             // 
             // txtRTax1
             // 
-            this.txtRTax1.Location = new System.Drawing.Point(52, 22);
+            this.txtRTax1.Location = new System.Drawing.Point(60, 328);
             this.txtRTax1.Name = "txtRTax1";
             this.txtRTax1.Size = new System.Drawing.Size(84, 25);
-            this.txtRTax1.TabIndex = 1;
+            this.txtRTax1.TabIndex = 17;
             // 
             // label78
             // 
             this.label78.AutoSize = true;
             this.label78.BackColor = System.Drawing.Color.Transparent;
-            this.label78.Location = new System.Drawing.Point(144, 25);
+            this.label78.Location = new System.Drawing.Point(152, 331);
             this.label78.Name = "label78";
             this.label78.Size = new System.Drawing.Size(44, 17);
-            this.label78.TabIndex = 2;
+            this.label78.TabIndex = 18;
             this.label78.Text = "Tax 2";
             // 
             // txtRTax2
             // 
-            this.txtRTax2.Location = new System.Drawing.Point(188, 22);
+            this.txtRTax2.Location = new System.Drawing.Point(196, 328);
             this.txtRTax2.Name = "txtRTax2";
-            this.txtRTax2.Size = new System.Drawing.Size(84, 25);
-            this.txtRTax2.TabIndex = 3;
+            this.txtRTax2.Size = new System.Drawing.Size(96, 25);
+            this.txtRTax2.TabIndex = 19;
             // 
             // label79
             // 
             this.label79.AutoSize = true;
             this.label79.BackColor = System.Drawing.Color.Transparent;
-            this.label79.Location = new System.Drawing.Point(8, 55);
+            this.label79.Location = new System.Drawing.Point(16, 368);
             this.label79.Name = "label79";
             this.label79.Size = new System.Drawing.Size(44, 17);
-            this.label79.TabIndex = 4;
+            this.label79.TabIndex = 20;
             this.label79.Text = "Tax 3";
             // 
             // txtRTax3
             // 
-            this.txtRTax3.Location = new System.Drawing.Point(52, 52);
+            this.txtRTax3.Location = new System.Drawing.Point(60, 365);
             this.txtRTax3.Name = "txtRTax3";
             this.txtRTax3.Size = new System.Drawing.Size(84, 25);
-            this.txtRTax3.TabIndex = 5;
+            this.txtRTax3.TabIndex = 21;
             // 
             // label54
             // 
             this.label54.AutoSize = true;
             this.label54.BackColor = System.Drawing.Color.Transparent;
-            this.label54.Location = new System.Drawing.Point(144, 55);
+            this.label54.Location = new System.Drawing.Point(152, 368);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(44, 17);
-            this.label54.TabIndex = 6;
+            this.label54.TabIndex = 22;
             this.label54.Text = "Tax 4";
             this.label54.Click += new System.EventHandler(this.label54_Click);
             // 
             // txtRTax4
             // 
-            this.txtRTax4.Location = new System.Drawing.Point(188, 52);
+            this.txtRTax4.Location = new System.Drawing.Point(196, 365);
             this.txtRTax4.Name = "txtRTax4";
-            this.txtRTax4.Size = new System.Drawing.Size(84, 25);
-            this.txtRTax4.TabIndex = 7;
+            this.txtRTax4.Size = new System.Drawing.Size(96, 25);
+            this.txtRTax4.TabIndex = 23;
             // 
             // label80
             // 
             this.label80.AutoSize = true;
             this.label80.BackColor = System.Drawing.Color.Transparent;
-            this.label80.Location = new System.Drawing.Point(8, 339);
+            this.label80.Location = new System.Drawing.Point(8, 417);
             this.label80.Name = "label80";
             this.label80.Size = new System.Drawing.Size(123, 17);
-            this.label80.TabIndex = 5;
+            this.label80.TabIndex = 24;
             this.label80.Text = "Receipt Ref. No.";
             // 
             // txtRRecNo
             // 
-            this.txtRRecNo.Location = new System.Drawing.Point(142, 336);
+            this.txtRRecNo.Location = new System.Drawing.Point(142, 414);
             this.txtRRecNo.Name = "txtRRecNo";
-            this.txtRRecNo.Size = new System.Drawing.Size(140, 25);
-            this.txtRRecNo.TabIndex = 6;
+            this.txtRRecNo.Size = new System.Drawing.Size(150, 25);
+            this.txtRRecNo.TabIndex = 25;
             // 
             // label113
             // 
             this.label113.AutoSize = true;
             this.label113.BackColor = System.Drawing.Color.Transparent;
-            this.label113.Location = new System.Drawing.Point(8, 371);
+            this.label113.Location = new System.Drawing.Point(8, 454);
             this.label113.Name = "label113";
             this.label113.Size = new System.Drawing.Size(130, 17);
-            this.label113.TabIndex = 7;
+            this.label113.TabIndex = 26;
             this.label113.Text = "Guest Receipt No.";
             // 
             // txtguestreceiptno
             // 
-            this.txtguestreceiptno.Location = new System.Drawing.Point(142, 368);
+            this.txtguestreceiptno.Location = new System.Drawing.Point(142, 451);
             this.txtguestreceiptno.Name = "txtguestreceiptno";
-            this.txtguestreceiptno.Size = new System.Drawing.Size(140, 25);
-            this.txtguestreceiptno.TabIndex = 8;
+            this.txtguestreceiptno.Size = new System.Drawing.Size(150, 25);
+            this.txtguestreceiptno.TabIndex = 27;
             // 
             // groupBox1
             // 
             this.groupBox1.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox1.Controls.Add(this.label2);
-            this.groupBox1.Controls.Add(this.txtRound);
-            this.groupBox1.Controls.Add(this.cboRoundBy);
-            this.groupBox1.Location = new System.Drawing.Point(8, 400);
+            this.groupBox1.Location = new System.Drawing.Point(606, 402);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(280, 58);
-            this.groupBox1.TabIndex = 9;
+            this.groupBox1.Size = new System.Drawing.Size(278, 66);
+            this.groupBox1.TabIndex = 28;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Round Off";
             // 
@@ -2312,19 +2322,19 @@ namespace Main
             // 
             this.label2.AutoSize = true;
             this.label2.BackColor = System.Drawing.Color.Transparent;
-            this.label2.Location = new System.Drawing.Point(8, 25);
+            this.label2.Location = new System.Drawing.Point(614, 431);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(44, 17);
-            this.label2.TabIndex = 0;
+            this.label2.TabIndex = 29;
             this.label2.Text = "Round";
             this.label2.Click += new System.EventHandler(this.label2_Click);
             // 
             // txtRound
             // 
-            this.txtRound.Location = new System.Drawing.Point(58, 22);
+            this.txtRound.Location = new System.Drawing.Point(660, 428);
             this.txtRound.Name = "txtRound";
             this.txtRound.Size = new System.Drawing.Size(70, 25);
-            this.txtRound.TabIndex = 1;
+            this.txtRound.TabIndex = 30;
             // 
             // cboRoundBy
             // 
@@ -2333,20 +2343,20 @@ namespace Main
             "High",
             "Low",
             "Both"});
-            this.cboRoundBy.Location = new System.Drawing.Point(136, 22);
+            this.cboRoundBy.Location = new System.Drawing.Point(740, 428);
             this.cboRoundBy.Name = "cboRoundBy";
             this.cboRoundBy.Size = new System.Drawing.Size(134, 25);
-            this.cboRoundBy.TabIndex = 2;
+            this.cboRoundBy.TabIndex = 31;
             // 
             // groupBox15
             // 
             this.groupBox15.BackColor = System.Drawing.Color.Transparent;
             this.groupBox15.Controls.Add(this.optRItemAuto);
             this.groupBox15.Controls.Add(this.optRitemManual);
-            this.groupBox15.Location = new System.Drawing.Point(8, 462);
+            this.groupBox15.Location = new System.Drawing.Point(606, 472);
             this.groupBox15.Name = "groupBox15";
-            this.groupBox15.Size = new System.Drawing.Size(280, 56);
-            this.groupBox15.TabIndex = 10;
+            this.groupBox15.Size = new System.Drawing.Size(278, 76);
+            this.groupBox15.TabIndex = 32;
             this.groupBox15.TabStop = false;
             this.groupBox15.Text = "Item Code";
             // 
@@ -2378,40 +2388,40 @@ namespace Main
             // 
             this.chkRBillUpdate.AutoSize = true;
             this.chkRBillUpdate.BackColor = System.Drawing.Color.Transparent;
-            this.chkRBillUpdate.Location = new System.Drawing.Point(296, 8);
+            this.chkRBillUpdate.Location = new System.Drawing.Point(306, 4);
             this.chkRBillUpdate.Name = "chkRBillUpdate";
             this.chkRBillUpdate.Size = new System.Drawing.Size(107, 21);
-            this.chkRBillUpdate.TabIndex = 11;
+            this.chkRBillUpdate.TabIndex = 33;
             this.chkRBillUpdate.Text = "Update Bill";
             // 
             // chkRBillPrintingopt
             // 
             this.chkRBillPrintingopt.AutoSize = true;
             this.chkRBillPrintingopt.BackColor = System.Drawing.Color.Transparent;
-            this.chkRBillPrintingopt.Location = new System.Drawing.Point(490, 8);
+            this.chkRBillPrintingopt.Location = new System.Drawing.Point(456, 4);
             this.chkRBillPrintingopt.Name = "chkRBillPrintingopt";
             this.chkRBillPrintingopt.Size = new System.Drawing.Size(186, 21);
-            this.chkRBillPrintingopt.TabIndex = 12;
+            this.chkRBillPrintingopt.TabIndex = 34;
             this.chkRBillPrintingopt.Text = "Bill Printing Optional";
             // 
             // chkRBillSettlement
             // 
             this.chkRBillSettlement.AutoSize = true;
             this.chkRBillSettlement.BackColor = System.Drawing.Color.Transparent;
-            this.chkRBillSettlement.Location = new System.Drawing.Point(296, 32);
+            this.chkRBillSettlement.Location = new System.Drawing.Point(306, 37);
             this.chkRBillSettlement.Name = "chkRBillSettlement";
             this.chkRBillSettlement.Size = new System.Drawing.Size(136, 21);
-            this.chkRBillSettlement.TabIndex = 13;
+            this.chkRBillSettlement.TabIndex = 35;
             this.chkRBillSettlement.Text = "Bill Settlement";
             // 
             // chkactivateloyality
             // 
             this.chkactivateloyality.AutoSize = true;
             this.chkactivateloyality.BackColor = System.Drawing.Color.Transparent;
-            this.chkactivateloyality.Location = new System.Drawing.Point(490, 32);
+            this.chkactivateloyality.Location = new System.Drawing.Point(456, 37);
             this.chkactivateloyality.Name = "chkactivateloyality";
             this.chkactivateloyality.Size = new System.Drawing.Size(143, 21);
-            this.chkactivateloyality.TabIndex = 14;
+            this.chkactivateloyality.TabIndex = 36;
             this.chkactivateloyality.Text = "Activate Loyalty";
             this.chkactivateloyality.CheckedChanged += new System.EventHandler(this.chkactivateloyality_CheckedChanged);
             this.chkactivateloyality.CheckedChanged += new System.EventHandler(this.chkactivateloyality_CheckedChanged_1);
@@ -2420,10 +2430,10 @@ namespace Main
             // 
             this.chkCoverMandatory.AutoSize = true;
             this.chkCoverMandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkCoverMandatory.Location = new System.Drawing.Point(296, 56);
+            this.chkCoverMandatory.Location = new System.Drawing.Point(306, 70);
             this.chkCoverMandatory.Name = "chkCoverMandatory";
             this.chkCoverMandatory.Size = new System.Drawing.Size(136, 21);
-            this.chkCoverMandatory.TabIndex = 15;
+            this.chkCoverMandatory.TabIndex = 37;
             this.chkCoverMandatory.Text = "Cover Mandatory";
             this.chkCoverMandatory.CheckedChanged += new System.EventHandler(this.chkCoverMandatory_CheckedChanged);
             // 
@@ -2431,10 +2441,10 @@ namespace Main
             // 
             this.chkstewardMandatory.AutoSize = true;
             this.chkstewardMandatory.BackColor = System.Drawing.Color.Transparent;
-            this.chkstewardMandatory.Location = new System.Drawing.Point(490, 56);
+            this.chkstewardMandatory.Location = new System.Drawing.Point(456, 70);
             this.chkstewardMandatory.Name = "chkstewardMandatory";
             this.chkstewardMandatory.Size = new System.Drawing.Size(150, 21);
-            this.chkstewardMandatory.TabIndex = 16;
+            this.chkstewardMandatory.TabIndex = 38;
             this.chkstewardMandatory.Text = "Steward Mandatory";
             this.chkstewardMandatory.CheckedChanged += new System.EventHandler(this.chkstewardMandatory_CheckedChanged);
             // 
@@ -2442,172 +2452,170 @@ namespace Main
             // 
             this.chkDiscountReason.AutoSize = true;
             this.chkDiscountReason.BackColor = System.Drawing.Color.Transparent;
-            this.chkDiscountReason.Location = new System.Drawing.Point(296, 80);
+            this.chkDiscountReason.Location = new System.Drawing.Point(306, 103);
             this.chkDiscountReason.Name = "chkDiscountReason";
             this.chkDiscountReason.Size = new System.Drawing.Size(136, 21);
-            this.chkDiscountReason.TabIndex = 17;
+            this.chkDiscountReason.TabIndex = 39;
             this.chkDiscountReason.Text = "Discount Reason";
             // 
             // chkactcombo
             // 
             this.chkactcombo.AutoSize = true;
             this.chkactcombo.BackColor = System.Drawing.Color.Transparent;
-            this.chkactcombo.Location = new System.Drawing.Point(490, 80);
+            this.chkactcombo.Location = new System.Drawing.Point(456, 103);
             this.chkactcombo.Name = "chkactcombo";
             this.chkactcombo.Size = new System.Drawing.Size(128, 21);
-            this.chkactcombo.TabIndex = 18;
+            this.chkactcombo.TabIndex = 40;
             this.chkactcombo.Text = "Activate Combo";
             // 
             // chkDateChangeP
             // 
             this.chkDateChangeP.AutoSize = true;
             this.chkDateChangeP.BackColor = System.Drawing.Color.Transparent;
-            this.chkDateChangeP.Location = new System.Drawing.Point(296, 104);
+            this.chkDateChangeP.Location = new System.Drawing.Point(306, 136);
             this.chkDateChangeP.Name = "chkDateChangeP";
             this.chkDateChangeP.Size = new System.Drawing.Size(164, 21);
-            this.chkDateChangeP.TabIndex = 19;
+            this.chkDateChangeP.TabIndex = 41;
             this.chkDateChangeP.Text = "Date Change on Bill";
             // 
             // chkrateonitem
             // 
             this.chkrateonitem.AutoSize = true;
             this.chkrateonitem.BackColor = System.Drawing.Color.Transparent;
-            this.chkrateonitem.Location = new System.Drawing.Point(490, 104);
+            this.chkrateonitem.Location = new System.Drawing.Point(456, 136);
             this.chkrateonitem.Name = "chkrateonitem";
             this.chkrateonitem.Size = new System.Drawing.Size(143, 21);
-            this.chkrateonitem.TabIndex = 20;
+            this.chkrateonitem.TabIndex = 42;
             this.chkrateonitem.Text = "Add Rate on Item";
             // 
             // chkactkds
             // 
             this.chkactkds.AutoSize = true;
             this.chkactkds.BackColor = System.Drawing.Color.Transparent;
-            this.chkactkds.Location = new System.Drawing.Point(296, 128);
+            this.chkactkds.Location = new System.Drawing.Point(306, 169);
             this.chkactkds.Name = "chkactkds";
             this.chkactkds.Size = new System.Drawing.Size(114, 21);
-            this.chkactkds.TabIndex = 21;
+            this.chkactkds.TabIndex = 43;
             this.chkactkds.Text = "Activate KDS";
             // 
             // chkReportDateLock
             // 
             this.chkReportDateLock.AutoSize = true;
             this.chkReportDateLock.BackColor = System.Drawing.Color.Transparent;
-            this.chkReportDateLock.Location = new System.Drawing.Point(490, 128);
+            this.chkReportDateLock.Location = new System.Drawing.Point(456, 169);
             this.chkReportDateLock.Name = "chkReportDateLock";
             this.chkReportDateLock.Size = new System.Drawing.Size(143, 21);
-            this.chkReportDateLock.TabIndex = 22;
+            this.chkReportDateLock.TabIndex = 44;
             this.chkReportDateLock.Text = "Report Date Lock";
             // 
             // chkskipuserid
             // 
             this.chkskipuserid.AutoSize = true;
             this.chkskipuserid.BackColor = System.Drawing.Color.Transparent;
-            this.chkskipuserid.Location = new System.Drawing.Point(296, 152);
+            this.chkskipuserid.Location = new System.Drawing.Point(306, 202);
             this.chkskipuserid.Name = "chkskipuserid";
             this.chkskipuserid.Size = new System.Drawing.Size(114, 21);
-            this.chkskipuserid.TabIndex = 23;
+            this.chkskipuserid.TabIndex = 45;
             this.chkskipuserid.Text = "Skip User ID";
             // 
             // chkqtypopup
             // 
             this.chkqtypopup.AutoSize = true;
             this.chkqtypopup.BackColor = System.Drawing.Color.Transparent;
-            this.chkqtypopup.Location = new System.Drawing.Point(490, 152);
+            this.chkqtypopup.Location = new System.Drawing.Point(456, 202);
             this.chkqtypopup.Name = "chkqtypopup";
             this.chkqtypopup.Size = new System.Drawing.Size(92, 21);
-            this.chkqtypopup.TabIndex = 24;
+            this.chkqtypopup.TabIndex = 46;
             this.chkqtypopup.Text = "Qty Popup";
             // 
             // chkpaysliponly
             // 
             this.chkpaysliponly.AutoSize = true;
             this.chkpaysliponly.BackColor = System.Drawing.Color.Transparent;
-            this.chkpaysliponly.Location = new System.Drawing.Point(296, 176);
+            this.chkpaysliponly.Location = new System.Drawing.Point(306, 235);
             this.chkpaysliponly.Name = "chkpaysliponly";
             this.chkpaysliponly.Size = new System.Drawing.Size(143, 21);
-            this.chkpaysliponly.TabIndex = 25;
+            this.chkpaysliponly.TabIndex = 47;
             this.chkpaysliponly.Text = "Pay Receipt Only";
             // 
             // chkvieworders
             // 
             this.chkvieworders.AutoSize = true;
             this.chkvieworders.BackColor = System.Drawing.Color.Transparent;
-            this.chkvieworders.Location = new System.Drawing.Point(490, 176);
+            this.chkvieworders.Location = new System.Drawing.Point(456, 235);
             this.chkvieworders.Name = "chkvieworders";
             this.chkvieworders.Size = new System.Drawing.Size(150, 21);
-            this.chkvieworders.TabIndex = 26;
+            this.chkvieworders.TabIndex = 48;
             this.chkvieworders.Text = "View Orders Popup";
             // 
             // chkKotPrintOptional
             // 
             this.chkKotPrintOptional.AutoSize = true;
             this.chkKotPrintOptional.BackColor = System.Drawing.Color.Transparent;
-            this.chkKotPrintOptional.Location = new System.Drawing.Point(296, 200);
+            this.chkKotPrintOptional.Location = new System.Drawing.Point(306, 268);
             this.chkKotPrintOptional.Name = "chkKotPrintOptional";
             this.chkKotPrintOptional.Size = new System.Drawing.Size(157, 21);
-            this.chkKotPrintOptional.TabIndex = 27;
+            this.chkKotPrintOptional.TabIndex = 49;
             this.chkKotPrintOptional.Text = "KOT Print Optional";
             // 
             // chkTSO
             // 
             this.chkTSO.AutoSize = true;
             this.chkTSO.BackColor = System.Drawing.Color.Transparent;
-            this.chkTSO.Location = new System.Drawing.Point(490, 200);
+            this.chkTSO.Location = new System.Drawing.Point(456, 268);
             this.chkTSO.Name = "chkTSO";
             this.chkTSO.Size = new System.Drawing.Size(49, 21);
-            this.chkTSO.TabIndex = 28;
+            this.chkTSO.TabIndex = 50;
             this.chkTSO.Text = "TSO";
             // 
             // chkmodcancelkot
             // 
             this.chkmodcancelkot.AutoSize = true;
             this.chkmodcancelkot.BackColor = System.Drawing.Color.Transparent;
-            this.chkmodcancelkot.Location = new System.Drawing.Point(296, 224);
+            this.chkmodcancelkot.Location = new System.Drawing.Point(306, 301);
             this.chkmodcancelkot.Name = "chkmodcancelkot";
             this.chkmodcancelkot.Size = new System.Drawing.Size(164, 21);
-            this.chkmodcancelkot.TabIndex = 29;
+            this.chkmodcancelkot.TabIndex = 51;
             this.chkmodcancelkot.Text = "Modify/Delete Order";
             // 
             // chkTender
             // 
             this.chkTender.AutoSize = true;
             this.chkTender.BackColor = System.Drawing.Color.Transparent;
-            this.chkTender.Location = new System.Drawing.Point(490, 224);
+            this.chkTender.Location = new System.Drawing.Point(456, 301);
             this.chkTender.Name = "chkTender";
             this.chkTender.Size = new System.Drawing.Size(157, 21);
-            this.chkTender.TabIndex = 30;
+            this.chkTender.TabIndex = 52;
             this.chkTender.Text = "Auto Tender Settle";
             // 
             // chkordermodCon
             // 
             this.chkordermodCon.AutoSize = true;
             this.chkordermodCon.BackColor = System.Drawing.Color.Transparent;
-            this.chkordermodCon.Location = new System.Drawing.Point(296, 248);
+            this.chkordermodCon.Location = new System.Drawing.Point(306, 334);
             this.chkordermodCon.Name = "chkordermodCon";
             this.chkordermodCon.Size = new System.Drawing.Size(143, 21);
-            this.chkordermodCon.TabIndex = 31;
+            this.chkordermodCon.TabIndex = 53;
             this.chkordermodCon.Text = "KOT Consolidated";
             // 
             // chktablestartup
             // 
             this.chktablestartup.AutoSize = true;
             this.chktablestartup.BackColor = System.Drawing.Color.Transparent;
-            this.chktablestartup.Location = new System.Drawing.Point(490, 248);
+            this.chktablestartup.Location = new System.Drawing.Point(456, 334);
             this.chktablestartup.Name = "chktablestartup";
             this.chktablestartup.Size = new System.Drawing.Size(143, 21);
-            this.chktablestartup.TabIndex = 32;
+            this.chktablestartup.TabIndex = 54;
             this.chktablestartup.Text = "Table on Startup";
             this.chktablestartup.CheckedChanged += new System.EventHandler(this.chktableStartup_CheckedChanged);
             // 
             // groupBox2
             // 
             this.groupBox2.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox2.Controls.Add(this.chkshiftop);
-            this.groupBox2.Controls.Add(this.pnlshift);
-            this.groupBox2.Location = new System.Drawing.Point(296, 274);
+            this.groupBox2.Location = new System.Drawing.Point(306, 368);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(188, 78);
-            this.groupBox2.TabIndex = 33;
+            this.groupBox2.Size = new System.Drawing.Size(146, 102);
+            this.groupBox2.TabIndex = 55;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Shift";
             // 
@@ -2615,10 +2623,10 @@ namespace Main
             // 
             this.chkshiftop.AutoSize = true;
             this.chkshiftop.BackColor = System.Drawing.Color.Transparent;
-            this.chkshiftop.Location = new System.Drawing.Point(8, 20);
+            this.chkshiftop.Location = new System.Drawing.Point(314, 394);
             this.chkshiftop.Name = "chkshiftop";
             this.chkshiftop.Size = new System.Drawing.Size(136, 21);
-            this.chkshiftop.TabIndex = 0;
+            this.chkshiftop.TabIndex = 56;
             this.chkshiftop.Text = "Shift Operation";
             this.chkshiftop.CheckedChanged += new System.EventHandler(this.chkshiftop_CheckedChanged);
             // 
@@ -2627,10 +2635,10 @@ namespace Main
             this.pnlshift.BackColor = System.Drawing.Color.Transparent;
             this.pnlshift.Controls.Add(this.label8);
             this.pnlshift.Controls.Add(this.cboshift);
-            this.pnlshift.Location = new System.Drawing.Point(6, 44);
+            this.pnlshift.Location = new System.Drawing.Point(312, 426);
             this.pnlshift.Name = "pnlshift";
-            this.pnlshift.Size = new System.Drawing.Size(176, 30);
-            this.pnlshift.TabIndex = 1;
+            this.pnlshift.Size = new System.Drawing.Size(138, 43);
+            this.pnlshift.TabIndex = 57;
             this.pnlshift.Visible = false;
             // 
             // label8
@@ -2651,7 +2659,7 @@ namespace Main
             "2",
             "3",
             "4"});
-            this.cboshift.Location = new System.Drawing.Point(92, 2);
+            this.cboshift.Location = new System.Drawing.Point(88, 2);
             this.cboshift.Name = "cboshift";
             this.cboshift.Size = new System.Drawing.Size(70, 25);
             this.cboshift.TabIndex = 1;
@@ -2659,13 +2667,10 @@ namespace Main
             // groupBox3
             // 
             this.groupBox3.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox3.Controls.Add(this.chkactmaxtime);
-            this.groupBox3.Controls.Add(this.label10);
-            this.groupBox3.Controls.Add(this.dtpmaxtime);
-            this.groupBox3.Location = new System.Drawing.Point(490, 274);
+            this.groupBox3.Location = new System.Drawing.Point(456, 368);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(188, 78);
-            this.groupBox3.TabIndex = 34;
+            this.groupBox3.Size = new System.Drawing.Size(144, 102);
+            this.groupBox3.TabIndex = 58;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "Max Time";
             // 
@@ -2673,40 +2678,40 @@ namespace Main
             // 
             this.chkactmaxtime.AutoSize = true;
             this.chkactmaxtime.BackColor = System.Drawing.Color.Transparent;
-            this.chkactmaxtime.Location = new System.Drawing.Point(8, 20);
+            this.chkactmaxtime.Location = new System.Drawing.Point(464, 394);
             this.chkactmaxtime.Name = "chkactmaxtime";
             this.chkactmaxtime.Size = new System.Drawing.Size(150, 21);
-            this.chkactmaxtime.TabIndex = 0;
+            this.chkactmaxtime.TabIndex = 59;
             this.chkactmaxtime.Text = "Activate Max Time";
             // 
             // label10
             // 
             this.label10.AutoSize = true;
             this.label10.BackColor = System.Drawing.Color.Transparent;
-            this.label10.Location = new System.Drawing.Point(8, 47);
+            this.label10.Location = new System.Drawing.Point(464, 431);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(65, 17);
-            this.label10.TabIndex = 1;
+            this.label10.TabIndex = 60;
             this.label10.Text = "Max Time";
             // 
             // dtpmaxtime
             // 
             this.dtpmaxtime.CustomFormat = "HH:mm";
             this.dtpmaxtime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpmaxtime.Location = new System.Drawing.Point(78, 44);
+            this.dtpmaxtime.Location = new System.Drawing.Point(516, 426);
             this.dtpmaxtime.Name = "dtpmaxtime";
             this.dtpmaxtime.ShowUpDown = true;
-            this.dtpmaxtime.Size = new System.Drawing.Size(100, 25);
-            this.dtpmaxtime.TabIndex = 2;
+            this.dtpmaxtime.Size = new System.Drawing.Size(80, 25);
+            this.dtpmaxtime.TabIndex = 61;
             // 
             // chkexpenseentry
             // 
             this.chkexpenseentry.AutoSize = true;
             this.chkexpenseentry.BackColor = System.Drawing.Color.Transparent;
-            this.chkexpenseentry.Location = new System.Drawing.Point(296, 358);
+            this.chkexpenseentry.Location = new System.Drawing.Point(306, 472);
             this.chkexpenseentry.Name = "chkexpenseentry";
             this.chkexpenseentry.Size = new System.Drawing.Size(121, 21);
-            this.chkexpenseentry.TabIndex = 35;
+            this.chkexpenseentry.TabIndex = 62;
             this.chkexpenseentry.Text = "Expense Entry";
             this.chkexpenseentry.CheckedChanged += new System.EventHandler(this.chkexpenseentry_CheckedChanged);
             // 
@@ -2714,10 +2719,10 @@ namespace Main
             // 
             this.chkstockentry.AutoSize = true;
             this.chkstockentry.BackColor = System.Drawing.Color.Transparent;
-            this.chkstockentry.Location = new System.Drawing.Point(490, 358);
+            this.chkstockentry.Location = new System.Drawing.Point(456, 472);
             this.chkstockentry.Name = "chkstockentry";
             this.chkstockentry.Size = new System.Drawing.Size(157, 21);
-            this.chkstockentry.TabIndex = 36;
+            this.chkstockentry.TabIndex = 63;
             this.chkstockentry.Text = "Stock Entry Online";
             this.chkstockentry.CheckedChanged += new System.EventHandler(this.chkstockentry_CheckedChanged);
             // 
@@ -2726,10 +2731,10 @@ namespace Main
             this.panelexpense.BackColor = System.Drawing.Color.Transparent;
             this.panelexpense.Controls.Add(this.label3);
             this.panelexpense.Controls.Add(this.txtexprefno);
-            this.panelexpense.Location = new System.Drawing.Point(296, 382);
+            this.panelexpense.Location = new System.Drawing.Point(306, 505);
             this.panelexpense.Name = "panelexpense";
-            this.panelexpense.Size = new System.Drawing.Size(188, 32);
-            this.panelexpense.TabIndex = 37;
+            this.panelexpense.Size = new System.Drawing.Size(146, 43);
+            this.panelexpense.TabIndex = 64;
             this.panelexpense.Visible = false;
             // 
             // label3
@@ -2744,9 +2749,9 @@ namespace Main
             // 
             // txtexprefno
             // 
-            this.txtexprefno.Location = new System.Drawing.Point(92, 3);
+            this.txtexprefno.Location = new System.Drawing.Point(81, 3);
             this.txtexprefno.Name = "txtexprefno";
-            this.txtexprefno.Size = new System.Drawing.Size(90, 25);
+            this.txtexprefno.Size = new System.Drawing.Size(85, 25);
             this.txtexprefno.TabIndex = 1;
             // 
             // panelbasicstock
@@ -2755,10 +2760,10 @@ namespace Main
             this.panelbasicstock.Controls.Add(this.label4);
             this.panelbasicstock.Controls.Add(this.txtstockrefno);
             this.panelbasicstock.Controls.Add(this.btnResetBasicStock);
-            this.panelbasicstock.Location = new System.Drawing.Point(490, 382);
+            this.panelbasicstock.Location = new System.Drawing.Point(456, 505);
             this.panelbasicstock.Name = "panelbasicstock";
-            this.panelbasicstock.Size = new System.Drawing.Size(188, 66);
-            this.panelbasicstock.TabIndex = 38;
+            this.panelbasicstock.Size = new System.Drawing.Size(144, 82);
+            this.panelbasicstock.TabIndex = 65;
             this.panelbasicstock.Visible = false;
             // 
             // label4
@@ -2773,16 +2778,16 @@ namespace Main
             // 
             // txtstockrefno
             // 
-            this.txtstockrefno.Location = new System.Drawing.Point(94, 3);
+            this.txtstockrefno.Location = new System.Drawing.Point(86, 3);
             this.txtstockrefno.Name = "txtstockrefno";
-            this.txtstockrefno.Size = new System.Drawing.Size(90, 25);
+            this.txtstockrefno.Size = new System.Drawing.Size(82, 25);
             this.txtstockrefno.TabIndex = 1;
             // 
             // btnResetBasicStock
             // 
-            this.btnResetBasicStock.Location = new System.Drawing.Point(2, 34);
+            this.btnResetBasicStock.Location = new System.Drawing.Point(2, 27);
             this.btnResetBasicStock.Name = "btnResetBasicStock";
-            this.btnResetBasicStock.Size = new System.Drawing.Size(100, 28);
+            this.btnResetBasicStock.Size = new System.Drawing.Size(100, 25);
             this.btnResetBasicStock.TabIndex = 2;
             this.btnResetBasicStock.Text = "Reset Stock";
             this.btnResetBasicStock.UseVisualStyleBackColor = true;
@@ -2791,13 +2796,10 @@ namespace Main
             // groupBox4
             // 
             this.groupBox4.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox4.Controls.Add(this.chktablechart);
-            this.groupBox4.Controls.Add(this.label13);
-            this.groupBox4.Controls.Add(this.cbooutlet);
-            this.groupBox4.Location = new System.Drawing.Point(296, 454);
+            this.groupBox4.Location = new System.Drawing.Point(8, 490);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(382, 58);
-            this.groupBox4.TabIndex = 39;
+            this.groupBox4.Size = new System.Drawing.Size(292, 66);
+            this.groupBox4.TabIndex = 66;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "Table Chart";
             // 
@@ -2805,81 +2807,79 @@ namespace Main
             // 
             this.chktablechart.AutoSize = true;
             this.chktablechart.BackColor = System.Drawing.Color.Transparent;
-            this.chktablechart.Location = new System.Drawing.Point(8, 24);
+            this.chktablechart.Location = new System.Drawing.Point(16, 518);
             this.chktablechart.Name = "chktablechart";
             this.chktablechart.Size = new System.Drawing.Size(107, 21);
-            this.chktablechart.TabIndex = 0;
+            this.chktablechart.TabIndex = 67;
             this.chktablechart.Text = "Table Chart";
             // 
             // label13
             // 
             this.label13.AutoSize = true;
             this.label13.BackColor = System.Drawing.Color.Transparent;
-            this.label13.Location = new System.Drawing.Point(120, 25);
+            this.label13.Location = new System.Drawing.Point(108, 519);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(108, 17);
-            this.label13.TabIndex = 1;
+            this.label13.TabIndex = 68;
             this.label13.Text = "Default Outlet";
             this.label13.Click += new System.EventHandler(this.label13_Click);
             // 
             // cbooutlet
             // 
             this.cbooutlet.FormattingEnabled = true;
-            this.cbooutlet.Location = new System.Drawing.Point(220, 22);
+            this.cbooutlet.Location = new System.Drawing.Point(186, 516);
             this.cbooutlet.Name = "cbooutlet";
-            this.cbooutlet.Size = new System.Drawing.Size(150, 25);
-            this.cbooutlet.TabIndex = 2;
+            this.cbooutlet.Size = new System.Drawing.Size(106, 25);
+            this.cbooutlet.TabIndex = 69;
             // 
             // lblReportLogo
             // 
             this.lblReportLogo.AutoSize = true;
             this.lblReportLogo.BackColor = System.Drawing.Color.Transparent;
-            this.lblReportLogo.Location = new System.Drawing.Point(688, 8);
+            this.lblReportLogo.Location = new System.Drawing.Point(606, 2);
             this.lblReportLogo.Name = "lblReportLogo";
             this.lblReportLogo.Size = new System.Drawing.Size(87, 17);
-            this.lblReportLogo.TabIndex = 40;
+            this.lblReportLogo.TabIndex = 70;
             this.lblReportLogo.Text = "Report Logo";
             // 
             // pictReportlogo
             // 
             this.pictReportlogo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pictReportlogo.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictReportlogo.Location = new System.Drawing.Point(688, 28);
+            this.pictReportlogo.Location = new System.Drawing.Point(606, 30);
             this.pictReportlogo.Name = "pictReportlogo";
-            this.pictReportlogo.Size = new System.Drawing.Size(190, 90);
+            this.pictReportlogo.Size = new System.Drawing.Size(180, 62);
             this.pictReportlogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictReportlogo.TabIndex = 41;
+            this.pictReportlogo.TabIndex = 71;
             this.pictReportlogo.TabStop = false;
             this.pictReportlogo.Click += new System.EventHandler(this.pictReportlogo_Click);
             // 
             // groupBox6
             // 
             this.groupBox6.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox6.Controls.Add(this.btnbackcolor);
-            this.groupBox6.Controls.Add(this.btnforecolor);
-            this.groupBox6.Location = new System.Drawing.Point(688, 122);
+            this.groupBox6.Location = new System.Drawing.Point(606, 96);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(190, 60);
-            this.groupBox6.TabIndex = 42;
+            this.groupBox6.Size = new System.Drawing.Size(278, 76);
+            this.groupBox6.TabIndex = 72;
             this.groupBox6.TabStop = false;
             this.groupBox6.Text = "Button Colour";
             // 
             // btnbackcolor
             // 
-            this.btnbackcolor.Location = new System.Drawing.Point(8, 22);
+            this.btnbackcolor.Location = new System.Drawing.Point(614, 122);
             this.btnbackcolor.Name = "btnbackcolor";
-            this.btnbackcolor.Size = new System.Drawing.Size(84, 30);
-            this.btnbackcolor.TabIndex = 0;
+            this.btnbackcolor.Size = new System.Drawing.Size(130, 40);
+            this.btnbackcolor.TabIndex = 73;
             this.btnbackcolor.Text = "Back Color";
             this.btnbackcolor.UseVisualStyleBackColor = true;
             this.btnbackcolor.Click += new System.EventHandler(this.btnbackcolor_Click);
             // 
             // btnforecolor
             // 
-            this.btnforecolor.Location = new System.Drawing.Point(98, 22);
+            this.btnforecolor.Location = new System.Drawing.Point(748, 122);
             this.btnforecolor.Name = "btnforecolor";
-            this.btnforecolor.Size = new System.Drawing.Size(84, 30);
-            this.btnforecolor.TabIndex = 1;
+            this.btnforecolor.Size = new System.Drawing.Size(128, 40);
+            this.btnforecolor.TabIndex = 74;
             this.btnforecolor.Text = "Fore Color";
             this.btnforecolor.UseVisualStyleBackColor = false;
             this.btnforecolor.Click += new System.EventHandler(this.btnforecolor_Click);
@@ -2887,149 +2887,149 @@ namespace Main
             // btnRLoyaltySetup
             // 
             this.btnRLoyaltySetup.Enabled = false;
-            this.btnRLoyaltySetup.Location = new System.Drawing.Point(688, 190);
+            this.btnRLoyaltySetup.Location = new System.Drawing.Point(606, 180);
             this.btnRLoyaltySetup.Name = "btnRLoyaltySetup";
-            this.btnRLoyaltySetup.Size = new System.Drawing.Size(92, 30);
-            this.btnRLoyaltySetup.TabIndex = 43;
+            this.btnRLoyaltySetup.Size = new System.Drawing.Size(90, 40);
+            this.btnRLoyaltySetup.TabIndex = 75;
             this.btnRLoyaltySetup.Text = "Loyalty Setup";
             this.btnRLoyaltySetup.UseVisualStyleBackColor = true;
             this.btnRLoyaltySetup.Click += new System.EventHandler(this.btnRLoyaltySetup_Click);
             // 
             // btnRTallyLink
             // 
-            this.btnRTallyLink.Location = new System.Drawing.Point(784, 190);
+            this.btnRTallyLink.Location = new System.Drawing.Point(699, 180);
             this.btnRTallyLink.Name = "btnRTallyLink";
-            this.btnRTallyLink.Size = new System.Drawing.Size(92, 30);
-            this.btnRTallyLink.TabIndex = 44;
+            this.btnRTallyLink.Size = new System.Drawing.Size(90, 40);
+            this.btnRTallyLink.TabIndex = 76;
             this.btnRTallyLink.Text = "Tally Link";
             this.btnRTallyLink.UseVisualStyleBackColor = true;
             this.btnRTallyLink.Click += new System.EventHandler(this.btnRTallyLink_Click);
             // 
             // btnRPosConfig
             // 
-            this.btnRPosConfig.Location = new System.Drawing.Point(688, 224);
+            this.btnRPosConfig.Location = new System.Drawing.Point(792, 180);
             this.btnRPosConfig.Name = "btnRPosConfig";
-            this.btnRPosConfig.Size = new System.Drawing.Size(92, 30);
-            this.btnRPosConfig.TabIndex = 45;
+            this.btnRPosConfig.Size = new System.Drawing.Size(90, 40);
+            this.btnRPosConfig.TabIndex = 77;
             this.btnRPosConfig.Text = "POS Config";
             this.btnRPosConfig.UseVisualStyleBackColor = true;
             this.btnRPosConfig.Click += new System.EventHandler(this.btnRPosConfig_Click);
             // 
             // btnITemImport
             // 
-            this.btnITemImport.Location = new System.Drawing.Point(784, 224);
+            this.btnITemImport.Location = new System.Drawing.Point(606, 224);
             this.btnITemImport.Name = "btnITemImport";
-            this.btnITemImport.Size = new System.Drawing.Size(92, 30);
-            this.btnITemImport.TabIndex = 46;
+            this.btnITemImport.Size = new System.Drawing.Size(90, 40);
+            this.btnITemImport.TabIndex = 78;
             this.btnITemImport.Text = "Item Import";
             this.btnITemImport.UseVisualStyleBackColor = true;
             this.btnITemImport.Click += new System.EventHandler(this.btnITemImport_Click);
             // 
             // btnPrinterSetupRest
             // 
-            this.btnPrinterSetupRest.Location = new System.Drawing.Point(688, 258);
+            this.btnPrinterSetupRest.Location = new System.Drawing.Point(699, 224);
             this.btnPrinterSetupRest.Name = "btnPrinterSetupRest";
-            this.btnPrinterSetupRest.Size = new System.Drawing.Size(92, 30);
-            this.btnPrinterSetupRest.TabIndex = 47;
+            this.btnPrinterSetupRest.Size = new System.Drawing.Size(90, 40);
+            this.btnPrinterSetupRest.TabIndex = 79;
             this.btnPrinterSetupRest.Text = "Printer Setup";
             this.btnPrinterSetupRest.UseVisualStyleBackColor = true;
             this.btnPrinterSetupRest.Click += new System.EventHandler(this.btnPrinterSetupRest_Click);
             // 
             // btnKOTBillMaster
             // 
-            this.btnKOTBillMaster.Location = new System.Drawing.Point(784, 258);
+            this.btnKOTBillMaster.Location = new System.Drawing.Point(792, 224);
             this.btnKOTBillMaster.Name = "btnKOTBillMaster";
-            this.btnKOTBillMaster.Size = new System.Drawing.Size(92, 30);
-            this.btnKOTBillMaster.TabIndex = 48;
+            this.btnKOTBillMaster.Size = new System.Drawing.Size(90, 40);
+            this.btnKOTBillMaster.TabIndex = 80;
             this.btnKOTBillMaster.Text = "KOT/Bill No.";
             this.btnKOTBillMaster.UseVisualStyleBackColor = true;
             this.btnKOTBillMaster.Click += new System.EventHandler(this.btnKOTBillMaster_Click);
             // 
             // btnTimeSlot
             // 
-            this.btnTimeSlot.Location = new System.Drawing.Point(688, 292);
+            this.btnTimeSlot.Location = new System.Drawing.Point(606, 268);
             this.btnTimeSlot.Name = "btnTimeSlot";
-            this.btnTimeSlot.Size = new System.Drawing.Size(92, 30);
-            this.btnTimeSlot.TabIndex = 49;
+            this.btnTimeSlot.Size = new System.Drawing.Size(90, 40);
+            this.btnTimeSlot.TabIndex = 81;
             this.btnTimeSlot.Text = "Time Slot";
             this.btnTimeSlot.UseVisualStyleBackColor = true;
             this.btnTimeSlot.Click += new System.EventHandler(this.btnTimeSlot_Click);
             // 
             // btntabledisplaydetail
             // 
-            this.btntabledisplaydetail.Location = new System.Drawing.Point(784, 292);
+            this.btntabledisplaydetail.Location = new System.Drawing.Point(699, 268);
             this.btntabledisplaydetail.Name = "btntabledisplaydetail";
-            this.btntabledisplaydetail.Size = new System.Drawing.Size(92, 30);
-            this.btntabledisplaydetail.TabIndex = 50;
+            this.btntabledisplaydetail.Size = new System.Drawing.Size(90, 40);
+            this.btntabledisplaydetail.TabIndex = 82;
             this.btntabledisplaydetail.Text = "Table Display";
             this.btntabledisplaydetail.UseVisualStyleBackColor = true;
             this.btntabledisplaydetail.Click += new System.EventHandler(this.btntabledisplaydetail_Click);
             // 
             // btnqrgen
             // 
-            this.btnqrgen.Location = new System.Drawing.Point(688, 326);
+            this.btnqrgen.Location = new System.Drawing.Point(792, 268);
             this.btnqrgen.Name = "btnqrgen";
-            this.btnqrgen.Size = new System.Drawing.Size(92, 30);
-            this.btnqrgen.TabIndex = 51;
+            this.btnqrgen.Size = new System.Drawing.Size(90, 40);
+            this.btnqrgen.TabIndex = 83;
             this.btnqrgen.Text = "QR Code";
             this.btnqrgen.UseVisualStyleBackColor = true;
             this.btnqrgen.Click += new System.EventHandler(this.btnqrgen_Click);
             // 
             // btnupiconfig
             // 
-            this.btnupiconfig.Location = new System.Drawing.Point(784, 326);
+            this.btnupiconfig.Location = new System.Drawing.Point(606, 312);
             this.btnupiconfig.Name = "btnupiconfig";
-            this.btnupiconfig.Size = new System.Drawing.Size(92, 30);
-            this.btnupiconfig.TabIndex = 52;
+            this.btnupiconfig.Size = new System.Drawing.Size(90, 40);
+            this.btnupiconfig.TabIndex = 84;
             this.btnupiconfig.Text = "UPI";
             this.btnupiconfig.UseVisualStyleBackColor = true;
             this.btnupiconfig.Click += new System.EventHandler(this.btnupiconfig_Click);
             // 
             // btnmobilesetup
             // 
-            this.btnmobilesetup.Location = new System.Drawing.Point(688, 360);
+            this.btnmobilesetup.Location = new System.Drawing.Point(699, 312);
             this.btnmobilesetup.Name = "btnmobilesetup";
-            this.btnmobilesetup.Size = new System.Drawing.Size(92, 30);
-            this.btnmobilesetup.TabIndex = 53;
+            this.btnmobilesetup.Size = new System.Drawing.Size(90, 40);
+            this.btnmobilesetup.TabIndex = 85;
             this.btnmobilesetup.Text = "Mobile Setup";
             this.btnmobilesetup.UseVisualStyleBackColor = true;
             this.btnmobilesetup.Click += new System.EventHandler(this.btnmobilesetup_Click);
             // 
             // btnfeedback
             // 
-            this.btnfeedback.Location = new System.Drawing.Point(784, 360);
+            this.btnfeedback.Location = new System.Drawing.Point(792, 312);
             this.btnfeedback.Name = "btnfeedback";
-            this.btnfeedback.Size = new System.Drawing.Size(92, 30);
-            this.btnfeedback.TabIndex = 54;
+            this.btnfeedback.Size = new System.Drawing.Size(90, 40);
+            this.btnfeedback.TabIndex = 86;
             this.btnfeedback.Text = "Feedback";
             this.btnfeedback.UseVisualStyleBackColor = true;
             this.btnfeedback.Click += new System.EventHandler(this.btnfeedback_Click);
             // 
             // btnNext
             // 
-            this.btnNext.Location = new System.Drawing.Point(688, 394);
+            this.btnNext.Location = new System.Drawing.Point(606, 356);
             this.btnNext.Name = "btnNext";
-            this.btnNext.Size = new System.Drawing.Size(92, 30);
-            this.btnNext.TabIndex = 55;
+            this.btnNext.Size = new System.Drawing.Size(90, 40);
+            this.btnNext.TabIndex = 87;
             this.btnNext.Text = "Next Setting";
             this.btnNext.UseVisualStyleBackColor = true;
             this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
             // 
             // btnwhatsappsetting
             // 
-            this.btnwhatsappsetting.Location = new System.Drawing.Point(784, 394);
+            this.btnwhatsappsetting.Location = new System.Drawing.Point(699, 356);
             this.btnwhatsappsetting.Name = "btnwhatsappsetting";
-            this.btnwhatsappsetting.Size = new System.Drawing.Size(92, 30);
-            this.btnwhatsappsetting.TabIndex = 56;
+            this.btnwhatsappsetting.Size = new System.Drawing.Size(90, 40);
+            this.btnwhatsappsetting.TabIndex = 88;
             this.btnwhatsappsetting.Text = "WhatsApp";
             this.btnwhatsappsetting.UseVisualStyleBackColor = true;
             // 
             // btnRDevicesSetup
             // 
-            this.btnRDevicesSetup.Location = new System.Drawing.Point(688, 428);
+            this.btnRDevicesSetup.Location = new System.Drawing.Point(792, 356);
             this.btnRDevicesSetup.Name = "btnRDevicesSetup";
-            this.btnRDevicesSetup.Size = new System.Drawing.Size(92, 30);
-            this.btnRDevicesSetup.TabIndex = 57;
+            this.btnRDevicesSetup.Size = new System.Drawing.Size(90, 40);
+            this.btnRDevicesSetup.TabIndex = 89;
             this.btnRDevicesSetup.Text = "Devices Setup";
             this.btnRDevicesSetup.UseVisualStyleBackColor = true;
             this.btnRDevicesSetup.Click += new System.EventHandler(this.btnRDevicesSetup_Click);
@@ -3040,10 +3040,10 @@ namespace Main
             this.groupBox5.Controls.Add(this.btnbackcolor1);
             this.groupBox5.Controls.Add(this.btnbackcolor2);
             this.groupBox5.Controls.Add(this.btnclosepanel);
-            this.groupBox5.Location = new System.Drawing.Point(688, 190);
+            this.groupBox5.Location = new System.Drawing.Point(606, 180);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(190, 100);
-            this.groupBox5.TabIndex = 58;
+            this.groupBox5.Size = new System.Drawing.Size(190, 144);
+            this.groupBox5.TabIndex = 90;
             this.groupBox5.TabStop = false;
             this.groupBox5.Text = "Back Color";
             this.groupBox5.Visible = false;
@@ -3080,20 +3080,20 @@ namespace Main
             // 
             // btnROK
             // 
-            this.btnROK.Location = new System.Drawing.Point(680, 560);
+            this.btnROK.Location = new System.Drawing.Point(680, 552);
             this.btnROK.Name = "btnROK";
-            this.btnROK.Size = new System.Drawing.Size(95, 34);
-            this.btnROK.TabIndex = 59;
+            this.btnROK.Size = new System.Drawing.Size(95, 40);
+            this.btnROK.TabIndex = 91;
             this.btnROK.Text = "OK";
             this.btnROK.UseVisualStyleBackColor = true;
             this.btnROK.Click += new System.EventHandler(this.btnROK_Click);
             // 
             // btnRClose
             // 
-            this.btnRClose.Location = new System.Drawing.Point(780, 560);
+            this.btnRClose.Location = new System.Drawing.Point(780, 552);
             this.btnRClose.Name = "btnRClose";
-            this.btnRClose.Size = new System.Drawing.Size(95, 34);
-            this.btnRClose.TabIndex = 60;
+            this.btnRClose.Size = new System.Drawing.Size(95, 40);
+            this.btnRClose.TabIndex = 92;
             this.btnRClose.Text = "Close";
             this.btnRClose.UseVisualStyleBackColor = true;
             this.btnRClose.Click += new System.EventHandler(this.btnRClose_Click);
@@ -3109,6 +3109,10 @@ namespace Main
             this.tabPage2.Controls.Add(this.chkActLoyalityS);
             this.tabPage2.Controls.Add(this.chkActivateSubItem);
             this.tabPage2.Controls.Add(this.btnsubItemDimension);
+            this.tabPage2.Controls.Add(this.label48);
+            this.tabPage2.Controls.Add(this.cbodimension);
+            this.tabPage2.Controls.Add(this.btnokdimension);
+            this.tabPage2.Controls.Add(this.btnDimensionClose);
             this.tabPage2.Controls.Add(this.groupBox9);
             this.tabPage2.Controls.Add(this.label53);
             this.tabPage2.Controls.Add(this.btnImportItemMaster);
@@ -3135,9 +3139,9 @@ namespace Main
             this.groupBox7.BackColor = System.Drawing.Color.Transparent;
             this.groupBox7.Controls.Add(this.optItemCodeAuto);
             this.groupBox7.Controls.Add(this.optItemCodeManual);
-            this.groupBox7.Location = new System.Drawing.Point(16, 16);
+            this.groupBox7.Location = new System.Drawing.Point(16, 8);
             this.groupBox7.Name = "groupBox7";
-            this.groupBox7.Size = new System.Drawing.Size(260, 56);
+            this.groupBox7.Size = new System.Drawing.Size(260, 76);
             this.groupBox7.TabIndex = 0;
             this.groupBox7.TabStop = false;
             this.groupBox7.Text = "Item Code";
@@ -3171,9 +3175,9 @@ namespace Main
             this.groupBox8.BackColor = System.Drawing.Color.Transparent;
             this.groupBox8.Controls.Add(this.optGuestCodeAuto);
             this.groupBox8.Controls.Add(this.optGuestCodeManual);
-            this.groupBox8.Location = new System.Drawing.Point(16, 80);
+            this.groupBox8.Location = new System.Drawing.Point(16, 90);
             this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(260, 56);
+            this.groupBox8.Size = new System.Drawing.Size(260, 76);
             this.groupBox8.TabIndex = 1;
             this.groupBox8.TabStop = false;
             this.groupBox8.Text = "Guest Code";
@@ -3206,7 +3210,7 @@ namespace Main
             // 
             this.chkupdateBill.AutoSize = true;
             this.chkupdateBill.BackColor = System.Drawing.Color.Transparent;
-            this.chkupdateBill.Location = new System.Drawing.Point(300, 20);
+            this.chkupdateBill.Location = new System.Drawing.Point(300, 12);
             this.chkupdateBill.Name = "chkupdateBill";
             this.chkupdateBill.Size = new System.Drawing.Size(107, 21);
             this.chkupdateBill.TabIndex = 2;
@@ -3217,7 +3221,7 @@ namespace Main
             // 
             this.chkBillSettlement.AutoSize = true;
             this.chkBillSettlement.BackColor = System.Drawing.Color.Transparent;
-            this.chkBillSettlement.Location = new System.Drawing.Point(300, 48);
+            this.chkBillSettlement.Location = new System.Drawing.Point(300, 45);
             this.chkBillSettlement.Name = "chkBillSettlement";
             this.chkBillSettlement.Size = new System.Drawing.Size(136, 21);
             this.chkBillSettlement.TabIndex = 3;
@@ -3228,7 +3232,7 @@ namespace Main
             // 
             this.chkitemwisediscount.AutoSize = true;
             this.chkitemwisediscount.BackColor = System.Drawing.Color.Transparent;
-            this.chkitemwisediscount.Location = new System.Drawing.Point(300, 76);
+            this.chkitemwisediscount.Location = new System.Drawing.Point(300, 78);
             this.chkitemwisediscount.Name = "chkitemwisediscount";
             this.chkitemwisediscount.Size = new System.Drawing.Size(157, 21);
             this.chkitemwisediscount.TabIndex = 4;
@@ -3239,7 +3243,7 @@ namespace Main
             // 
             this.chkBillPrintingOptional.AutoSize = true;
             this.chkBillPrintingOptional.BackColor = System.Drawing.Color.Transparent;
-            this.chkBillPrintingOptional.Location = new System.Drawing.Point(300, 104);
+            this.chkBillPrintingOptional.Location = new System.Drawing.Point(300, 111);
             this.chkBillPrintingOptional.Name = "chkBillPrintingOptional";
             this.chkBillPrintingOptional.Size = new System.Drawing.Size(186, 21);
             this.chkBillPrintingOptional.TabIndex = 5;
@@ -3250,7 +3254,7 @@ namespace Main
             // 
             this.chkActLoyalityS.AutoSize = true;
             this.chkActLoyalityS.BackColor = System.Drawing.Color.Transparent;
-            this.chkActLoyalityS.Location = new System.Drawing.Point(300, 132);
+            this.chkActLoyalityS.Location = new System.Drawing.Point(300, 144);
             this.chkActLoyalityS.Name = "chkActLoyalityS";
             this.chkActLoyalityS.Size = new System.Drawing.Size(143, 21);
             this.chkActLoyalityS.TabIndex = 6;
@@ -3261,7 +3265,7 @@ namespace Main
             // 
             this.chkActivateSubItem.AutoSize = true;
             this.chkActivateSubItem.BackColor = System.Drawing.Color.Transparent;
-            this.chkActivateSubItem.Location = new System.Drawing.Point(16, 150);
+            this.chkActivateSubItem.Location = new System.Drawing.Point(16, 182);
             this.chkActivateSubItem.Name = "chkActivateSubItem";
             this.chkActivateSubItem.Size = new System.Drawing.Size(150, 21);
             this.chkActivateSubItem.TabIndex = 7;
@@ -3271,9 +3275,9 @@ namespace Main
             // 
             // btnsubItemDimension
             // 
-            this.btnsubItemDimension.Location = new System.Drawing.Point(170, 146);
+            this.btnsubItemDimension.Location = new System.Drawing.Point(170, 176);
             this.btnsubItemDimension.Name = "btnsubItemDimension";
-            this.btnsubItemDimension.Size = new System.Drawing.Size(106, 30);
+            this.btnsubItemDimension.Size = new System.Drawing.Size(106, 40);
             this.btnsubItemDimension.TabIndex = 8;
             this.btnsubItemDimension.Text = "Dimension";
             this.btnsubItemDimension.UseVisualStyleBackColor = true;
@@ -3282,13 +3286,9 @@ namespace Main
             // groupBox9
             // 
             this.groupBox9.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox9.Controls.Add(this.label48);
-            this.groupBox9.Controls.Add(this.cbodimension);
-            this.groupBox9.Controls.Add(this.btnokdimension);
-            this.groupBox9.Controls.Add(this.btnDimensionClose);
-            this.groupBox9.Location = new System.Drawing.Point(16, 184);
+            this.groupBox9.Location = new System.Drawing.Point(16, 222);
             this.groupBox9.Name = "groupBox9";
-            this.groupBox9.Size = new System.Drawing.Size(260, 96);
+            this.groupBox9.Size = new System.Drawing.Size(260, 114);
             this.groupBox9.TabIndex = 9;
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "Sub Item Dimension";
@@ -3297,38 +3297,38 @@ namespace Main
             // 
             this.label48.AutoSize = true;
             this.label48.BackColor = System.Drawing.Color.Transparent;
-            this.label48.Location = new System.Drawing.Point(8, 27);
+            this.label48.Location = new System.Drawing.Point(24, 255);
             this.label48.Name = "label48";
             this.label48.Size = new System.Drawing.Size(72, 17);
-            this.label48.TabIndex = 0;
+            this.label48.TabIndex = 10;
             this.label48.Text = "Dimension";
             this.label48.Click += new System.EventHandler(this.label48_Click);
             // 
             // cbodimension
             // 
             this.cbodimension.FormattingEnabled = true;
-            this.cbodimension.Location = new System.Drawing.Point(88, 24);
+            this.cbodimension.Location = new System.Drawing.Point(104, 252);
             this.cbodimension.Name = "cbodimension";
             this.cbodimension.Size = new System.Drawing.Size(160, 25);
-            this.cbodimension.TabIndex = 1;
+            this.cbodimension.TabIndex = 11;
             this.cbodimension.SelectedIndexChanged += new System.EventHandler(this.cbodimension_SelectedIndexChanged);
             // 
             // btnokdimension
             // 
-            this.btnokdimension.Location = new System.Drawing.Point(80, 56);
+            this.btnokdimension.Location = new System.Drawing.Point(96, 290);
             this.btnokdimension.Name = "btnokdimension";
-            this.btnokdimension.Size = new System.Drawing.Size(80, 30);
-            this.btnokdimension.TabIndex = 2;
+            this.btnokdimension.Size = new System.Drawing.Size(80, 40);
+            this.btnokdimension.TabIndex = 12;
             this.btnokdimension.Text = "OK";
             this.btnokdimension.UseVisualStyleBackColor = true;
             this.btnokdimension.Click += new System.EventHandler(this.btnokdimension_Click);
             // 
             // btnDimensionClose
             // 
-            this.btnDimensionClose.Location = new System.Drawing.Point(168, 56);
+            this.btnDimensionClose.Location = new System.Drawing.Point(184, 290);
             this.btnDimensionClose.Name = "btnDimensionClose";
-            this.btnDimensionClose.Size = new System.Drawing.Size(80, 30);
-            this.btnDimensionClose.TabIndex = 3;
+            this.btnDimensionClose.Size = new System.Drawing.Size(80, 40);
+            this.btnDimensionClose.TabIndex = 13;
             this.btnDimensionClose.Text = "Close";
             this.btnDimensionClose.UseVisualStyleBackColor = true;
             this.btnDimensionClose.Click += new System.EventHandler(this.btnDimensionClose_Click);
@@ -3337,99 +3337,99 @@ namespace Main
             // 
             this.label53.AutoSize = true;
             this.label53.BackColor = System.Drawing.Color.Transparent;
-            this.label53.Location = new System.Drawing.Point(300, 170);
+            this.label53.Location = new System.Drawing.Point(300, 182);
             this.label53.Name = "label53";
             this.label53.Size = new System.Drawing.Size(130, 17);
-            this.label53.TabIndex = 10;
+            this.label53.TabIndex = 14;
             this.label53.Text = "Import from Excel";
             this.label53.Click += new System.EventHandler(this.label53_Click);
             // 
             // btnImportItemMaster
             // 
-            this.btnImportItemMaster.Location = new System.Drawing.Point(300, 192);
+            this.btnImportItemMaster.Location = new System.Drawing.Point(300, 210);
             this.btnImportItemMaster.Name = "btnImportItemMaster";
-            this.btnImportItemMaster.Size = new System.Drawing.Size(120, 34);
-            this.btnImportItemMaster.TabIndex = 11;
+            this.btnImportItemMaster.Size = new System.Drawing.Size(120, 40);
+            this.btnImportItemMaster.TabIndex = 15;
             this.btnImportItemMaster.Text = "Items";
             this.btnImportItemMaster.UseVisualStyleBackColor = true;
             this.btnImportItemMaster.Click += new System.EventHandler(this.btnImportItemMaster_Click);
             // 
             // btnimportmanufacture
             // 
-            this.btnimportmanufacture.Location = new System.Drawing.Point(430, 192);
+            this.btnimportmanufacture.Location = new System.Drawing.Point(430, 210);
             this.btnimportmanufacture.Name = "btnimportmanufacture";
-            this.btnimportmanufacture.Size = new System.Drawing.Size(120, 34);
-            this.btnimportmanufacture.TabIndex = 12;
+            this.btnimportmanufacture.Size = new System.Drawing.Size(120, 40);
+            this.btnimportmanufacture.TabIndex = 16;
             this.btnimportmanufacture.Text = "Manufacturers";
             this.btnimportmanufacture.UseVisualStyleBackColor = true;
             this.btnimportmanufacture.Click += new System.EventHandler(this.btnimportmanufacture_Click);
             // 
             // btnLoyalitySetup
             // 
-            this.btnLoyalitySetup.Location = new System.Drawing.Point(16, 300);
+            this.btnLoyalitySetup.Location = new System.Drawing.Point(16, 346);
             this.btnLoyalitySetup.Name = "btnLoyalitySetup";
-            this.btnLoyalitySetup.Size = new System.Drawing.Size(120, 34);
-            this.btnLoyalitySetup.TabIndex = 13;
+            this.btnLoyalitySetup.Size = new System.Drawing.Size(120, 40);
+            this.btnLoyalitySetup.TabIndex = 17;
             this.btnLoyalitySetup.Text = "Loyalty Setup";
             this.btnLoyalitySetup.UseVisualStyleBackColor = true;
             this.btnLoyalitySetup.Click += new System.EventHandler(this.btnLoyalitySetup_Click);
             // 
             // btntallylinksetup
             // 
-            this.btntallylinksetup.Location = new System.Drawing.Point(146, 300);
+            this.btntallylinksetup.Location = new System.Drawing.Point(146, 346);
             this.btntallylinksetup.Name = "btntallylinksetup";
-            this.btntallylinksetup.Size = new System.Drawing.Size(120, 34);
-            this.btntallylinksetup.TabIndex = 14;
+            this.btntallylinksetup.Size = new System.Drawing.Size(120, 40);
+            this.btntallylinksetup.TabIndex = 18;
             this.btntallylinksetup.Text = "Tally Link";
             this.btntallylinksetup.UseVisualStyleBackColor = true;
             this.btntallylinksetup.Click += new System.EventHandler(this.btntallylinksetup_Click);
             // 
             // btnPosConfig
             // 
-            this.btnPosConfig.Location = new System.Drawing.Point(276, 300);
+            this.btnPosConfig.Location = new System.Drawing.Point(276, 346);
             this.btnPosConfig.Name = "btnPosConfig";
-            this.btnPosConfig.Size = new System.Drawing.Size(120, 34);
-            this.btnPosConfig.TabIndex = 15;
+            this.btnPosConfig.Size = new System.Drawing.Size(120, 40);
+            this.btnPosConfig.TabIndex = 19;
             this.btnPosConfig.Text = "POS Config";
             this.btnPosConfig.UseVisualStyleBackColor = true;
             this.btnPosConfig.Click += new System.EventHandler(this.btnPosConfig_Click);
             // 
             // btnqr
             // 
-            this.btnqr.Location = new System.Drawing.Point(406, 300);
+            this.btnqr.Location = new System.Drawing.Point(406, 346);
             this.btnqr.Name = "btnqr";
-            this.btnqr.Size = new System.Drawing.Size(120, 34);
-            this.btnqr.TabIndex = 16;
+            this.btnqr.Size = new System.Drawing.Size(120, 40);
+            this.btnqr.TabIndex = 20;
             this.btnqr.Text = "QR";
             this.btnqr.UseVisualStyleBackColor = true;
             this.btnqr.Click += new System.EventHandler(this.btnqr_Click);
             // 
             // btnwhatsapp
             // 
-            this.btnwhatsapp.Location = new System.Drawing.Point(536, 300);
+            this.btnwhatsapp.Location = new System.Drawing.Point(536, 346);
             this.btnwhatsapp.Name = "btnwhatsapp";
-            this.btnwhatsapp.Size = new System.Drawing.Size(120, 34);
-            this.btnwhatsapp.TabIndex = 17;
+            this.btnwhatsapp.Size = new System.Drawing.Size(120, 40);
+            this.btnwhatsapp.TabIndex = 21;
             this.btnwhatsapp.Text = "WhatsApp";
             this.btnwhatsapp.UseVisualStyleBackColor = true;
             this.btnwhatsapp.Click += new System.EventHandler(this.btnwhatsapp_Click);
             // 
             // btnSalesOk
             // 
-            this.btnSalesOk.Location = new System.Drawing.Point(680, 560);
+            this.btnSalesOk.Location = new System.Drawing.Point(680, 552);
             this.btnSalesOk.Name = "btnSalesOk";
-            this.btnSalesOk.Size = new System.Drawing.Size(95, 34);
-            this.btnSalesOk.TabIndex = 18;
+            this.btnSalesOk.Size = new System.Drawing.Size(95, 40);
+            this.btnSalesOk.TabIndex = 22;
             this.btnSalesOk.Text = "OK";
             this.btnSalesOk.UseVisualStyleBackColor = true;
             this.btnSalesOk.Click += new System.EventHandler(this.btnSalesOk_Click);
             // 
             // btncloseSales
             // 
-            this.btncloseSales.Location = new System.Drawing.Point(780, 560);
+            this.btncloseSales.Location = new System.Drawing.Point(780, 552);
             this.btncloseSales.Name = "btncloseSales";
-            this.btncloseSales.Size = new System.Drawing.Size(95, 34);
-            this.btncloseSales.TabIndex = 19;
+            this.btncloseSales.Size = new System.Drawing.Size(95, 40);
+            this.btncloseSales.TabIndex = 23;
             this.btncloseSales.Text = "Close";
             this.btncloseSales.UseVisualStyleBackColor = true;
             this.btncloseSales.Click += new System.EventHandler(this.btncloseSales_Click);
@@ -3472,9 +3472,9 @@ namespace Main
             this.grdPayrollhead.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Head,
             this.Code});
-            this.grdPayrollhead.Location = new System.Drawing.Point(8, 28);
+            this.grdPayrollhead.Location = new System.Drawing.Point(8, 34);
             this.grdPayrollhead.Name = "grdPayrollhead";
-            this.grdPayrollhead.Size = new System.Drawing.Size(560, 400);
+            this.grdPayrollhead.Size = new System.Drawing.Size(560, 410);
             this.grdPayrollhead.TabIndex = 1;
             this.grdPayrollhead.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.grdPayrollhead_CellPainting);
             // 
@@ -3494,7 +3494,7 @@ namespace Main
             // 
             this.label49.AutoSize = true;
             this.label49.BackColor = System.Drawing.Color.Transparent;
-            this.label49.Location = new System.Drawing.Point(8, 443);
+            this.label49.Location = new System.Drawing.Point(8, 459);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(123, 17);
             this.label49.TabIndex = 2;
@@ -3502,7 +3502,7 @@ namespace Main
             // 
             // txtAdvRefNo
             // 
-            this.txtAdvRefNo.Location = new System.Drawing.Point(138, 440);
+            this.txtAdvRefNo.Location = new System.Drawing.Point(138, 456);
             this.txtAdvRefNo.Name = "txtAdvRefNo";
             this.txtAdvRefNo.Size = new System.Drawing.Size(140, 25);
             this.txtAdvRefNo.TabIndex = 3;
@@ -3511,7 +3511,7 @@ namespace Main
             // 
             this.label50.AutoSize = true;
             this.label50.BackColor = System.Drawing.Color.Transparent;
-            this.label50.Location = new System.Drawing.Point(8, 475);
+            this.label50.Location = new System.Drawing.Point(8, 496);
             this.label50.Name = "label50";
             this.label50.Size = new System.Drawing.Size(101, 17);
             this.label50.TabIndex = 4;
@@ -3519,7 +3519,7 @@ namespace Main
             // 
             // txtLoanRefNo
             // 
-            this.txtLoanRefNo.Location = new System.Drawing.Point(138, 472);
+            this.txtLoanRefNo.Location = new System.Drawing.Point(138, 493);
             this.txtLoanRefNo.Name = "txtLoanRefNo";
             this.txtLoanRefNo.Size = new System.Drawing.Size(140, 25);
             this.txtLoanRefNo.TabIndex = 5;
@@ -3531,7 +3531,7 @@ namespace Main
             this.tabControl2.Location = new System.Drawing.Point(576, 8);
             this.tabControl2.Name = "tabControl2";
             this.tabControl2.SelectedIndex = 0;
-            this.tabControl2.Size = new System.Drawing.Size(304, 340);
+            this.tabControl2.Size = new System.Drawing.Size(304, 480);
             this.tabControl2.TabIndex = 6;
             // 
             // tabPage8
@@ -3843,9 +3843,9 @@ namespace Main
             // 
             // btnPayok
             // 
-            this.btnPayok.Location = new System.Drawing.Point(680, 560);
+            this.btnPayok.Location = new System.Drawing.Point(680, 552);
             this.btnPayok.Name = "btnPayok";
-            this.btnPayok.Size = new System.Drawing.Size(95, 34);
+            this.btnPayok.Size = new System.Drawing.Size(95, 40);
             this.btnPayok.TabIndex = 7;
             this.btnPayok.Text = "OK";
             this.btnPayok.UseVisualStyleBackColor = true;
@@ -3853,9 +3853,9 @@ namespace Main
             // 
             // btnpayclose
             // 
-            this.btnpayclose.Location = new System.Drawing.Point(780, 560);
+            this.btnpayclose.Location = new System.Drawing.Point(780, 552);
             this.btnpayclose.Name = "btnpayclose";
-            this.btnpayclose.Size = new System.Drawing.Size(95, 34);
+            this.btnpayclose.Size = new System.Drawing.Size(95, 40);
             this.btnpayclose.TabIndex = 8;
             this.btnpayclose.Text = "Close";
             this.btnpayclose.UseVisualStyleBackColor = true;
@@ -3884,7 +3884,7 @@ namespace Main
             this.groupBox10.Controls.Add(this.optgidmanual);
             this.groupBox10.Location = new System.Drawing.Point(16, 16);
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(260, 56);
+            this.groupBox10.Size = new System.Drawing.Size(260, 76);
             this.groupBox10.TabIndex = 0;
             this.groupBox10.TabStop = false;
             this.groupBox10.Text = "Guest ID";
@@ -3918,9 +3918,9 @@ namespace Main
             this.groupBox11.BackColor = System.Drawing.Color.Transparent;
             this.groupBox11.Controls.Add(this.optcompidauto);
             this.groupBox11.Controls.Add(this.optcompidmanual);
-            this.groupBox11.Location = new System.Drawing.Point(16, 80);
+            this.groupBox11.Location = new System.Drawing.Point(16, 100);
             this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(260, 56);
+            this.groupBox11.Size = new System.Drawing.Size(260, 76);
             this.groupBox11.TabIndex = 1;
             this.groupBox11.TabStop = false;
             this.groupBox11.Text = "Company ID";
@@ -3951,9 +3951,9 @@ namespace Main
             // 
             // btnHospitalok
             // 
-            this.btnHospitalok.Location = new System.Drawing.Point(680, 560);
+            this.btnHospitalok.Location = new System.Drawing.Point(680, 552);
             this.btnHospitalok.Name = "btnHospitalok";
-            this.btnHospitalok.Size = new System.Drawing.Size(95, 34);
+            this.btnHospitalok.Size = new System.Drawing.Size(95, 40);
             this.btnHospitalok.TabIndex = 2;
             this.btnHospitalok.Text = "OK";
             this.btnHospitalok.UseVisualStyleBackColor = true;
@@ -3961,9 +3961,9 @@ namespace Main
             // 
             // btnHospitalClose
             // 
-            this.btnHospitalClose.Location = new System.Drawing.Point(780, 560);
+            this.btnHospitalClose.Location = new System.Drawing.Point(780, 552);
             this.btnHospitalClose.Name = "btnHospitalClose";
-            this.btnHospitalClose.Size = new System.Drawing.Size(95, 34);
+            this.btnHospitalClose.Size = new System.Drawing.Size(95, 40);
             this.btnHospitalClose.TabIndex = 3;
             this.btnHospitalClose.Text = "Close";
             this.btnHospitalClose.UseVisualStyleBackColor = true;
@@ -3991,7 +3991,7 @@ namespace Main
             this.groupBox12.Controls.Add(this.optcompcodemanual);
             this.groupBox12.Location = new System.Drawing.Point(16, 16);
             this.groupBox12.Name = "groupBox12";
-            this.groupBox12.Size = new System.Drawing.Size(260, 56);
+            this.groupBox12.Size = new System.Drawing.Size(260, 76);
             this.groupBox12.TabIndex = 0;
             this.groupBox12.TabStop = false;
             this.groupBox12.Text = "Company Code";
@@ -4022,9 +4022,9 @@ namespace Main
             // 
             // btnfinok
             // 
-            this.btnfinok.Location = new System.Drawing.Point(680, 560);
+            this.btnfinok.Location = new System.Drawing.Point(680, 552);
             this.btnfinok.Name = "btnfinok";
-            this.btnfinok.Size = new System.Drawing.Size(95, 34);
+            this.btnfinok.Size = new System.Drawing.Size(95, 40);
             this.btnfinok.TabIndex = 1;
             this.btnfinok.Text = "OK";
             this.btnfinok.UseVisualStyleBackColor = true;
@@ -4032,9 +4032,9 @@ namespace Main
             // 
             // btnfinClose
             // 
-            this.btnfinClose.Location = new System.Drawing.Point(780, 560);
+            this.btnfinClose.Location = new System.Drawing.Point(780, 552);
             this.btnfinClose.Name = "btnfinClose";
-            this.btnfinClose.Size = new System.Drawing.Size(95, 34);
+            this.btnfinClose.Size = new System.Drawing.Size(95, 40);
             this.btnfinClose.TabIndex = 2;
             this.btnfinClose.Text = "Close";
             this.btnfinClose.UseVisualStyleBackColor = true;
@@ -4056,9 +4056,9 @@ namespace Main
             // 
             // btnokschool
             // 
-            this.btnokschool.Location = new System.Drawing.Point(680, 560);
+            this.btnokschool.Location = new System.Drawing.Point(680, 552);
             this.btnokschool.Name = "btnokschool";
-            this.btnokschool.Size = new System.Drawing.Size(95, 34);
+            this.btnokschool.Size = new System.Drawing.Size(95, 40);
             this.btnokschool.TabIndex = 0;
             this.btnokschool.Text = "OK";
             this.btnokschool.UseVisualStyleBackColor = true;
@@ -4066,9 +4066,9 @@ namespace Main
             // 
             // btncloseschool
             // 
-            this.btncloseschool.Location = new System.Drawing.Point(780, 560);
+            this.btncloseschool.Location = new System.Drawing.Point(780, 552);
             this.btncloseschool.Name = "btncloseschool";
-            this.btncloseschool.Size = new System.Drawing.Size(95, 34);
+            this.btncloseschool.Size = new System.Drawing.Size(95, 40);
             this.btncloseschool.TabIndex = 1;
             this.btncloseschool.Text = "Close";
             this.btncloseschool.UseVisualStyleBackColor = true;
@@ -4091,9 +4091,9 @@ namespace Main
             // 
             // btnoktime
             // 
-            this.btnoktime.Location = new System.Drawing.Point(680, 560);
+            this.btnoktime.Location = new System.Drawing.Point(680, 552);
             this.btnoktime.Name = "btnoktime";
-            this.btnoktime.Size = new System.Drawing.Size(95, 34);
+            this.btnoktime.Size = new System.Drawing.Size(95, 40);
             this.btnoktime.TabIndex = 0;
             this.btnoktime.Text = "OK";
             this.btnoktime.UseVisualStyleBackColor = true;
@@ -4101,9 +4101,9 @@ namespace Main
             // 
             // btnclosetime
             // 
-            this.btnclosetime.Location = new System.Drawing.Point(780, 560);
+            this.btnclosetime.Location = new System.Drawing.Point(780, 552);
             this.btnclosetime.Name = "btnclosetime";
-            this.btnclosetime.Size = new System.Drawing.Size(95, 34);
+            this.btnclosetime.Size = new System.Drawing.Size(95, 40);
             this.btnclosetime.TabIndex = 1;
             this.btnclosetime.Text = "Close";
             this.btnclosetime.UseVisualStyleBackColor = true;
@@ -4128,7 +4128,7 @@ namespace Main
             // 
             this.btnqrcode.Location = new System.Drawing.Point(16, 16);
             this.btnqrcode.Name = "btnqrcode";
-            this.btnqrcode.Size = new System.Drawing.Size(120, 34);
+            this.btnqrcode.Size = new System.Drawing.Size(120, 40);
             this.btnqrcode.TabIndex = 0;
             this.btnqrcode.Text = "QR Code";
             this.btnqrcode.UseVisualStyleBackColor = true;
@@ -4136,9 +4136,9 @@ namespace Main
             // 
             // btnlinkok
             // 
-            this.btnlinkok.Location = new System.Drawing.Point(680, 560);
+            this.btnlinkok.Location = new System.Drawing.Point(680, 552);
             this.btnlinkok.Name = "btnlinkok";
-            this.btnlinkok.Size = new System.Drawing.Size(95, 34);
+            this.btnlinkok.Size = new System.Drawing.Size(95, 40);
             this.btnlinkok.TabIndex = 1;
             this.btnlinkok.Text = "OK";
             this.btnlinkok.UseVisualStyleBackColor = true;
@@ -4146,9 +4146,9 @@ namespace Main
             // 
             // btnlinkclose
             // 
-            this.btnlinkclose.Location = new System.Drawing.Point(780, 560);
+            this.btnlinkclose.Location = new System.Drawing.Point(780, 552);
             this.btnlinkclose.Name = "btnlinkclose";
-            this.btnlinkclose.Size = new System.Drawing.Size(95, 34);
+            this.btnlinkclose.Size = new System.Drawing.Size(95, 40);
             this.btnlinkclose.TabIndex = 2;
             this.btnlinkclose.Text = "Close";
             this.btnlinkclose.UseVisualStyleBackColor = true;
@@ -4156,8 +4156,26 @@ namespace Main
             // 
             // tabPage1
             // 
+            this.tabPage1.Controls.Add(this.frmBackColor1);
+            this.tabPage1.Controls.Add(this.frmBackColor2);
+            this.tabPage1.Controls.Add(this.btnHeaderColor);
+            this.tabPage1.Controls.Add(this.btnmandatoryfield);
             this.tabPage1.Controls.Add(this.groupBox16);
+            this.tabPage1.Controls.Add(this.btnButtonsForecolor);
+            this.tabPage1.Controls.Add(this.btnlableforecolor);
+            this.tabPage1.Controls.Add(this.btnTextBackcolor);
+            this.tabPage1.Controls.Add(this.btnTextForecolor);
+            this.tabPage1.Controls.Add(this.btngrdbackcolor);
+            this.tabPage1.Controls.Add(this.btngrdbackcolor1);
             this.tabPage1.Controls.Add(this.groupBox19);
+            this.tabPage1.Controls.Add(this.btnvacbak);
+            this.tabPage1.Controls.Add(this.btnvacfor);
+            this.tabPage1.Controls.Add(this.btnocbak);
+            this.tabPage1.Controls.Add(this.btnocfor);
+            this.tabPage1.Controls.Add(this.btnblockbak);
+            this.tabPage1.Controls.Add(this.btnblockfor);
+            this.tabPage1.Controls.Add(this.btnexpdepbak);
+            this.tabPage1.Controls.Add(this.btnexpdepfor);
             this.tabPage1.Controls.Add(this.groupBox22);
             this.tabPage1.Controls.Add(this.cmdPrinterSetup);
             this.tabPage1.Controls.Add(this.btnemailsetup);
@@ -4178,53 +4196,49 @@ namespace Main
             // groupBox16
             // 
             this.groupBox16.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox16.Controls.Add(this.frmBackColor1);
-            this.groupBox16.Controls.Add(this.frmBackColor2);
-            this.groupBox16.Controls.Add(this.btnHeaderColor);
-            this.groupBox16.Controls.Add(this.btnmandatoryfield);
-            this.groupBox16.Location = new System.Drawing.Point(16, 16);
+            this.groupBox16.Location = new System.Drawing.Point(16, 8);
             this.groupBox16.Name = "groupBox16";
-            this.groupBox16.Size = new System.Drawing.Size(290, 110);
+            this.groupBox16.Size = new System.Drawing.Size(290, 118);
             this.groupBox16.TabIndex = 0;
             this.groupBox16.TabStop = false;
             this.groupBox16.Text = "Form Colours";
             // 
             // frmBackColor1
             // 
-            this.frmBackColor1.Location = new System.Drawing.Point(10, 24);
+            this.frmBackColor1.Location = new System.Drawing.Point(26, 34);
             this.frmBackColor1.Name = "frmBackColor1";
-            this.frmBackColor1.Size = new System.Drawing.Size(130, 34);
-            this.frmBackColor1.TabIndex = 0;
+            this.frmBackColor1.Size = new System.Drawing.Size(130, 40);
+            this.frmBackColor1.TabIndex = 1;
             this.frmBackColor1.Text = "Back Color 1";
             this.frmBackColor1.UseVisualStyleBackColor = true;
             this.frmBackColor1.Click += new System.EventHandler(this.frmBackColor1_Click);
             // 
             // frmBackColor2
             // 
-            this.frmBackColor2.Location = new System.Drawing.Point(146, 24);
+            this.frmBackColor2.Location = new System.Drawing.Point(162, 34);
             this.frmBackColor2.Name = "frmBackColor2";
-            this.frmBackColor2.Size = new System.Drawing.Size(130, 34);
-            this.frmBackColor2.TabIndex = 1;
+            this.frmBackColor2.Size = new System.Drawing.Size(130, 40);
+            this.frmBackColor2.TabIndex = 2;
             this.frmBackColor2.Text = "Back Color 2";
             this.frmBackColor2.UseVisualStyleBackColor = true;
             this.frmBackColor2.Click += new System.EventHandler(this.frmBackColor2_Click);
             // 
             // btnHeaderColor
             // 
-            this.btnHeaderColor.Location = new System.Drawing.Point(10, 64);
+            this.btnHeaderColor.Location = new System.Drawing.Point(26, 78);
             this.btnHeaderColor.Name = "btnHeaderColor";
-            this.btnHeaderColor.Size = new System.Drawing.Size(130, 34);
-            this.btnHeaderColor.TabIndex = 2;
+            this.btnHeaderColor.Size = new System.Drawing.Size(130, 40);
+            this.btnHeaderColor.TabIndex = 3;
             this.btnHeaderColor.Text = "Header Color";
             this.btnHeaderColor.UseVisualStyleBackColor = true;
             this.btnHeaderColor.Click += new System.EventHandler(this.btnHeaderColor_Click);
             // 
             // btnmandatoryfield
             // 
-            this.btnmandatoryfield.Location = new System.Drawing.Point(146, 64);
+            this.btnmandatoryfield.Location = new System.Drawing.Point(162, 78);
             this.btnmandatoryfield.Name = "btnmandatoryfield";
-            this.btnmandatoryfield.Size = new System.Drawing.Size(130, 34);
-            this.btnmandatoryfield.TabIndex = 3;
+            this.btnmandatoryfield.Size = new System.Drawing.Size(130, 40);
+            this.btnmandatoryfield.TabIndex = 4;
             this.btnmandatoryfield.Text = "Mandatory Field";
             this.btnmandatoryfield.UseVisualStyleBackColor = true;
             this.btnmandatoryfield.Click += new System.EventHandler(this.btnmandatoryfield_Click);
@@ -4232,75 +4246,69 @@ namespace Main
             // groupBox19
             // 
             this.groupBox19.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox19.Controls.Add(this.btnButtonsForecolor);
-            this.groupBox19.Controls.Add(this.btnlableforecolor);
-            this.groupBox19.Controls.Add(this.btnTextBackcolor);
-            this.groupBox19.Controls.Add(this.btnTextForecolor);
-            this.groupBox19.Controls.Add(this.btngrdbackcolor);
-            this.groupBox19.Controls.Add(this.btngrdbackcolor1);
-            this.groupBox19.Location = new System.Drawing.Point(16, 136);
+            this.groupBox19.Location = new System.Drawing.Point(16, 134);
             this.groupBox19.Name = "groupBox19";
-            this.groupBox19.Size = new System.Drawing.Size(290, 150);
-            this.groupBox19.TabIndex = 1;
+            this.groupBox19.Size = new System.Drawing.Size(290, 162);
+            this.groupBox19.TabIndex = 5;
             this.groupBox19.TabStop = false;
             this.groupBox19.Text = "Control Colours";
             // 
             // btnButtonsForecolor
             // 
-            this.btnButtonsForecolor.Location = new System.Drawing.Point(10, 24);
+            this.btnButtonsForecolor.Location = new System.Drawing.Point(26, 160);
             this.btnButtonsForecolor.Name = "btnButtonsForecolor";
-            this.btnButtonsForecolor.Size = new System.Drawing.Size(130, 34);
-            this.btnButtonsForecolor.TabIndex = 0;
+            this.btnButtonsForecolor.Size = new System.Drawing.Size(130, 40);
+            this.btnButtonsForecolor.TabIndex = 6;
             this.btnButtonsForecolor.Text = "Button Fore Color";
             this.btnButtonsForecolor.UseVisualStyleBackColor = true;
             this.btnButtonsForecolor.Click += new System.EventHandler(this.btnButtonsForecolor_Click);
             // 
             // btnlableforecolor
             // 
-            this.btnlableforecolor.Location = new System.Drawing.Point(146, 24);
+            this.btnlableforecolor.Location = new System.Drawing.Point(162, 160);
             this.btnlableforecolor.Name = "btnlableforecolor";
-            this.btnlableforecolor.Size = new System.Drawing.Size(130, 34);
-            this.btnlableforecolor.TabIndex = 1;
+            this.btnlableforecolor.Size = new System.Drawing.Size(130, 40);
+            this.btnlableforecolor.TabIndex = 7;
             this.btnlableforecolor.Text = "Label Fore Color";
             this.btnlableforecolor.UseVisualStyleBackColor = true;
             this.btnlableforecolor.Click += new System.EventHandler(this.btnlableforecolor_Click);
             // 
             // btnTextBackcolor
             // 
-            this.btnTextBackcolor.Location = new System.Drawing.Point(10, 64);
+            this.btnTextBackcolor.Location = new System.Drawing.Point(26, 204);
             this.btnTextBackcolor.Name = "btnTextBackcolor";
-            this.btnTextBackcolor.Size = new System.Drawing.Size(130, 34);
-            this.btnTextBackcolor.TabIndex = 2;
+            this.btnTextBackcolor.Size = new System.Drawing.Size(130, 40);
+            this.btnTextBackcolor.TabIndex = 8;
             this.btnTextBackcolor.Text = "Text Back Color";
             this.btnTextBackcolor.UseVisualStyleBackColor = true;
             this.btnTextBackcolor.Click += new System.EventHandler(this.btnTextBackcolor_Click);
             // 
             // btnTextForecolor
             // 
-            this.btnTextForecolor.Location = new System.Drawing.Point(146, 64);
+            this.btnTextForecolor.Location = new System.Drawing.Point(162, 204);
             this.btnTextForecolor.Name = "btnTextForecolor";
-            this.btnTextForecolor.Size = new System.Drawing.Size(130, 34);
-            this.btnTextForecolor.TabIndex = 3;
+            this.btnTextForecolor.Size = new System.Drawing.Size(130, 40);
+            this.btnTextForecolor.TabIndex = 9;
             this.btnTextForecolor.Text = "Text Fore Color";
             this.btnTextForecolor.UseVisualStyleBackColor = true;
             this.btnTextForecolor.Click += new System.EventHandler(this.btnTextForecolor_Click);
             // 
             // btngrdbackcolor
             // 
-            this.btngrdbackcolor.Location = new System.Drawing.Point(10, 104);
+            this.btngrdbackcolor.Location = new System.Drawing.Point(26, 248);
             this.btngrdbackcolor.Name = "btngrdbackcolor";
-            this.btngrdbackcolor.Size = new System.Drawing.Size(130, 34);
-            this.btngrdbackcolor.TabIndex = 4;
+            this.btngrdbackcolor.Size = new System.Drawing.Size(130, 40);
+            this.btngrdbackcolor.TabIndex = 10;
             this.btngrdbackcolor.Text = "Grid Color 1";
             this.btngrdbackcolor.UseVisualStyleBackColor = true;
             this.btngrdbackcolor.Click += new System.EventHandler(this.btngrdbackcolor_Click);
             // 
             // btngrdbackcolor1
             // 
-            this.btngrdbackcolor1.Location = new System.Drawing.Point(146, 104);
+            this.btngrdbackcolor1.Location = new System.Drawing.Point(162, 248);
             this.btngrdbackcolor1.Name = "btngrdbackcolor1";
-            this.btngrdbackcolor1.Size = new System.Drawing.Size(130, 34);
-            this.btngrdbackcolor1.TabIndex = 5;
+            this.btngrdbackcolor1.Size = new System.Drawing.Size(130, 40);
+            this.btngrdbackcolor1.TabIndex = 11;
             this.btngrdbackcolor1.Text = "Grid Color 2";
             this.btngrdbackcolor1.UseVisualStyleBackColor = true;
             this.btngrdbackcolor1.Click += new System.EventHandler(this.btngrdbackcolor1_Click);
@@ -4308,117 +4316,109 @@ namespace Main
             // groupBox22
             // 
             this.groupBox22.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox22.Controls.Add(this.btnvacbak);
-            this.groupBox22.Controls.Add(this.btnvacfor);
-            this.groupBox22.Controls.Add(this.btnocbak);
-            this.groupBox22.Controls.Add(this.btnocfor);
-            this.groupBox22.Controls.Add(this.btnblockbak);
-            this.groupBox22.Controls.Add(this.btnblockfor);
-            this.groupBox22.Controls.Add(this.btnexpdepbak);
-            this.groupBox22.Controls.Add(this.btnexpdepfor);
-            this.groupBox22.Location = new System.Drawing.Point(320, 16);
+            this.groupBox22.Location = new System.Drawing.Point(320, 8);
             this.groupBox22.Name = "groupBox22";
-            this.groupBox22.Size = new System.Drawing.Size(290, 190);
-            this.groupBox22.TabIndex = 2;
+            this.groupBox22.Size = new System.Drawing.Size(290, 206);
+            this.groupBox22.TabIndex = 12;
             this.groupBox22.TabStop = false;
             this.groupBox22.Text = "Room Chart Colours";
             // 
             // btnvacbak
             // 
-            this.btnvacbak.Location = new System.Drawing.Point(10, 24);
+            this.btnvacbak.Location = new System.Drawing.Point(330, 34);
             this.btnvacbak.Name = "btnvacbak";
-            this.btnvacbak.Size = new System.Drawing.Size(130, 34);
-            this.btnvacbak.TabIndex = 0;
+            this.btnvacbak.Size = new System.Drawing.Size(130, 40);
+            this.btnvacbak.TabIndex = 13;
             this.btnvacbak.Text = "Vacant Back";
             this.btnvacbak.UseVisualStyleBackColor = true;
             this.btnvacbak.Click += new System.EventHandler(this.btnvacbak_Click);
             // 
             // btnvacfor
             // 
-            this.btnvacfor.Location = new System.Drawing.Point(146, 24);
+            this.btnvacfor.Location = new System.Drawing.Point(466, 34);
             this.btnvacfor.Name = "btnvacfor";
-            this.btnvacfor.Size = new System.Drawing.Size(130, 34);
-            this.btnvacfor.TabIndex = 1;
+            this.btnvacfor.Size = new System.Drawing.Size(130, 40);
+            this.btnvacfor.TabIndex = 14;
             this.btnvacfor.Text = "Vacant Fore";
             this.btnvacfor.UseVisualStyleBackColor = true;
             this.btnvacfor.Click += new System.EventHandler(this.btnvacfor_Click);
             // 
             // btnocbak
             // 
-            this.btnocbak.Location = new System.Drawing.Point(10, 64);
+            this.btnocbak.Location = new System.Drawing.Point(330, 78);
             this.btnocbak.Name = "btnocbak";
-            this.btnocbak.Size = new System.Drawing.Size(130, 34);
-            this.btnocbak.TabIndex = 2;
+            this.btnocbak.Size = new System.Drawing.Size(130, 40);
+            this.btnocbak.TabIndex = 15;
             this.btnocbak.Text = "Occupied Back";
             this.btnocbak.UseVisualStyleBackColor = true;
             this.btnocbak.Click += new System.EventHandler(this.btnocbak_Click);
             // 
             // btnocfor
             // 
-            this.btnocfor.Location = new System.Drawing.Point(146, 64);
+            this.btnocfor.Location = new System.Drawing.Point(466, 78);
             this.btnocfor.Name = "btnocfor";
-            this.btnocfor.Size = new System.Drawing.Size(130, 34);
-            this.btnocfor.TabIndex = 3;
+            this.btnocfor.Size = new System.Drawing.Size(130, 40);
+            this.btnocfor.TabIndex = 16;
             this.btnocfor.Text = "Occupied Fore";
             this.btnocfor.UseVisualStyleBackColor = true;
             this.btnocfor.Click += new System.EventHandler(this.btnocfor_Click);
             // 
             // btnblockbak
             // 
-            this.btnblockbak.Location = new System.Drawing.Point(10, 104);
+            this.btnblockbak.Location = new System.Drawing.Point(330, 122);
             this.btnblockbak.Name = "btnblockbak";
-            this.btnblockbak.Size = new System.Drawing.Size(130, 34);
-            this.btnblockbak.TabIndex = 4;
+            this.btnblockbak.Size = new System.Drawing.Size(130, 40);
+            this.btnblockbak.TabIndex = 17;
             this.btnblockbak.Text = "Blocked Back";
             this.btnblockbak.UseVisualStyleBackColor = true;
             this.btnblockbak.Click += new System.EventHandler(this.btnblockbak_Click);
             // 
             // btnblockfor
             // 
-            this.btnblockfor.Location = new System.Drawing.Point(146, 104);
+            this.btnblockfor.Location = new System.Drawing.Point(466, 122);
             this.btnblockfor.Name = "btnblockfor";
-            this.btnblockfor.Size = new System.Drawing.Size(130, 34);
-            this.btnblockfor.TabIndex = 5;
+            this.btnblockfor.Size = new System.Drawing.Size(130, 40);
+            this.btnblockfor.TabIndex = 18;
             this.btnblockfor.Text = "Blocked Fore";
             this.btnblockfor.UseVisualStyleBackColor = true;
             this.btnblockfor.Click += new System.EventHandler(this.btnblockfor_Click);
             // 
             // btnexpdepbak
             // 
-            this.btnexpdepbak.Location = new System.Drawing.Point(10, 144);
+            this.btnexpdepbak.Location = new System.Drawing.Point(330, 166);
             this.btnexpdepbak.Name = "btnexpdepbak";
-            this.btnexpdepbak.Size = new System.Drawing.Size(130, 34);
-            this.btnexpdepbak.TabIndex = 6;
+            this.btnexpdepbak.Size = new System.Drawing.Size(130, 40);
+            this.btnexpdepbak.TabIndex = 19;
             this.btnexpdepbak.Text = "Exp. Dep. Back";
             this.btnexpdepbak.UseVisualStyleBackColor = true;
             this.btnexpdepbak.Click += new System.EventHandler(this.btnexpdepbak_Click);
             // 
             // btnexpdepfor
             // 
-            this.btnexpdepfor.Location = new System.Drawing.Point(146, 144);
+            this.btnexpdepfor.Location = new System.Drawing.Point(466, 166);
             this.btnexpdepfor.Name = "btnexpdepfor";
-            this.btnexpdepfor.Size = new System.Drawing.Size(130, 34);
-            this.btnexpdepfor.TabIndex = 7;
+            this.btnexpdepfor.Size = new System.Drawing.Size(130, 40);
+            this.btnexpdepfor.TabIndex = 20;
             this.btnexpdepfor.Text = "Exp. Dep. Fore";
             this.btnexpdepfor.UseVisualStyleBackColor = true;
             this.btnexpdepfor.Click += new System.EventHandler(this.btnexpdepfor_Click);
             // 
             // cmdPrinterSetup
             // 
-            this.cmdPrinterSetup.Location = new System.Drawing.Point(640, 24);
+            this.cmdPrinterSetup.Location = new System.Drawing.Point(640, 16);
             this.cmdPrinterSetup.Name = "cmdPrinterSetup";
-            this.cmdPrinterSetup.Size = new System.Drawing.Size(130, 34);
-            this.cmdPrinterSetup.TabIndex = 3;
+            this.cmdPrinterSetup.Size = new System.Drawing.Size(130, 40);
+            this.cmdPrinterSetup.TabIndex = 21;
             this.cmdPrinterSetup.Text = "Printer Setup";
             this.cmdPrinterSetup.UseVisualStyleBackColor = true;
             this.cmdPrinterSetup.Click += new System.EventHandler(this.cmdPrinterSetup_Click);
             // 
             // btnemailsetup
             // 
-            this.btnemailsetup.Location = new System.Drawing.Point(640, 64);
+            this.btnemailsetup.Location = new System.Drawing.Point(640, 60);
             this.btnemailsetup.Name = "btnemailsetup";
-            this.btnemailsetup.Size = new System.Drawing.Size(130, 34);
-            this.btnemailsetup.TabIndex = 4;
+            this.btnemailsetup.Size = new System.Drawing.Size(130, 40);
+            this.btnemailsetup.TabIndex = 22;
             this.btnemailsetup.Text = "E-mail Setup";
             this.btnemailsetup.UseVisualStyleBackColor = true;
             this.btnemailsetup.Click += new System.EventHandler(this.btnemailsetup_Click);
@@ -4427,8 +4427,8 @@ namespace Main
             // 
             this.btnsmsetup.Location = new System.Drawing.Point(640, 104);
             this.btnsmsetup.Name = "btnsmsetup";
-            this.btnsmsetup.Size = new System.Drawing.Size(130, 34);
-            this.btnsmsetup.TabIndex = 5;
+            this.btnsmsetup.Size = new System.Drawing.Size(130, 40);
+            this.btnsmsetup.TabIndex = 23;
             this.btnsmsetup.Text = "SMS Setup";
             this.btnsmsetup.UseVisualStyleBackColor = true;
             this.btnsmsetup.Click += new System.EventHandler(this.btnsmsetup_Click);
@@ -4437,29 +4437,29 @@ namespace Main
             // 
             this.lblMac.AutoSize = true;
             this.lblMac.BackColor = System.Drawing.Color.Transparent;
-            this.lblMac.Location = new System.Drawing.Point(640, 150);
+            this.lblMac.Location = new System.Drawing.Point(640, 156);
             this.lblMac.Name = "lblMac";
             this.lblMac.Size = new System.Drawing.Size(87, 17);
-            this.lblMac.TabIndex = 6;
+            this.lblMac.TabIndex = 24;
             this.lblMac.Text = "MAC Address";
             this.lblMac.Click += new System.EventHandler(this.lblMac_Click);
             // 
             // btnok
             // 
-            this.btnok.Location = new System.Drawing.Point(680, 560);
+            this.btnok.Location = new System.Drawing.Point(680, 552);
             this.btnok.Name = "btnok";
-            this.btnok.Size = new System.Drawing.Size(95, 34);
-            this.btnok.TabIndex = 7;
+            this.btnok.Size = new System.Drawing.Size(95, 40);
+            this.btnok.TabIndex = 25;
             this.btnok.Text = "OK";
             this.btnok.UseVisualStyleBackColor = true;
             this.btnok.Click += new System.EventHandler(this.btnok_Click);
             // 
             // btnclose
             // 
-            this.btnclose.Location = new System.Drawing.Point(780, 560);
+            this.btnclose.Location = new System.Drawing.Point(780, 552);
             this.btnclose.Name = "btnclose";
-            this.btnclose.Size = new System.Drawing.Size(95, 34);
-            this.btnclose.TabIndex = 8;
+            this.btnclose.Size = new System.Drawing.Size(95, 40);
+            this.btnclose.TabIndex = 26;
             this.btnclose.Text = "Close";
             this.btnclose.UseVisualStyleBackColor = true;
             this.btnclose.Click += new System.EventHandler(this.btnclose_Click);
