@@ -325,13 +325,14 @@ namespace Main
 
         /// <summary>
         /// Runs a tab page's loader when its tab is selected, and when the form is shown with that tab
-        /// selected. Mono raises TabPage.Enter on every focus move inside the page, so a loader wired to
-        /// Enter reloaded or cleared the page while the user typed.
+        /// selected unless its Load selected it already. Mono raises TabPage.Enter on every focus move
+        /// inside the page, so a loader wired to Enter reloaded or cleared the page while the user typed.
         /// </summary>
         public static void LoadOnSelect(Form frm, TabControl tabs, TabPage page, EventHandler load)
         {
-            tabs.Selected += (s, e) => { if (e.TabPage == page) load(page, e); };
-            frm.Shown += (s, e) => { if (tabs.SelectedTab == page) load(page, e); };
+            bool loaded = false;
+            tabs.Selected += (s, e) => { if (e.TabPage == page) { loaded = true; load(page, e); } };
+            frm.Shown += (s, e) => { if (tabs.SelectedTab == page && !loaded) load(page, e); };
         }
 
         /// <summary>
