@@ -523,9 +523,9 @@ namespace Main
                     // leaves cboRoundBy showing whatever text it already had.
                     if (dr["Round_By"].ToString() == "H") cboRoundBy.Text = "High"; else if (dr["Round_By"].ToString() == "L") cboRoundBy.Text = "Low"; else if (dr["Round_By"].ToString() == "B") cboRoundBy.Text = "Both";
                     // SelectedValue matches against the bound ValueMember. If no item has that
-                    // value, nothing is selected, and GetItemText returns an empty string, which
-                    // blanks the text.
-                    if (dr["Def_Store"].ToString() != "") { cbodefStore.SelectedValue = dr["def_Store"].ToString(); cbodefStore.Text = cbodefStore.GetItemText(cbodefStore.SelectedItem); }
+                    // value (the store list fills when its tab loads), nothing is selected and the
+                    // text is blanked (Mono's GetItemText throws on a null item).
+                    if (dr["Def_Store"].ToString() != "") { cbodefStore.SelectedValue = dr["def_Store"].ToString(); cbodefStore.Text = cbodefStore.SelectedItem == null ? "" : cbodefStore.GetItemText(cbodefStore.SelectedItem); }
                     if (dr["pur_taxstru"].ToString() != "") { cbopurtaxstru.SelectedValue = Convert.ToInt32(dr["pur_taxstru"]); cbopurtaxstru.Text = cbopurtaxstru.GetItemText(cbopurtaxstru.SelectedItem); }
                     if (dr["LOC_LOCKED"].ToString() != "") chkLocLocked.Checked = Convert.ToBoolean(dr["LOC_Locked"]);
                     if (dr["POSTPHY_CON"].ToString() != "") chkPostPhysical.Checked = Convert.ToBoolean(dr["POSTPHY_CON"]);

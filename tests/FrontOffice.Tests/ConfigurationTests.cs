@@ -152,16 +152,18 @@ namespace FrontOffice.Tests
         }
 
         [Fact]
-        public void J95_Inventory_tab_saves_receipt_rate_and_par_stock()
+        public void J95_Inventory_tab_saves_receipt_rate_par_stock_and_default_store()
         {
             Desk.FreshDatabase();
+            Desk.Exec("insert into POS_STORE_MST(S_CODE,S_NAME,status) values('S1','Main Store','A')");
             var mdi = Desk.OpenDesk();
-            Config(mdi, "tabPage4", f => { Set(f, "cboReceiptRate", "Cost Price"); Desk.Get<CheckBox>(f, "chkparstock").Checked = true; Desk.Click(f, "btnInvSave"); }, "I");
-            string rate = null; bool par = false;
-            Config(mdi, "tabPage4", f => { rate = Text(f, "cboReceiptRate"); par = Desk.Get<CheckBox>(f, "chkparstock").Checked; }, "I");
-            Assert.Equal("Cost Price", rate);
+            Config(mdi, "tabPage4", f => { Set(f, "cboReceiptRate", "Cost Price"); Set(f, "cbodefStore", "Main Store"); Desk.Get<CheckBox>(f, "chkparstock").Checked = true; Desk.Click(f, "btnInvSave"); }, "I");
+            string rate = null, store = null; bool par = false;
+            // The saved store is read while the form loads, before its tab fills the store list.
+            Config(mdi, "tabPage4", f => { rate = Text(f, "cboReceiptRate"); store = Text(f, "cbodefStore"); par = Desk.Get<CheckBox>(f, "chkparstock").Checked; }, "I");
+            Assert.Equal(new[] { "Cost Price", "Main Store" }, new[] { rate, store });
             Assert.True(par);
-            Assert.Equal("C", Scalar("select Receipt_Rate from POS_Config"));
+            Assert.Equal("C S1", string.Join(" ", Desk.Query("select Receipt_Rate,Def_Store from POS_Config").Rows[0].ItemArray));
             Assert.Empty(Desk.Messages);
             Desk.Run(() => mdi.Close());
         }
@@ -198,7 +200,6 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Desk.Exec("insert into POS_TAXSTRU(TaxStruName,TaxType,Status,Modules) values('Banquet GST','E','A','E')");
-            Desk.Exec("insert into POS_BNQ_Config(FP_NO) values('FP0001')");
             var mdi = Desk.OpenDesk();
             Config(mdi, "tabPage12", f => { Set(f, "cbotaxstructurePax", "Banquet GST"); Set(f, "txtBillNo", "BQ0001"); Desk.Click(f, "btnbnqok"); }, "B");
             string tax = null, bill = null;
