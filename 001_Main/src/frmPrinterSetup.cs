@@ -98,7 +98,7 @@ public class frmPrinterSetup : Form
             cbopos.DisplayMember = "pos_DESC";
             cbopos.ValueMember = "ID";
             cbopos.DataSource = dt1;
-            cbopos.Text = "";
+            globalclass.ClearPick(cbopos);
         }
         catch (Exception ex)
         {
@@ -115,7 +115,7 @@ public class frmPrinterSetup : Form
         if (optKitchenPrint.Checked)
         {
             panel2.Visible = true;
-            cboKitchen.Text = "";
+            globalclass.ClearPick(cboKitchen);
             panelTable.Visible = false;
             dataGridView1.Rows.Clear();
         }
@@ -497,8 +497,7 @@ public class frmPrinterSetup : Form
         {
             panelTable.Visible = true;
             panel2.Visible = true;
-            cboKitchen.Text = "";
-            cbopos.Text = "";
+            globalclass.ClearPick(cboKitchen, cbopos);
             dataGridView1.Rows.Clear();
         }
     }
@@ -529,7 +528,7 @@ public class frmPrinterSetup : Form
     {
         if(cbotable.Text != "")
         {
-            cboKitchen.Text = "";
+            globalclass.ClearPick(cboKitchen);
         }
     }
 

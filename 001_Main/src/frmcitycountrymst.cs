@@ -311,15 +311,14 @@ namespace Main
 		private void btnClearCountry_Click(object sender, EventArgs e)
 		{
 			txtCountryName.Text = "";
-			cboStatusCountry.Text = "";
+			globalclass.ClearPick(cboStatusCountry);
 			countryedit = false;
 		}
 
 		private void btnclear_Click(object sender, EventArgs e)
 		{
 			cboCity.Text = "";
-			cboStateCity.Text = "";
-			cboStatusCity.Text = "";
+			globalclass.ClearPick(cboStateCity, cboStatusCity);
 			cityedit = false;
 		}
 
@@ -329,9 +328,7 @@ namespace Main
 		private void btnClearState_Click(object sender, EventArgs e)
 		{
 			cboState.Text = "";
-			cboCountry.Text = "";
-			cboCountry.SelectedIndex = -1;
-			cboStatusState.Text = "";
+			globalclass.ClearPick(cboCountry, cboStatusState);
 			txtStateCode.Text = "";
 			stateedit = false;
 		}
@@ -929,18 +926,14 @@ namespace Main
 		private void btnareaclear_Click(object sender, EventArgs e)
 		{
 			cboarea.Text = "";
-			cbocityarea.Text = "";
-			cbocityarea.SelectedIndex = -1;
-			cbostatusarea.Text = "";
+			globalclass.ClearPick(cbocityarea, cbostatusarea);
 			areaedit = false;
 		}
 
 		private void btnlocalityclear_Click(object sender, EventArgs e)
 		{
 			cbolocality.Text = "";
-			cboarealocality.Text = "";
-			cboarealocality.SelectedIndex = -1;
-			cbostatuslocality.Text = "";
+			globalclass.ClearPick(cboarealocality, cbostatuslocality);
 			localityedit = false;
 		}
 
@@ -1196,7 +1189,7 @@ namespace Main
 		private void btnNclear_Click(object sender, EventArgs e)
 		{
 			cboNationality.Text = "";
-			cbocountryN.Text = "";
+			globalclass.ClearPick(cbocountryN);
 			nationalityedit = false;
 		}
 

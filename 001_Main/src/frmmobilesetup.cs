@@ -130,8 +130,7 @@ namespace Main
 			// what gets saved as POSID.
 			string[] str={cbodeviceid.Text,cboposid.SelectedValue.ToString(),"Delete"};
 			grd.Rows.Add(str);
-			cboposid.Text="";
-			cbodeviceid.Text="";
+			globalclass.ClearPick(cboposid, cbodeviceid);
 		}
 
 		private void grd_CellContentClick(object sender, DataGridViewCellEventArgs e)

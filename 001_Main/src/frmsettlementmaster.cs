@@ -56,8 +56,7 @@ namespace Main
 			// Index 1 of the round list is "LOW". Setting Text first and then SelectedIndex leaves
 			// the hidden combo on that entry.
 			cboRoundType.SelectedIndex=1;
-			cbostatus.Text="";
-			cbosetttype.Text="";
+			globalclass.ClearPick(cbostatus, cbosetttype);
 			boleditsett=false;
 			
 		}

@@ -336,6 +336,21 @@ namespace Main
         }
 
         /// <summary>
+        /// Blanks lists and drops their picks. Under Mono a list blanked by its text keeps its pick, so picking
+        /// that item again leaves it blank; a bound list that leaves a later row moves to its first row on the
+        /// first -1, and so takes a second.
+        /// </summary>
+        public static void ClearPick(params ComboBox[] lists)
+        {
+            foreach (ComboBox cbo in lists)
+            {
+                cbo.Text = "";
+                cbo.SelectedIndex = -1;
+                cbo.SelectedIndex = -1;
+            }
+        }
+
+        /// <summary>
         /// Splits a reference at its first digit into a text prefix and a numeric tail, then adds
         /// one to the tail. For "INV009", the prefix is "INV" and the tail 9 becomes 10. The digits
         /// must run to the end of the string and fit in an int. Otherwise Convert.ToInt32 throws,

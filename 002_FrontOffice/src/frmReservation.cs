@@ -68,7 +68,7 @@ namespace FrontOffice
             txtEmail.Text = "";
             txtAddressLine1.Text = "";
             txtAddressLine2.Text = "";
-            cbocompanyName.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cbocompanyName);
             dtparrdate.Value = global.AppDate;
             dtpdepdate.Value = global.AppDate.AddDays(1);
             dtparrtime.Value = DateTime.Now;
@@ -78,13 +78,13 @@ namespace FrontOffice
             txtDiscper.Text = "0";
             txtRemark.Text = "";
             grdroom.Rows.Clear();
-            cboroomtype.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cboroomtype);
             cbomealplan.SelectedIndex = cbomealplan.FindStringExact(defaultmealplan);
             txtadult.Text = "1";
             txtrooms.Text = "1";
             txttariff.Text = "";
             txtAdvance.Text = "";
-            cbosettlement.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cbosettlement);
         }
 
         private void btnadd_Click(object sender, EventArgs e)
@@ -104,7 +104,7 @@ namespace FrontOffice
                 return;
             }
             grdroom.Rows.Add(new string[] { cboroomtype.SelectedValue.ToString(), cboroomtype.Text, cbomealplan.Text, adult.ToString(), rooms.ToString(), tariff.ToString("0.00") });
-            cboroomtype.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cboroomtype);
             txttariff.Text = "";
         }
 

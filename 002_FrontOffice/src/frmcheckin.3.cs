@@ -894,7 +894,7 @@ namespace FrontOffice
 
             cboVisitPurpose.DataSource = dset.Tables[0];
             // Text is cleared after binding so that no visit purpose is picked by default.
-            cboVisitPurpose.Text = "";
+            Main.globalclass.ClearPick(cboVisitPurpose);
         }
         private void btnVisitHelp_Click(object sender, EventArgs e)
         {

@@ -333,11 +333,11 @@ namespace FrontOffice
         private void clearrooms()
         {
             cboroomNo.Text = "";
-            cbomealplan.Text = "";
+            Main.globalclass.ClearPick(cbomealplan);
             txtadult.Text = "";
             txtchild.Text = "";
             txtrate.Text = "";
-            cbotaxtemplate.Text = "";
+            Main.globalclass.ClearPick(cbotaxtemplate);
             cbomealplan.Text = defaultmealplan;
             if (defaulttaxtemplate != "")
             {

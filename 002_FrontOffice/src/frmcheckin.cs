@@ -597,13 +597,7 @@ namespace FrontOffice
             cboVisitPurpose.Text = "";
             txtAboutCheckin.Text = "";
             roomNo = "";
-            cboTitle.SelectedIndex = -1;
-            cbocity.SelectedIndex = -1;
-            cboNationality.SelectedIndex = -1;
-            cboState.SelectedIndex = -1;
-            cbocountry.SelectedIndex = -1;
-            cboSettlement.SelectedIndex = -1;
-            cbocompanyName.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cborefby, cboTitle, cbocity, cboNationality, cboState, cbocountry, cboSettlement, cbocompanyName, cboIdtype, cboVisitPurpose);
             // The grid and the tables behind it are emptied together so the rooms and pax lists
             // stay in step.
             grdrooms.Rows.Clear();

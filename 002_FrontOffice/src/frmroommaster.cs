@@ -310,7 +310,7 @@ namespace FrontOffice
         /// </summary>
         private void cmdNew_Click(object sender, EventArgs e)
         {
-            cboroomno.Text = "";
+            Main.globalclass.ClearPick(cboroomno);
 
             cboroomtype.SelectedIndex = -1;
             cboStatus.SelectedIndex = -1;

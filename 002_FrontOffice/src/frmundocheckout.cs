@@ -247,7 +247,7 @@ namespace FrontOffice
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            cboroomNo.Text = "";
+            Main.globalclass.ClearPick(cboroomNo);
             txtregno.Text = "";
             txtbillno.Text = "";
             txtarrivaldate.Text="";

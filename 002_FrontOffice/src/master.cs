@@ -42,7 +42,7 @@ namespace FrontOffice
             foreach (Control c in parent.Controls)
             {
                 if (c is TextBox || c is MaskedTextBox) c.Text = "";
-                if (c is ComboBox) ((ComboBox)c).SelectedIndex = -1;
+                if (c is ComboBox) Main.globalclass.ClearPick((ComboBox)c);
             }
         }
 

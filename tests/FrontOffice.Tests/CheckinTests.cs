@@ -153,6 +153,34 @@ namespace FrontOffice.Tests
             Desk.Run(() => mdi.Close());
         }
 
+        [Fact]
+        public void J7_Next_room_takes_the_tax_template_picked_for_the_room_before()
+        {
+            Desk.FreshDatabase();
+            Setup();
+            var mdi = Desk.OpenDesk();
+            var f = OpenCheckin(mdi);
+            Desk.Run(() =>
+            {
+                var tax = Get<ComboBox>(f, "cbotaxtemplate");
+                foreach (string room in new[] { "101", "102" })
+                {
+                    Get<ComboBox>(f, "cboroomNo").Text = room;
+                    Get<TextBox>(f, "txtadult").Text = "1";
+                    Get<TextBox>(f, "txtrate").Text = "1800";
+                    tax.SelectedIndex = tax.FindStringExact("Room GST 12");   // as a click on the list's item
+                    Desk.Click(f, "btnadd");
+                }
+                Get<TextBox>(f, "txtguestname").Text = "Ravi Kumar";
+                Desk.Answers.Enqueue("No");
+                Desk.Click(f, "btnok");
+                f.Close();
+            });
+            Assert.Equal(new[] { "Print: Do You Want To Print" }, Desk.Messages);
+            Assert.Equal("2", Row("select count(*) from FO_Checkin_Detail d,POS_TAXSTRU t where t.ID=d.Tax_Stru and t.TaxStruName='Room GST 12'"));
+            Desk.Run(() => mdi.Close());
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
 

@@ -127,8 +127,6 @@ namespace FrontOffice.Tests
                 foreach (string device in new[] { "TAB-1", "TAB-2" })
                 {
                     Desk.Get<ComboBox>(f, "cbodeviceid").Text = device;
-                    // Mono keeps the index when the form blanks the text after an add: pick afresh.
-                    Desk.Get<ComboBox>(f, "cboposid").SelectedIndex = -1;
                     Desk.Get<ComboBox>(f, "cboposid").SelectedIndex = 0;
                     Desk.Click(f, "button1");
                 }

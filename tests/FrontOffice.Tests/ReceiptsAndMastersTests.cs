@@ -16,8 +16,7 @@ namespace FrontOffice.Tests
         static void Set(Form f, string field, string text)
         {
             var c = Desk.Get<Control>(f, field);
-            // Under Mono a combo whose text was blanked keeps its index, so the pick starts from none.
-            if (c is ComboBox cbo && cbo.FindStringExact(text) >= 0) { cbo.SelectedIndex = -1; cbo.SelectedIndex = cbo.FindStringExact(text); }
+            if (c is ComboBox cbo && cbo.FindStringExact(text) >= 0) cbo.SelectedIndex = cbo.FindStringExact(text);
             else c.Text = text;
         }
 
@@ -138,6 +137,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             var mdi = Desk.OpenDesk();
+            int coupons = 0;
             Desk.When<Main.frmsettlementmaster>(f =>
             {
                 Desk.Click(f, "cmdok");
@@ -150,6 +150,7 @@ namespace FrontOffice.Tests
                 Desk.Click(f, "cmdok");
                 Set(f, "txtsettdescription", "Coupon"); Set(f, "cbostatus", "Active");
                 Desk.Click(f, "cmdok");
+                coupons = Main.globalclass.GetDataset("select * from POS_Settlement_Mst where Sett_Desc='Coupon' and Status='A'", "tbl").Tables[0].Rows.Count;
                 Desk.ClickCell(Desk.Get<DataGridView>(f, "dataGridView1"), "Coupon");
                 Desk.Answers.Enqueue("OK");
                 Desk.Click(f, "btnDelete");
@@ -157,6 +158,7 @@ namespace FrontOffice.Tests
             });
             Desk.Run(() => Desk.Click(mdi, "settlementDaybookMasterToolStripMenuItem"));
 
+            Assert.Equal(1, coupons);   // the status picked again after the form cleared it
             Assert.Equal("UPI|R|A|1", Row("select max(Sett_Desc),max(Sett_Typ),max(Status),count(*) from POS_Settlement_Mst"));
             Assert.Contains("Settlement Description: Settlement Description Can't be Blank", Desk.Messages);
             Assert.Contains("UPI", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cboSettlement")));
@@ -195,20 +197,29 @@ namespace FrontOffice.Tests
                 Desk.ClickCell(Desk.Get<DataGridView>(f, "grdcountry"), "Indai");
                 Type(f, "txtCountryName", "India");
                 Desk.Click(f, "btnokCountry");
+                // Each tab takes a second entry with the same picks as the first, after the save cleared them.
+                Type(f, "txtCountryName", "Nepal"); Type(f, "cboStatusCountry", "Active");
+                Desk.Click(f, "btnokCountry");
                 Open(f, "tabPage5", "cboState");
-                Type(f, "cboState", "Maharashtra"); Type(f, "cboCountry", "India"); Type(f, "cboStatusState", "Active");
-                Desk.Click(f, "btnokState");
+                foreach (string state in new[] { "Maharashtra", "Goa" })
+                {
+                    Type(f, "cboState", state); Type(f, "cboCountry", "India"); Type(f, "cboStatusState", "Active");
+                    Desk.Click(f, "btnokState");
+                }
                 Open(f, "tabPage1", "cboCity");
-                Type(f, "cboCity", "Pune"); Type(f, "cboStateCity", "Maharashtra"); Type(f, "cboStatusCity", "Active");
-                Desk.Click(f, "btnok");
+                foreach (string city in new[] { "Pune", "Mumbai" })
+                {
+                    Type(f, "cboCity", city); Type(f, "cboStateCity", "Maharashtra"); Type(f, "cboStatusCity", "Active");
+                    Desk.Click(f, "btnok");
+                }
                 f.Close();
             });
             Desk.Run(() => Desk.Click(mdi, "geographyMasterToolStripMenuItem"));
 
             Assert.Contains("Country: Country Can't be Blank", Desk.Messages);
-            Assert.Equal("India|1", Row("select max(Country),count(*) from POS_Geography where Flag='C'"));
-            Assert.Equal("T|Pune|A", Row("select Flag,City,Status from POS_Geography where Flag='T'"));
-            Assert.Equal(Row("select ID from POS_Geography where Flag='S' and State='Maharashtra'"), Row("select State from POS_Geography where Flag='T'"));
+            Assert.Equal("India,Nepal|A|A", Row("select group_concat(Country order by Country),min(Status),max(Status) from POS_Geography where Flag='C'"));
+            Assert.Equal("Goa,Maharashtra|1", Row("select group_concat(State order by State),count(distinct Country) from POS_Geography where Flag='S' and Status='A' and Country=(select ID from POS_Geography where Country='India')"));
+            Assert.Equal("Mumbai,Pune|1", Row("select group_concat(City order by City),count(distinct State) from POS_Geography where Flag='T' and Status='A' and State=(select ID from POS_Geography where Flag='S' and State='Maharashtra')"));
             Assert.Contains("Pune", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cbocity")));
         }
     }

@@ -39,11 +39,10 @@ namespace FrontOffice.Tests
         static string Rows(ReportDocument rpt, params string[] columns) =>
             string.Join(",", rpt.DataTables[0].Rows.Cast<DataRow>().Select(r => string.Join("|", columns.Select(c => r[c].ToString()))));
 
-        // Chooses the item as the user would (the forms clear the text of a bound combo, leaving its index).
+        // Chooses the item as a click on the list does.
         static void Pick(Form f, string combo, string text)
         {
             var c = Desk.Get<ComboBox>(f, combo);
-            c.SelectedIndex = -1;
             c.SelectedIndex = c.FindStringExact(text);
         }
 

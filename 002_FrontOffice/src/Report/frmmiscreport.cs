@@ -126,7 +126,7 @@ namespace FrontOffice.Report
                 cbotranshead.DataSource = ds.Tables[0];
                 // Binding selects the first row, so the text is cleared afterwards. The empty text
                 // makes Print run the report unfiltered until a mode is chosen.
-                cbotranshead.Text = "";
+                Main.globalclass.ClearPick(cbotranshead);
             }
             else if (global.reportflag == "TC")
             {
@@ -136,7 +136,7 @@ namespace FrontOffice.Report
                 cbotranshead.DataSource = ds.Tables[0];
                 cbotranshead.DisplayMember = "Name";
                 cbotranshead.ValueMember = "Code";
-                cbotranshead.Text = "";
+                Main.globalclass.ClearPick(cbotranshead);
                 panel2.Visible = true;
             }
             else if (global.reportflag == "TDS")
@@ -147,7 +147,7 @@ namespace FrontOffice.Report
                 cbotranshead.DataSource = ds.Tables[0];
                 cbotranshead.DisplayMember = "Name";
                 cbotranshead.ValueMember = "Code";
-                cbotranshead.Text = "";
+                Main.globalclass.ClearPick(cbotranshead);
                 panel2.Visible = true;
             }
             else if (global.reportflag == "TD")
