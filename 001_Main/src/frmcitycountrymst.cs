@@ -414,9 +414,7 @@ namespace Main
 			cboCountry.DataSource = dataTable;
 			cboCountry.DisplayMember = "Country";
 			cboCountry.ValueMember = "ID";
-			cboCountry.Text = "";
-			// Under Mono a blanked text keeps the first country selected, and picking it then shows nothing.
-			cboCountry.SelectedIndex = -1;
+			globalclass.ClearPick(cboCountry);
 		}
 
 		private void bindFloorCombo()
