@@ -860,10 +860,9 @@ namespace Main
                     if (dr["Def_Store"].ToString() != "")
                     {
                         // If the stored code is not among the active stores, nothing gets
-                        // selected. GetItemText then yields an empty string, which clears the
-                        // visible text.
+                        // selected, and the visible text is then cleared.
                         cbodefStore.SelectedValue = dr["def_Store"].ToString();
-                        cbodefStore.Text = cbodefStore.GetItemText(cbodefStore.SelectedItem);
+                        cbodefStore.Text = cbodefStore.SelectedItem == null ? "" : cbodefStore.GetItemText(cbodefStore.SelectedItem);
                     }
 
                    
@@ -871,7 +870,7 @@ namespace Main
                     if (dr["pur_taxstru"].ToString() != "")
                     {
                         cbopurtaxstru.SelectedValue = Convert.ToInt32(dr["pur_taxstru"]);
-                        cbopurtaxstru.Text = cbopurtaxstru.GetItemText(cbopurtaxstru.SelectedItem);
+                        cbopurtaxstru.Text = cbopurtaxstru.SelectedItem == null ? "" : cbopurtaxstru.GetItemText(cbopurtaxstru.SelectedItem);
                     }
 
                     if (dr["LOC_LOCKED"].ToString() != "")
@@ -902,7 +901,7 @@ namespace Main
                     if (dr["Def_Store"].ToString() != "")
                     {
                         cbodefStore.SelectedValue = dr["Def_Store"].ToString();
-                        cbodefStore.Text = cbodefStore.GetItemText(cbodefStore.SelectedItem);
+                        cbodefStore.Text = cbodefStore.SelectedItem == null ? "" : cbodefStore.GetItemText(cbodefStore.SelectedItem);
                     }
 
 

@@ -87,7 +87,7 @@ namespace Main
                     // Selecting by value and then copying the display text keeps the visible text
                     // in line with the item picked by ID.
                     cbotaxstructurePax.SelectedValue = Convert.ToInt32(sdr4["Pax_Taxstru"]);
-                    cbotaxstructurePax.Text = cbotaxstructurePax.GetItemText(cbotaxstructurePax.SelectedItem);
+                    cbotaxstructurePax.Text = cbotaxstructurePax.SelectedItem == null ? "" : cbotaxstructurePax.GetItemText(cbotaxstructurePax.SelectedItem);
 
                 }
             }
@@ -365,7 +365,7 @@ namespace Main
                         // The tax template value is converted to Int32 before selection. This
                         // matches an integer ValueMember; a string would not match.
                         cbotaxtemplate.SelectedValue = Convert.ToInt32(sdr["Tax_Template"]);
-                        cbotaxtemplate.Text = cbotaxtemplate.GetItemText(cbotaxtemplate.SelectedItem);
+                        cbotaxtemplate.Text = cbotaxtemplate.SelectedItem == null ? "" : cbotaxtemplate.GetItemText(cbotaxtemplate.SelectedItem);
                     }
                     if (sdr["Lodging_Departure"].ToString() != "")
                         chklodgingafterdeparture.Checked = Convert.ToBoolean(sdr["Lodging_Departure"].ToString());
@@ -396,17 +396,17 @@ namespace Main
                     if (sdr["Nationality"].ToString() != "")
                     {
                         cbofonationality.SelectedValue = Convert.ToInt32(sdr["Nationality"]);
-                        cbofonationality.Text = cbofonationality.GetItemText(cbofonationality.SelectedItem);
+                        cbofonationality.Text = cbofonationality.SelectedItem == null ? "" : cbofonationality.GetItemText(cbofonationality.SelectedItem);
                     }
                     if (sdr["Country"].ToString() != "")
                     {
                         cbofocountry.SelectedValue = Convert.ToInt32(sdr["Country"]);
-                        cbofocountry.Text = cbofocountry.GetItemText(cbofocountry.SelectedItem);
+                        cbofocountry.Text = cbofocountry.SelectedItem == null ? "" : cbofocountry.GetItemText(cbofocountry.SelectedItem);
                     }
                     if (sdr["State"].ToString() != "")
                     {
                         cbofostate.SelectedValue = Convert.ToInt32(sdr["state"]);
-                        cbofostate.Text = cbofostate.GetItemText(cbofostate.SelectedItem);
+                        cbofostate.Text = cbofostate.SelectedItem == null ? "" : cbofostate.GetItemText(cbofostate.SelectedItem);
                     }
                     if (sdr["App_Date"].ToString() != "")
                     {
@@ -681,7 +681,7 @@ namespace Main
                     if (sdr["Default_Outlet"].ToString() != "")
                     {
                         cbooutlet.SelectedValue = Convert.ToInt32(sdr["Default_Outlet"]);
-                        cbooutlet.Text = cbooutlet.GetItemText(cbooutlet.SelectedItem);
+                        cbooutlet.Text = cbooutlet.SelectedItem == null ? "" : cbooutlet.GetItemText(cbooutlet.SelectedItem);
                     }
                 }
                 if (sdr["Pay_Receipt"].ToString() != "")

@@ -526,7 +526,7 @@ namespace Main
                     // value (the store list fills when its tab loads), nothing is selected and the
                     // text is blanked (Mono's GetItemText throws on a null item).
                     if (dr["Def_Store"].ToString() != "") { cbodefStore.SelectedValue = dr["def_Store"].ToString(); cbodefStore.Text = cbodefStore.SelectedItem == null ? "" : cbodefStore.GetItemText(cbodefStore.SelectedItem); }
-                    if (dr["pur_taxstru"].ToString() != "") { cbopurtaxstru.SelectedValue = Convert.ToInt32(dr["pur_taxstru"]); cbopurtaxstru.Text = cbopurtaxstru.GetItemText(cbopurtaxstru.SelectedItem); }
+                    if (dr["pur_taxstru"].ToString() != "") { cbopurtaxstru.SelectedValue = Convert.ToInt32(dr["pur_taxstru"]); cbopurtaxstru.Text = cbopurtaxstru.SelectedItem == null ? "" : cbopurtaxstru.GetItemText(cbopurtaxstru.SelectedItem); }
                     if (dr["LOC_LOCKED"].ToString() != "") chkLocLocked.Checked = Convert.ToBoolean(dr["LOC_Locked"]);
                     if (dr["POSTPHY_CON"].ToString() != "") chkPostPhysical.Checked = Convert.ToBoolean(dr["POSTPHY_CON"]);
                     // Only "C" means cost price. Every other value, null included, shows "Last

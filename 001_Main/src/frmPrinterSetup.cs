@@ -332,9 +332,10 @@ public class frmPrinterSetup : Form
                 sqlCommand.Parameters.AddWithValue("@Tbl", cbotable.Text);
                 sqlCommand.Connection = globalclass.conn;
                 sqlCommand.ExecuteNonQuery();
-                cboKitchen.Text = "";
             }
         }
+        if (opttable.Checked)
+            globalclass.ClearPick(cboKitchen);
     }
 
     private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)

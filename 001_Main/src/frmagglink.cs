@@ -146,22 +146,22 @@ namespace Main
                     cbozomatopos.SelectedValue = Convert.ToInt32(dr["Z_POS"]);
                     // Text is set from the selected item so the box shows the description that
                     // matches the stored ID.
-                    cbozomatopos.Text = cbozomatopos.GetItemText(cbozomatopos.SelectedItem);
+                    cbozomatopos.Text = cbozomatopos.SelectedItem == null ? "" : cbozomatopos.GetItemText(cbozomatopos.SelectedItem);
                 }
                 if (dr["S_pos"].ToString() != "")
                 {
                     cboswiggypos.SelectedValue = Convert.ToInt32(dr["S_POS"]);
-                    cboswiggypos.Text = cboswiggypos.GetItemText(cboswiggypos.SelectedItem);
+                    cboswiggypos.Text = cboswiggypos.SelectedItem == null ? "" : cboswiggypos.GetItemText(cboswiggypos.SelectedItem);
                 }
                 if (dr["Z_S"].ToString() != "")
                 {
                     cbozomatosett.SelectedValue = Convert.ToInt32(dr["Z_S"]);
-                    cbozomatosett.Text = cbozomatosett.GetItemText(cbozomatosett.SelectedItem);
+                    cbozomatosett.Text = cbozomatosett.SelectedItem == null ? "" : cbozomatosett.GetItemText(cbozomatosett.SelectedItem);
                 }
                 if (dr["S_S"].ToString() != "")
                 {
                     cboswiggysett.SelectedValue = Convert.ToInt32(dr["S_S"]);
-                    cboswiggysett.Text = cboswiggysett.GetItemText(cboswiggysett.SelectedItem);
+                    cboswiggysett.Text = cboswiggysett.SelectedItem == null ? "" : cboswiggysett.GetItemText(cboswiggysett.SelectedItem);
                 }
                 txtzomatorestid.Text = dr["Z_RestID"].ToString();
                 txtswiggyrestid.Text = dr["S_RestID"].ToString();

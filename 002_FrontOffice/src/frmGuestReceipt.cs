@@ -340,7 +340,7 @@ namespace FrontOffice
                 this.cbopaymentMode.SelectedValue = Convert.ToInt32(dr["SETTID"]);
                 // Copies the chosen item's display text into Text, which is the value the payment
                 // mode check on save reads.
-                this.cbopaymentMode.Text = this.cbopaymentMode.GetItemText(this.cbopaymentMode.SelectedItem);
+                this.cbopaymentMode.Text = this.cbopaymentMode.SelectedItem == null ? "" : this.cbopaymentMode.GetItemText(this.cbopaymentMode.SelectedItem);
             }
         }
         private void btnrechelp_Click(object sender, EventArgs e)

@@ -344,7 +344,7 @@ namespace FrontOffice
                 // The template is chosen by value, then Text is set from the selected item so the
                 // box shows its display name.
                 cbotaxtemplate.SelectedValue = Convert.ToInt32(defaulttaxtemplate);
-                cbotaxtemplate.Text = cbotaxtemplate.GetItemText(cbotaxtemplate.SelectedItem);
+                cbotaxtemplate.Text = cbotaxtemplate.SelectedItem == null ? "" : cbotaxtemplate.GetItemText(cbotaxtemplate.SelectedItem);
             }
             txtadult.Text = "1";
             cboroomNo.Focus();

@@ -408,7 +408,7 @@ namespace FrontOffice
                         // cboFolio its data source. The Text line then shows the name of the
                         // selected item.
                         cboFolio.SelectedValue = Convert.ToInt32(dr["Def_Folio"]);
-                        cboFolio.Text = cboFolio.GetItemText(cboFolio.SelectedItem);
+                        cboFolio.Text = cboFolio.SelectedItem == null ? "" : cboFolio.GetItemText(cboFolio.SelectedItem);
                     }
                     // Each required-field flag stays false unless its column holds a value. A
                     // blank or null column therefore means the field is optional.
@@ -467,17 +467,17 @@ namespace FrontOffice
                     // number, the ID column's type: Mono matches only a value of that type (a
                     // string finds no item and GetItemText(null) then throws), .NET converts it.
                     cboNationality.SelectedValue = Convert.ToInt32(defaultnationality);
-                    cboNationality.Text = cboNationality.GetItemText(cboNationality.SelectedItem);
+                    cboNationality.Text = cboNationality.SelectedItem == null ? "" : cboNationality.GetItemText(cboNationality.SelectedItem);
                 }
                 if (defaultcountry != "")
                 {
                     cbocountry.SelectedValue = Convert.ToInt32(defaultcountry);
-                    cbocountry.Text = cbocountry.GetItemText(cbocountry.SelectedItem);
+                    cbocountry.Text = cbocountry.SelectedItem == null ? "" : cbocountry.GetItemText(cbocountry.SelectedItem);
                 }
                 if (defaultstate != "")
                 {
                     cboState.SelectedValue = Convert.ToInt32(defaultstate);
-                    cboState.Text = cboState.GetItemText(cboState.SelectedItem);
+                    cboState.Text = cboState.SelectedItem == null ? "" : cboState.GetItemText(cboState.SelectedItem);
                 }
                 fillgridroom();
                 fetchguestcode();
@@ -487,7 +487,7 @@ namespace FrontOffice
                 if (defaulttaxtemplate != "")
                 {
                     cbotaxtemplate.SelectedValue = Convert.ToInt32(defaulttaxtemplate);
-                    cbotaxtemplate.Text = cbotaxtemplate.GetItemText(cbotaxtemplate.SelectedItem);
+                    cbotaxtemplate.Text = cbotaxtemplate.SelectedItem == null ? "" : cbotaxtemplate.GetItemText(cbotaxtemplate.SelectedItem);
                 }
                 cbomealplan.Text = defaultmealplan;
                 global.ResizeAllMdi(this);
@@ -596,17 +596,17 @@ namespace FrontOffice
             if (defaultnationality != "")
             {
                 cboNationality.SelectedValue = Convert.ToInt32(defaultnationality);
-                cboNationality.Text = cboNationality.GetItemText(cboNationality.SelectedItem);
+                cboNationality.Text = cboNationality.SelectedItem == null ? "" : cboNationality.GetItemText(cboNationality.SelectedItem);
             }
             if (defaultcountry != "")
             {
                 cbocountry.SelectedValue = Convert.ToInt32(defaultcountry);
-                cbocountry.Text = cbocountry.GetItemText(cbocountry.SelectedItem);
+                cbocountry.Text = cbocountry.SelectedItem == null ? "" : cbocountry.GetItemText(cbocountry.SelectedItem);
             }
             if (defaultstate != "")
             {
                 cboState.SelectedValue = Convert.ToInt32(defaultstate);
-                cboState.Text = cboState.GetItemText(cboState.SelectedItem);
+                cboState.Text = cboState.SelectedItem == null ? "" : cboState.GetItemText(cboState.SelectedItem);
             }
             cborefby.Text = defaultcheckintype;
             cboTitle.Text = defaulttitle;

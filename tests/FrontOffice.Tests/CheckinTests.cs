@@ -181,6 +181,31 @@ namespace FrontOffice.Tests
             Desk.Run(() => mdi.Close());
         }
 
+        [Fact]
+        public void J7_Default_tax_template_made_inactive_shows_blank_and_rooms_are_still_added()
+        {
+            Desk.FreshDatabase();
+            Setup();
+            Desk.Exec("insert into POS_TAXSTRU(TaxStruName,TaxType,Status,Modules) values('Old GST','E','I','F')");
+            Desk.Exec("update FO_Config set Tax_Template=(select ID from POS_TAXSTRU where TaxStruName='Old GST')");
+            var mdi = Desk.OpenDesk();
+            var f = OpenCheckin(mdi);
+            string[] lines = null;
+            string shown = null;
+            Desk.Run(() =>
+            {
+                shown = Get<ComboBox>(f, "cbotaxtemplate").Text;
+                AddRoom(f, "101");
+                AddRoom(f, "102");
+                lines = Get<DataGridView>(f, "grdrooms").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue + " " + r.Cells[5].FormattedValue).ToArray();
+                f.Close();
+            });
+            Assert.Equal("", shown);
+            Assert.Equal(new[] { "101 Room GST 12", "102 Room GST 12" }, lines);
+            Assert.Empty(Desk.Messages);
+            Desk.Run(() => mdi.Close());
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
 

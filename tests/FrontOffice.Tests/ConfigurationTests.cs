@@ -325,6 +325,55 @@ namespace FrontOffice.Tests
         }
 
         [Fact]
+        public void J104_Table_group_printers_are_saved_again_for_the_same_kitchen()
+        {
+            Desk.FreshDatabase();
+            Desk.Exec("insert into POS_POS_MST(POS_DESC,pos_code,status) values('Restaurant','RST','A')");
+            Desk.Exec("insert into POS_ONLINE_MST(Description,Flag,Status) values('Garden','TG','A')");
+            Desk.Exec("insert into POS_KIT_MST(kit_code,KIT_DESC) values('K1','Main Kitchen')");
+            var mdi = Desk.OpenDesk();
+            string printer = PrinterSettings.InstalledPrinters.Cast<string>().First();
+            On<frmPrinterSetup>(f =>
+            {
+                Desk.Get<RadioButton>(f, "opttable").Checked = true;
+                Set(f, "cbopos", "Restaurant");
+                Set(f, "cbotable", "Garden");
+                // The kitchen is blank after each OK and picked again; its pick shows the lines saved.
+                foreach (string sn in new[] { "1", "2" })
+                {
+                    Set(f, "cboKitchen", "Main Kitchen");
+                    Desk.Get<DataGridView>(f, "dataGridView1").Rows.Add(sn, printer);
+                    Desk.Click(f, "btnok");
+                }
+            });
+            Config(mdi, "tabPage1", f => Desk.Click(f, "cmdPrinterSetup"));
+            Assert.Empty(Desk.Messages);
+            Assert.Equal("2", Scalar("select count(*) from POS_Printer where flag='T' and Tbl='Garden' and Printer='" + printer + "'"));
+            Desk.Run(() => mdi.Close());
+        }
+
+        // The lists hold active rows only: a saved country or banquet pax tax made Inactive since shows
+        // blank, and what is read after it still loads.
+        [Fact]
+        public void J92_J97_A_saved_value_made_inactive_shows_blank_and_the_rest_loads()
+        {
+            Desk.FreshDatabase();
+            Desk.Exec("insert into POS_GEOGRAPHY(Flag,Country,Status) values('C','Nepal','I')");
+            Desk.Exec("insert into POS_GEOGRAPHY(Flag,State,Status) values('S','Koshi','A')");
+            Desk.Exec("update FO_Config set Country=(select ID from POS_GEOGRAPHY where Country='Nepal'),State=(select ID from POS_GEOGRAPHY where State='Koshi')");
+            Desk.Exec("insert into POS_TAXSTRU(TaxStruName,TaxType,Status,Modules) values('Old Banquet GST','E','I','E')");
+            Desk.Exec("update POS_BNQ_CONFIG set Pax_TaxStru=(select ID from POS_TAXSTRU),Bill_No='BQ0001'");
+            var mdi = Desk.OpenDesk();
+            string[] shown = null;
+            Config(mdi, "tabPage13", f => shown = new[] { Text(f, "cbofocountry"), Text(f, "cbofostate") });
+            Assert.Equal(new[] { "", "Koshi" }, shown);
+            Config(mdi, "tabPage12", f => shown = new[] { Text(f, "cbotaxstructurePax"), Text(f, "txtBillNo") }, "B");
+            Assert.Equal(new[] { "", "BQ0001" }, shown);
+            Assert.Empty(Desk.Messages);
+            Desk.Run(() => mdi.Close());
+        }
+
+        [Fact]
         public void J113_UserRole_grants_a_user_the_checkin_right()
         {
             Desk.FreshDatabase();
