@@ -85,7 +85,7 @@ namespace FrontOffice
         {
             cboBillNo.SelectedIndex = -1;
             cboBillNo.Text = "";
-            cbosettlement.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cbosettlement);
             txtregno.Text = ""; txtbilldate.Text = ""; txtguestname.Text = ""; txtbillamount.Text = "";
             txtreceived.Text = ""; txtbalance.Text = ""; txtamount.Text = ""; txtremark.Text = "";
         }

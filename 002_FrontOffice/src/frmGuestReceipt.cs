@@ -224,7 +224,7 @@ namespace FrontOffice
             // Re-read from the ledger so a number saved from elsewhere in the meantime is counted.
             this.txtrecno.Text = FindReceiptNo().ToString();
             this.cboReceiptType.SelectedIndex = -1;
-            this.cbopaymentMode.SelectedIndex = -1;
+            Main.globalclass.ClearPick(this.cbopaymentMode);
             this.txtGuestBalance.Text = "";
             this.txtGuestPhone.Text = "";
             this.txtGuestName.Text = "";

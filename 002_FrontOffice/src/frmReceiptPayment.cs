@@ -123,7 +123,7 @@ namespace FrontOffice
             txtregno.Text = "";
             txtguestname.Text = "";
             txtamount.Text = "";
-            cbopaymode.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cbopaymode);
             txtremark.Text = "";
         }
 

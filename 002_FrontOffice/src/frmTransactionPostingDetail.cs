@@ -470,8 +470,7 @@ namespace FrontOffice
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            cbotransactionhead.SelectedIndex = -1;
-            cboRoomNo.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cbotransactionhead, cboRoomNo);
             grd.Rows.Clear();
             grdsubtotal.Rows.Clear();
 
@@ -630,7 +629,7 @@ namespace FrontOffice
             txtrate.Text = "";
             txtqty.Text = "";
             txtdisc.Text = "";
-            cbotaxstr.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cbotaxstr);
             txtcode.Focus();
         }
         void cleariteml()

@@ -158,8 +158,7 @@ namespace FrontOffice
         private void btnClear_Click(object sender, EventArgs e)
         {
             cboRoomNo.SelectedIndex = -1;
-            cbotransactionhead.SelectedIndex = -1;
-            cbotaxstru.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cbotransactionhead, cbotaxstru);
             txtamount.Text = "";
             txtdisc.Text = "";
             txtremark.Text = "";

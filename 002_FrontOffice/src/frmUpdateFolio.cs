@@ -314,12 +314,12 @@ namespace FrontOffice
             cboRoomNo.SelectedIndex = -1;
             txtRegNoCI.Text = "";
             txtGuestNameCI.Text = "";
-            CboFolioCI.SelectedIndex = -1;
+            Main.globalclass.ClearPick(CboFolioCI);
 
             txtBillNoCO.Text = "";
             txtRegNoCO.Text = "";
             txtGuestNameCO.Text = "";
-            cboFolioCheckout.SelectedIndex = -1;
+            Main.globalclass.ClearPick(cboFolioCheckout);
         }
     }
 }

@@ -310,12 +310,11 @@ namespace FrontOffice
         /// </summary>
         private void cmdNew_Click(object sender, EventArgs e)
         {
-            Main.globalclass.ClearPick(cboroomno);
+            Main.globalclass.ClearPick(cboroomno, cboroomtype);
 
-            cboroomtype.SelectedIndex = -1;
             cboStatus.SelectedIndex = -1;
             txtRemark.Text = "";
-          cboFloor.SelectedIndex = -1;
+          Main.globalclass.ClearPick(cboFloor);
             
             grdrate.Rows.Clear();
 

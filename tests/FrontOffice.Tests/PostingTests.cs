@@ -61,6 +61,7 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Masters();
+            Sql("insert into POS_SETTLEMENT_MST(Sett_Desc,Sett_Typ,Status) values('Card','C','A')");
             var mdi = Desk.OpenDesk();
             string regno = Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
             string[] tabs = null;
@@ -74,10 +75,13 @@ namespace FrontOffice.Tests
                 Set(f, "txtamount", "1500"); Set(f, "cbopaymode", "Cash"); Set(f, "txtremark", "Advance");
                 Desk.Click(f, "btnok");
                 Assert.Equal("RC00002", Desk.Get<TextBox>(f, "txtrefno").Text);
+                // The cleared mode (Cash, the second of Card/Cash) is not left on the first row.
+                Set(f, "cboRoomNo", "101"); Set(f, "txtamount", "500");
+                Desk.Click(f, "btnok");
             });
 
             Assert.Equal(new[] { "Receipt Entry/Receipt" }, tabs);
-            Assert.Equal(new[] { "Room No.: Room No. Can't be Blank", "Amount: Amount Can't be Blank" }, Desk.Messages);
+            Assert.Equal(new[] { "Room No.: Room No. Can't be Blank", "Amount: Amount Can't be Blank", "Payment Mode: Payment Mode Can't be Blank" }, Desk.Messages);
             Assert.Equal(new[] { regno, "101", "1500", "Cash", "Advance", "admin", "A" },
                 Row("select GR_No,Room_No,Amount,Sett_Desc,Remark,UID,a.Status from FO_REC_TRN a,POS_SETTLEMENT_MST b where a.Pay_Mode=b.ID and Ref_No='RC00001'"));
             Assert.Equal("RC00002", Stay.Scalar("select Rec_No from FO_Config"));
@@ -113,6 +117,10 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Masters();
+            // Minibar and GST 18 are the second rows of their lists.
+            Sql("insert into FO_TRANSACTION_HEAD_MST(Code,Name,Head,ORD,Status,Current_No) values('AD','Airport Drop','Travel',0,'A','AD0001')");
+            Sql("insert into POS_TAXSTRU(ID,TaxStruName,Status,Modules) values(2,'GST 18','A','F')");
+            Sql("insert into POS_TAXSTRUTRN(TaxStruID,TaxSrNo,TaxCodeID,Factor,TaxOn) values(2,1,1,9,'Disc'),(2,2,2,9,'Disc')");
             var mdi = Desk.OpenDesk();
             string regno = Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
             string total = null;
@@ -121,16 +129,21 @@ namespace FrontOffice.Tests
                 Set(f, "cboRoomNo", "101"); Set(f, "cbotransactionhead", "Minibar");
                 Assert.Equal("MB0001", Desk.Get<TextBox>(f, "txtrefno").Text);
                 Desk.Click(f, "btnok");
-                Set(f, "txtamount", "1000"); Set(f, "txtdisc", "10"); Set(f, "cbotaxstru", "GST 12"); Set(f, "txtremark", "Drinks");
+                Set(f, "txtamount", "1000"); Set(f, "txtdisc", "10"); Set(f, "cbotaxstru", "GST 18"); Set(f, "txtremark", "Drinks");
                 total = Desk.Get<Label>(f, "lbltotal").Text;
+                Desk.Click(f, "btnok");
+                // The cleared head and structure are blank, not their first rows.
+                Set(f, "cboRoomNo", "101"); Set(f, "txtamount", "100");
+                Desk.Click(f, "btnok");
+                Set(f, "cbotransactionhead", "Minibar");
                 Desk.Click(f, "btnok");
             });
 
-            Assert.Equal("1008.00", total);
-            Assert.Equal(new[] { "Amount: Amount Can't be Blank" }, Desk.Messages);
-            Assert.Equal(new[] { regno, "101", "MB", "1000", "10", "54", "54", "0", "1", "A", "D", "Drinks" },
+            Assert.Equal("1062.00", total);
+            Assert.Equal(new[] { "Amount: Amount Can't be Blank", "Transaction Head: Select Transaction Head", "Tax Structure: Tax Structure Can't be Blank" }, Desk.Messages);
+            Assert.Equal(new[] { regno, "101", "MB", "1000", "10", "81", "81", "0", "2", "A", "D", "Drinks" },
                 Row("select REG_NO,Room_No,TRN_TYPE,Amount,Disc,CGST,SGST,IGST,Tax_Stru,Status,Flag,Remark from FO_BILL_TRN where TRN_REFNO='MB0001'"));
-            Assert.Equal(new[] { "1:54:900", "2:54:900" }, Desk.Query("select TaxCode,TaxAmt,TaxOnAmt from FO_TRN_TAX where TRN_REFNO='MB0001' order by TaxCode")
+            Assert.Equal(new[] { "1:81:900", "2:81:900" }, Desk.Query("select TaxCode,TaxAmt,TaxOnAmt from FO_TRN_TAX where TRN_REFNO='MB0001' order by TaxCode")
                 .Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray());
             Assert.Equal("MB0002", Stay.Scalar("select Current_No from FO_TRANSACTION_HEAD_MST where Code='MB'"));
             Assert.Equal(new[] { "MB0001 1000 Minibar" }, Listed(mdi, "101", false));
