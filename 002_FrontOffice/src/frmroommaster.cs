@@ -310,11 +310,10 @@ namespace FrontOffice
         /// </summary>
         private void cmdNew_Click(object sender, EventArgs e)
         {
-            Main.globalclass.ClearPick(cboroomno, cboroomtype);
+            Main.globalclass.ClearPick(cboroomno, cboroomtype, cboFloor);
 
             cboStatus.SelectedIndex = -1;
             txtRemark.Text = "";
-          Main.globalclass.ClearPick(cboFloor);
             
             grdrate.Rows.Clear();
 
