@@ -251,7 +251,8 @@ namespace Main
                         if (string.IsNullOrWhiteSpace(userPrompt))
                         {
                             errorMessage = "Please enter a descriptive prompt.";
-                            return;
+                            MessageBox.Show(errorMessage);
+                            continue;
                         }
                         string apiKey = "YOUR_AI_HORDE_API_KEY";
                         string endpoint = "https://aihorde.net/api/v2/generate/async";
@@ -269,7 +270,7 @@ namespace Main
                             {
                                 sampler_name = "k_euler",
                                 width = 103,
-                                height = txtItemHeight.Text,
+                                height = Convert.ToInt32(txtItemHeight.Text),
                                 steps = 20
                             }
                         };
