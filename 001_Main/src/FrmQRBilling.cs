@@ -133,14 +133,14 @@ namespace Main
                         i.Cat_Name = dr["Cat_Desc"].ToString();
                         i.ItemID = Convert.ToInt32(dr["ID"]);
                         i.Item_Name = dr["ITEM_DESC"].ToString();
-                        i.Rate = float.Parse(dr["Item_Rate"].ToString(), System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
+                        i.Rate = float.Parse(Convert.ToString(dr["Item_Rate"], System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                         i.Remark = dr["Remark"].ToString();
                         i.Grp_Name = dr["Grp_Desc"].ToString();
                         // A null TaxID throws here and stops the whole push.
                         i.TaxID = Convert.ToInt32(dr["TaxID"]);
                         item.Add(i);
                     }
-                    var encoding = new System.Text.ASCIIEncoding();
+                    var encoding = new System.Text.UTF8Encoding(false);
                     var json = Newtonsoft.Json.JsonConvert.SerializeObject(item);
                     var bytes = encoding.GetBytes(json);
                     wc.Headers[HttpRequestHeader.ContentType] = "application/json";
