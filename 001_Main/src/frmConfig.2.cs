@@ -171,7 +171,7 @@ namespace Main
                         // The insert path runs only when POS_config has no row at all. The later
                         // UPDATEs then fill in the rest of that new row.
                         cmd.CommandText = "inSert into  POS_config (pur_taxstru) values(@purTaxStru)";
-                        cmd.Parameters.AddWithValue("@purTaxStru", cbopurtaxstru.SelectedValue.ToString());
+                        cmd.Parameters.AddWithValue("@purTaxStru", cbopurtaxstru.SelectedValue == null ? (object)DBNull.Value : cbopurtaxstru.SelectedValue.ToString());
                         cmd.Connection = globalclass.conn;
                         cmd.ExecuteNonQuery();
                         cmd.Parameters.Clear();
@@ -180,7 +180,7 @@ namespace Main
                     {
                         cmd.CommandText = "inSert into  POS_config (Def_Store,pur_taxstru) values(@defStore,@purTaxStru)";
                         cmd.Parameters.AddWithValue("@defStore", cbodefStore.SelectedValue.ToString());
-                        cmd.Parameters.AddWithValue("@purTaxStru", cbopurtaxstru.SelectedValue.ToString());
+                        cmd.Parameters.AddWithValue("@purTaxStru", cbopurtaxstru.SelectedValue == null ? (object)DBNull.Value : cbopurtaxstru.SelectedValue.ToString());
                         cmd.Connection = globalclass.conn;
                         cmd.ExecuteNonQuery();
                         cmd.Parameters.Clear();
@@ -304,6 +304,9 @@ namespace Main
             dr.Dispose();
             cmd.Dispose();
 
+            grdPayrollhead.Rows.Clear();
+            while (grdPayrollhead.Columns.Count > 2)
+                grdPayrollhead.Columns.RemoveAt(2);
             cmd.CommandText = "select Distinct code,Description from POS_SALHEAD_MASTER where Mode='P' ";
             cmd.Connection = globalclass.conn;
             dr = cmd.ExecuteReader();
@@ -812,6 +815,7 @@ namespace Main
                 cmd.CommandText = "select * from POS_config";
                 cmd.Connection = globalclass.conn;
                 SqlDataReader dr = cmd.ExecuteReader();
+                using (dr)
                 if(dr.Read())
                 {
                     // A null logo gives an empty string here, so the byte cast only runs when data
@@ -1123,8 +1127,9 @@ namespace Main
         }
 
         /// <summary>
-        /// Shows the chosen file in the picture box only. Nothing here writes it to Report_Logo.
-        /// Image.FromFile keeps the file locked until the image is disposed.
+        /// Shows a copy of the chosen file in the picture box only, so the file is not left
+        /// locked. Nothing here writes it to Report_Logo. A file that is not an image shows the
+        /// error.
         /// </summary>
         private void pictReportlogo_Click(object sender, EventArgs e)
         {
@@ -1134,7 +1139,17 @@ namespace Main
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 string picdir = open.FileName;
-                this.pictReportlogo.Image = Image.FromFile(picdir);
+                try
+                {
+                    using (Image img = Image.FromFile(picdir))
+                    {
+                        this.pictReportlogo.Image = new Bitmap(img);
+                    }
+                }
+                catch (Exception e1)
+                {
+                    MessageBox.Show(e1.Message.ToString(), "Error");
+                }
 
             }
         }
