@@ -743,9 +743,10 @@ namespace Main
                 if (sdr["CVR_MAN"].ToString() != "")
                     chkCoverMandatory.Checked = Convert.ToBoolean(sdr["CVR_MAN"]);
 
-                // sys_Date is read without an emptiness check, unlike the other columns in this
+                // sys_Date is read only when it is not NULL, like the other columns in this
                 // handler.
-                dtpRAppDate.Value = Convert.ToDateTime(sdr["sys_Date"]);
+                if (sdr["sys_Date"].ToString() != "")
+                    dtpRAppDate.Value = Convert.ToDateTime(sdr["sys_Date"]);
             }
             sdr.Dispose();
             cmd.Dispose();
