@@ -539,10 +539,19 @@ namespace Main
 
             {
                 string path = openFileDialog.FileName;
-                // Image.FromFile keeps the chosen file locked while the image is in use. No filter
-                // is set, so a file that is not an image throws here. No handler catches it in
-                // this method.
-                picpropertylogo.Image = Image.FromFile(path);
+                // A copy of the image is kept, so the chosen file is not left locked. No filter
+                // is set, so a file that is not an image throws here and the error is shown.
+                try
+                {
+                    using (Image img = Image.FromFile(path))
+                    {
+                        picpropertylogo.Image = new Bitmap(img);
+                    }
+                }
+                catch (Exception e1)
+                {
+                    MessageBox.Show(e1.Message.ToString(), "Error");
+                }
             }
         }
 
