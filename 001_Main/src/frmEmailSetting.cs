@@ -150,9 +150,11 @@ namespace Main
                     oReader.Dispose();
                     Mycommand.Dispose();
                     // The update has no WHERE clause, so it rewrites every POS_Config row; the
-                    // screen treats the table as a single shared settings row. Subject and the
-                    // guest and management flags loaded on open are not written back here.
-                    Mycommand.CommandText = "Update POS_Config set ACT_EmailDayEnd=@ACT_EmailDayEnd,ACT_Email=@ACT_Email,SMTP_Server=@SMTP_Server,Port=@Port,Email=@Email,Password=@Password";
+                    // screen treats the table as a single shared settings row.
+                    Mycommand.CommandText = "Update POS_Config set ACT_EmailDayEnd=@ACT_EmailDayEnd,ACT_Email=@ACT_Email,SMTP_Server=@SMTP_Server,Port=@Port,Email=@Email,Password=@Password,Email_Subject=@Email_Subject,ACT_EmailGuest=@ACT_EmailGuest,ACT_EmailManagement=@ACT_EmailManagement";
+                    Mycommand.Parameters.AddWithValue("@Email_Subject", txtsubject.Text);
+                    Mycommand.Parameters.AddWithValue("@ACT_EmailGuest", chkActEmailGuest.Checked.ToString());
+                    Mycommand.Parameters.AddWithValue("@ACT_EmailManagement", chkactemailmanagement.Checked.ToString());
                     // Flags are stored as the strings "True" or "False", which is the form
                     // Convert.ToBoolean reads back on load.
                     Mycommand.Parameters.AddWithValue("@ACT_EmailDayEnd", chkdayendmanagement.Checked.ToString());
@@ -170,7 +172,10 @@ namespace Main
                 {
                     oReader.Dispose();
                     Mycommand.Dispose();
-                    Mycommand.CommandText = "Insert into POS_Config (SMTP_Server,Port,Email,Password,ACT_Email,ACT_EmailDayEnd) values(@SMTP_Server,@Port,@Email,@Password,@ACT_Email,@ACT_EmailDayEnd)";
+                    Mycommand.CommandText = "Insert into POS_Config (SMTP_Server,Port,Email,Password,ACT_Email,ACT_EmailDayEnd,Email_Subject,ACT_EmailGuest,ACT_EmailManagement) values(@SMTP_Server,@Port,@Email,@Password,@ACT_Email,@ACT_EmailDayEnd,@Email_Subject,@ACT_EmailGuest,@ACT_EmailManagement)";
+                    Mycommand.Parameters.AddWithValue("@Email_Subject", txtsubject.Text);
+                    Mycommand.Parameters.AddWithValue("@ACT_EmailGuest", chkActEmailGuest.Checked.ToString());
+                    Mycommand.Parameters.AddWithValue("@ACT_EmailManagement", chkactemailmanagement.Checked.ToString());
                     Mycommand.Parameters.AddWithValue("@SMTP_Server", txtsmtp.Text);
                     Mycommand.Parameters.AddWithValue("@Port", txtport.Text);
                     Mycommand.Parameters.AddWithValue("@Email", txtemail.Text);
