@@ -66,9 +66,10 @@ namespace Main
                 }
 
 
-                // The whole table is emptied first, so after saving the grid is the only copy of
-                // the numbers. Rows not inserted below are gone.
-                cmd.CommandText = "delete from POS_OrderBill";
+                // The current property's rows are emptied first, so after saving the grid is the
+                // only copy of its numbers. Rows not inserted below are gone.
+                cmd.CommandText = "delete from POS_OrderBill where Property_ID=@propertyid";
+                cmd.Parameters.AddWithValue("@propertyid", objmain.propertyID);
                 cmd.Connection = globalclass.conn;
                 int r = cmd.ExecuteNonQuery();
 
@@ -212,7 +213,8 @@ namespace Main
                             row.Cells[0].Value = dr["POS_DESC"].ToString();
                             row.Cells[1].Value = dr1["grp_desc"].ToString();
 
-                            SqlDataAdapter adp2 = new SqlDataAdapter("Select * from POS_ORDERBILL where POSID=@posid and grpID=@grpid", globalclass.conn);
+                            SqlDataAdapter adp2 = new SqlDataAdapter("Select * from POS_ORDERBILL where POSID=@posid and grpID=@grpid and property_id=@propertyid", globalclass.conn);
+                            adp2.SelectCommand.Parameters.AddWithValue("@propertyid", objmain.propertyID);
                             adp2.SelectCommand.Parameters.AddWithValue("@posid", dr["ID"].ToString());
                             adp2.SelectCommand.Parameters.AddWithValue("@grpid", dr1["ID"].ToString());
                             DataSet ds2 = new DataSet();
@@ -457,7 +459,7 @@ namespace Main
             // Column 7 is the header button. The edited text is read back from
             // globalclass.BillHeader after the dialog closes and stored in hidden column 8, which
             // is saved on OK.
-            if (e.ColumnIndex == 7)
+            if (e.ColumnIndex == 7 && e.RowIndex >= 0)
             {
                 FrmBillHeader frmBillHdr = new FrmBillHeader();
                 frmBillHdr.richTextBox1.Text = dataGridView1.Rows[e.RowIndex].Cells[8].FormattedValue.ToString();
