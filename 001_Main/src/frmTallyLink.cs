@@ -337,10 +337,9 @@ namespace Main
                 cmd.Connection = globalclass.conn;
                 cmd.ExecuteNonQuery();
 
-                // This delete has no OP filter, so it removes the mappings saved under every OP
-                // value. Only the rows now in the four grids are written back, tagged with the
-                // current op.
-                cmd.CommandText = "Delete from POS_Tally_Link_TRN";
+                // This delete removes only the mappings saved under the current op. The rows now
+                // in the four grids are written back, tagged with the current op.
+                cmd.CommandText = "Delete from POS_Tally_Link_TRN where OP=@OP";
                 cmd.Connection = globalclass.conn;
                 cmd.ExecuteNonQuery();
                 for(int cnt=0;cnt<=grdpayment.Rows.Count-1;cnt++)
