@@ -363,9 +363,9 @@ namespace Main
                 cmd.CommandText = "insert into FO_Tally_Link(Voucher_Posting,Ledger_On,Path,OP) values(@Voucher_Posting,@Ledger_On,@Path,@OP)";
                 cmd.Connection = globalclass.conn;
                 cmd.ExecuteNonQuery();
-                // This delete has no op filter. It removes the mappings for every op before this
-                // screen's rows are written back.
-                cmd.CommandText = "Delete from FO_Tally_Link_TRN";
+                // This delete removes the mappings for the current op before this screen's rows
+                // are written back.
+                cmd.CommandText = "Delete from FO_Tally_Link_TRN where OP=@OP";
                 cmd.Connection = globalclass.conn;
                 cmd.ExecuteNonQuery();
                 for (int i = 0; i <= grdpayment.Rows.Count - 1; i++)
