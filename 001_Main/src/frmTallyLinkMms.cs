@@ -352,7 +352,12 @@ namespace Main
             }
             else
             {
+                SqlTransaction trn = null;
+                try
+                {
+                trn = globalclass.conn.BeginTransaction();
                 SqlCommand cmd = new SqlCommand();
+                cmd.Transaction = trn;
                 // This update has no WHERE clause, so the link switch applies to every POS_Config
                 // row and to all ops.
                 cmd.CommandText = "Update POS_Config set InvTally_Link='"+chkTallyLink.Checked.ToString() +"'";
@@ -386,6 +391,7 @@ namespace Main
                     if (grdpayment.Rows[i].Cells[0].FormattedValue.ToString() != "")
                     {
                         cmd = new SqlCommand();
+                        cmd.Transaction = trn;
                         cmd.Parameters.AddWithValue("@code", grdpayment.Rows[i].Cells[0].FormattedValue.ToString());
                         cmd.Parameters.AddWithValue("@Ledger", grdpayment.Rows[i].Cells[2].FormattedValue.ToString());
                         cmd.Parameters.AddWithValue("@Flag", "P");
@@ -402,6 +408,7 @@ namespace Main
                     if (grdtaxcode.Rows[i].Cells[0].FormattedValue.ToString() != "")
                     {
                         cmd = new SqlCommand();
+                        cmd.Transaction = trn;
                         cmd.Parameters.AddWithValue("@code", grdtaxcode.Rows[i].Cells[0].FormattedValue.ToString());
                         cmd.Parameters.AddWithValue("@Ledger", grdtaxcode.Rows[i].Cells[2].FormattedValue.ToString());
                         cmd.Parameters.AddWithValue("@Flag", "T");
@@ -418,6 +425,7 @@ namespace Main
                     if (grditem.Rows[i].Cells[0].FormattedValue.ToString() != "")
                     {
                         cmd = new SqlCommand();
+                        cmd.Transaction = trn;
                         cmd.Parameters.AddWithValue("@code", grditem.Rows[i].Cells[0].FormattedValue.ToString());
                         cmd.Parameters.AddWithValue("@Ledger", grditem.Rows[i].Cells[2].FormattedValue.ToString());
                         cmd.Parameters.AddWithValue("@Flag", "I");
@@ -433,6 +441,7 @@ namespace Main
                     if (grdmiscelleneous.Rows[i].Cells[0].FormattedValue.ToString() != "")
                     {
                         cmd = new SqlCommand();
+                        cmd.Transaction = trn;
                         cmd.Parameters.AddWithValue("@code", grdmiscelleneous.Rows[i].Cells[0].FormattedValue.ToString());
                         cmd.Parameters.AddWithValue("@Ledger", grdmiscelleneous.Rows[i].Cells[2].FormattedValue.ToString());
                         cmd.Parameters.AddWithValue("@Flag", "M");
@@ -443,7 +452,17 @@ namespace Main
                     }
                 }
 
+                trn.Commit();
                 MessageBox.Show("Process Completed", "Data Save");
+                }
+                catch (Exception err)
+                {
+                    if (trn != null)
+                    {
+                        try { trn.Rollback(); } catch { }
+                    }
+                    MessageBox.Show(err.Message.ToString(), "Error");
+                }
             }
         }
 
