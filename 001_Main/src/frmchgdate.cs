@@ -30,9 +30,9 @@ namespace Main
             SqlCommand cmd = new SqlCommand();
             // No WHERE clause, so every row of POS_Config gets the new date.
             cmd.CommandText = "Update POS_Config set SYS_DATE=@sysdate";
-            // Sent as text. A "/" in a custom format is the current culture's date separator, so
-            // other cultures may send "-" or ".".
-            cmd.Parameters.AddWithValue("@sysdate", dtp.Value.ToString("yyyy/MM/dd"));
+            // Sent as a typed date value with the time part dropped, so neither culture nor server
+            // date format affects it.
+            cmd.Parameters.AddWithValue("@sysdate", dtp.Value.Date);
             cmd.Connection = globalclass.conn;
             cmd.ExecuteNonQuery();
             // Runs only after the update returns; if the update throws, no log entry is written.
