@@ -21,17 +21,20 @@ namespace Main
 
         private void btnROK_Click(object sender, EventArgs e)
         {
-            // Any failure is swallowed and the dialog stays open. If the update succeeded but the
-            // insert failed, the new date stays with no log row.
+            // Any failure is shown to the user and the dialog stays open. The update and the
+            // insert run in one transaction, so a failed insert also undoes the new date.
+            SqlTransaction tran = null;
             try
             {
                 SqlCommand cmd = new SqlCommand();
                 // No WHERE clause, so every row of FO_Config is changed.
                 cmd.CommandText = "Update FO_Config set App_DATE=@appdate";
-                // "/" in a custom format is the culture's date separator, so the stored text
-                // follows the machine's culture.
-                cmd.Parameters.AddWithValue("@appdate", dtp.Value.ToString("yyyy/MM/dd"));
+                // Sent as a typed date value with the time part dropped, so neither culture nor
+                // server date format affects it.
+                cmd.Parameters.AddWithValue("@appdate", dtp.Value.Date);
                 cmd.Connection = globalclass.conn;
+                tran = globalclass.conn.BeginTransaction();
+                cmd.Transaction = tran;
                 cmd.ExecuteNonQuery();
                 // The same command is reused for the log insert, so the update's parameter is
                 // dropped first.
@@ -48,11 +51,20 @@ namespace Main
                 cmd.Parameters.AddWithValue("@remark", olddate + " To " + dtp.Value.ToString("yyyy/MM/dd"));
                 cmd.Connection = globalclass.conn;
                 cmd.ExecuteNonQuery();
+                tran.Commit();
+                tran = null;
                 this.Close();
                 // Closes the whole application after a successful save.
                 Application.Exit();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (tran != null)
+                {
+                    try { tran.Rollback(); } catch { }
+                }
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
