@@ -112,7 +112,7 @@ namespace Main
 				MessageBox.Show("Select Device ID");
 				return;
 			}
-			if(cboposid.Text=="")
+			if(cboposid.Text=="" || cboposid.SelectedValue==null)
 			{
 				MessageBox.Show("Select POS ID");
 				return;
