@@ -59,6 +59,10 @@ namespace Main
 					chkbanquet.Checked=Convert.ToBoolean(r["Banquet"]);
 				if(r["FrontOffice"].ToString()!="")
 					chkFO.Checked=Convert.ToBoolean(r["FrontOffice"]);
+				if(r["Payroll"].ToString()!="")
+					chkPayroll.Checked=Convert.ToBoolean(r["Payroll"]);
+				if(r["CARD_Operation"].ToString()!="")
+					chkActivateCompanyCard.Checked=Convert.ToBoolean(r["CARD_Operation"]);
 			}
 		}
 
