@@ -57,7 +57,7 @@ namespace Main
             }
             string json = JsonConvert.SerializeObject(a);
             System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://qr.menuhost.example/api/SetItem");
-            var encoding = new System.Text.ASCIIEncoding();
+            var encoding = new System.Text.UTF8Encoding(false);
             var bytes = encoding.GetBytes(json);
 
             request.ContentType = "application/json;charset=utf-8";
@@ -85,7 +85,7 @@ namespace Main
 
             json = JsonConvert.SerializeObject(a);
             request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://qr.menuhost.example/api/SetItem");
-            encoding = new System.Text.ASCIIEncoding();
+            encoding = new System.Text.UTF8Encoding(false);
             bytes = encoding.GetBytes(json);
 
             request.ContentType = "application/json;charset=utf-8";
