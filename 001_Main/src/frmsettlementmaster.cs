@@ -526,7 +526,8 @@ private void bindgridDay()
 			if(e.KeyCode==Keys.Return)
 			{
 				Control cc=GetNextControl(ActiveControl,true);
-				cc.Focus();
+				if(cc!=null)
+					cc.Focus();
 			}
 		}
 
