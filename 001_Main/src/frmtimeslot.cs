@@ -113,7 +113,7 @@ namespace Main
         private void grd_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Index 4 is the Delete button column, per the AddRange order; Cells[0] holds the ID.
-            if (e.ColumnIndex == 4)
+            if (e.ColumnIndex == 4 && e.RowIndex >= 0)
             {
                 globalclass.ExecuteNon("delete from POS_Time_Slot where id='" + grd.Rows[e.RowIndex].Cells[0].FormattedValue.ToString() + "'");
                 bindgrid();
