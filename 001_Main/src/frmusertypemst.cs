@@ -441,9 +441,9 @@ namespace Main
                         cboStatus.Text = "Active";
                     else
                         cboStatus.Text = "Inactive";
-                    // Only the admin flag is loaded here. The common user checkbox keeps its
-                    // current state.
+                    // The admin and common user flags are loaded here.
                     chkAdminRights.Checked = System.Convert.ToBoolean(rd["AdminRights"]);
+                    chkcommonuser.Checked = System.Convert.ToBoolean(rd["C_User"]);
                 }
                 // The reader must be closed before the command runs again on the same shared
                 // connection.
@@ -472,15 +472,12 @@ namespace Main
                     for (int i = 0; i <= grdinv.Rows.Count - 1; i++)
                     {
 
-                        cmd.CommandText = "Select * from POS_Menu_Mst where Module='I' and ID='" + id.ToString() + "' and menu_Code='" + grdinv.Rows[i].Cells[0].FormattedValue.ToString() + "' and Flag='T'";
+                        cmd.CommandText = "Select * from POS_Menu_Mst where Module='I' and ID='" + id.ToString() + "' and menu_Code='" + findopCodeSales(grdinv.Rows[i].Cells[0].FormattedValue.ToString()) + "' and Flag='T'";
                         cmd.Connection = globalclass.conn;
                         rd = cmd.ExecuteReader();
                         if (rd.Read())
                         {
-                            grdinv.Rows[i].Cells[2].Value = System.Convert.ToBoolean(rd["Visible"]);
-                            grdinv.Rows[i].Cells[3].Value = System.Convert.ToBoolean(rd["AD"]);
-                            grdinv.Rows[i].Cells[4].Value = System.Convert.ToBoolean(rd["Modi"]);
-                            grdinv.Rows[i].Cells[5].Value = System.Convert.ToBoolean(rd["Del"]);
+                            grdinv.Rows[i].Cells[1].Value = System.Convert.ToBoolean(rd["Visible"]);
                         }
                         rd.Dispose();
                         cmd.Dispose();
@@ -649,7 +646,7 @@ namespace Main
             }
             if (e.ColumnIndex == 4)
             {
-                for (int i = 0; i <= grdSales.Rows.Count - 1; i++)
+                for (int i = 0; i <= grdbnq.Rows.Count - 1; i++)
                 {
 
                     if (Convert.ToBoolean(grdbnq.Rows[i].Cells[4].FormattedValue) == true)
