@@ -265,10 +265,10 @@ namespace Main
                     writer.WriteLine("Vouchers");
                     writer.WriteLine("</REPORTNAME>");
                     writer.WriteLine("<STATICVARIABLES>");
-                    // The tag name is written exactly as it stands. The company name goes in
-                    // unescaped, unlike the ledger name and narration.
+                    // The tag name is written exactly as it stands. The company name is escaped
+                    // for XML, like the ledger name and narration.
                     writer.WriteLine("<SVCURRENTCOMAPANY>");
-                    writer.WriteLine(strCompany);
+                    writer.WriteLine(System.Security.SecurityElement.Escape(strCompany));
                     writer.WriteLine("</SVCURRENTCOMAPANY>");
                     writer.WriteLine("</STATICVARIABLES>");
                     writer.WriteLine("</REQUESTDESC>");
@@ -381,7 +381,7 @@ namespace Main
             }
             string tmpstufix = "";
 
-            for (ktr = firstnum; ktr <= tmptext.Length; ktr++)
+            for (ktr = firstnum; ktr < tmptext.Length; ktr++)
             {
                 tmpstufix = tmpstufix + "0";
             }
@@ -389,7 +389,7 @@ namespace Main
             string num = (Convert.ToInt32(tmptext.Substring(firstnum)) + 1).ToString();
             if (tmpstufix.Length > num.Length)
             {
-                num = num.PadLeft(tmpstufix.Length - num.Length, '0');
+                num = num.PadLeft(tmpstufix.Length, '0');
             }
 
 
