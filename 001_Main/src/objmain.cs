@@ -2633,14 +2633,14 @@ namespace Main
                      strRefNo = strTemp.Substring(0, indexof);
                  }
                  string strZeros = "";
-                 for (iloop = indexof; iloop <= strTemp.Length; iloop++)
+                 for (iloop = indexof; iloop < strTemp.Length; iloop++)
                  {
                      strZeros = strZeros + "0";
                  }
                  strResult = Convert.ToInt32(strTemp.Substring(indexof)).ToString();
                  if (strZeros.Length > strResult.Length)
                  {
-                     strResult = strResult.PadLeft(strZeros.Length - strResult.Length, '0');
+                     strResult = strResult.PadLeft(strZeros.Length, '0');
                  }
                  strRefNo = strRefNo + strResult;
 
