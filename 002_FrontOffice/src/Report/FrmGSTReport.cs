@@ -261,9 +261,9 @@ namespace FrontOffice.Report
 								}
 							}
 						}
-						// Lines are found by the bill's reg_no, not its Bill_No. Cancelled lines
+						// Lines are found by the bill's Bill_No. Cancelled lines
 						// are left out. Each head and tax structure pair becomes one report row.
-						DataSet dslink1 = global.GetDataset("select name,sum(amount) as Amount,sum(cgst) as cgst,sum(sgst) as sgst,sum(igst) as igst,sum(cess) as cess,a.tax_stru from FO_Bill_trn a,FO_Transaction_Head_Mst b where a.trn_type=b.code and reg_no='" + dr["reg_no"].ToString().Replace("'", "''") + "' and a.Status<>'C' group by name,a.tax_stru", "tbl");
+						DataSet dslink1 = global.GetDataset("select name,sum(amount) as Amount,sum(cgst) as cgst,sum(sgst) as sgst,sum(igst) as igst,sum(cess) as cess,a.tax_stru from FO_Bill_trn a,FO_Transaction_Head_Mst b where a.trn_type=b.code and a.Bill_No='" + dr["Bill_No"].ToString().Replace("'", "''") + "' and a.Status<>'C' group by name,a.tax_stru", "tbl");
 						foreach (DataRow drtrn in dslink1.Tables[0].Rows)
 						{
 							dr1 = dtble.NewRow();
