@@ -215,8 +215,8 @@ namespace FrontOffice.Report
                 oDoc.Subreports[0].SetDataSource(dt1);
                 global.objmain.showReportViewer(oDoc);
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
     }
 }
