@@ -151,9 +151,9 @@ namespace FrontOffice.Report
                             }
                             // Discount is a percentage of each bill amount, so 1000 at 10 gives
                             // 100.
-                            if (dr2["Amount"].ToString() != "")
+                            if (dr2["Amount"].ToString() != "" && dr2["Disc"].ToString() != "")
                                 Disc += (Convert.ToDouble(dr2["Amount"])) * Convert.ToDouble(dr2["Disc"]) / 100;
-                            GST = GST + Convert.ToDouble(dr2["CGST"]) + Convert.ToDouble(dr2["SGST"]) + Convert.ToDouble(dr2["IGST"]);
+                            GST = GST + (dr2["CGST"].ToString() != "" ? Convert.ToDouble(dr2["CGST"]) : 0) + (dr2["SGST"].ToString() != "" ? Convert.ToDouble(dr2["SGST"]) : 0) + (dr2["IGST"].ToString() != "" ? Convert.ToDouble(dr2["IGST"]) : 0);
                         }
                         double Cash = 0, CR = 0;
                         // Receipts match on GR_No only, not room, so every detail row of one
@@ -265,9 +265,9 @@ namespace FrontOffice.Report
                             {
                                 if (dr2["Amount"].ToString() != "") Oth += Convert.ToDouble(dr2["Amount"]);
                             }
-                            if (dr2["Amount"].ToString() != "")
+                            if (dr2["Amount"].ToString() != "" && dr2["Disc"].ToString() != "")
                                 Disc += (Convert.ToDouble(dr2["Amount"])) * Convert.ToDouble(dr2["Disc"]) / 100;
-                            GST = GST + Convert.ToDouble(dr2["CGST"]) + Convert.ToDouble(dr2["SGST"]) + Convert.ToDouble(dr2["IGST"]);
+                            GST = GST + (dr2["CGST"].ToString() != "" ? Convert.ToDouble(dr2["CGST"]) : 0) + (dr2["SGST"].ToString() != "" ? Convert.ToDouble(dr2["SGST"]) : 0) + (dr2["IGST"].ToString() != "" ? Convert.ToDouble(dr2["IGST"]) : 0);
                         }
                         double Cash = 0, CR = 0;
                         DataSet dset3 = global.GetDataset("select * from FO_rec_Trn a,POS_settlement_Mst b where a.Pay_Mode=b.ID and GR_No='" + SqlText(dr["GR_NO"].ToString()) + "' and a.Status<>'C' and DT='" + dtpdate.Value.ToString("yyyy/MM/dd") + "' ", "tbl");
