@@ -277,9 +277,9 @@ namespace FrontOffice.Report
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                
+                MessageBox.Show(ex.Message);
             }
 
 
