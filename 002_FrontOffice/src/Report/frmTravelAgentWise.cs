@@ -81,10 +81,10 @@ namespace FrontOffice.Report
                         {
                             arrdt = Convert.ToDateTime(dr2["Arrival_Date"]);
                             depdt = Convert.ToDateTime(dr2["Dep_Date"]);
-                            // Days counts whole days and drops the remainder. For example, arrival
-                            // on the 10th at 14:00 and departure on the 12th at 11:00 is 1 day 21
-                            // hours, so this gives 1 night.
-                            nights = (depdt - arrdt).Days;
+                            // Nights count calendar dates crossed, ignoring time of day. For example,
+                            // arrival on the 10th at 14:00 and departure on the 12th at 11:00 is 1 day
+                            // 21 hours, yet this gives 2 nights.
+                            nights = (depdt.Date - arrdt.Date).Days;
                             pax = Convert.ToInt32(dr2["Adult"]);
                             strname = dr2["GuestName"].ToString();
                             rmno = dr2["room_no"].ToString();                            
@@ -216,7 +216,7 @@ namespace FrontOffice.Report
                         {
                             arrdt = Convert.ToDateTime(dr2["Arrival_Date"]);
                             depdt = Convert.ToDateTime(dr2["Dep_Date"]);
-                            nights = (depdt - arrdt).Days;
+                            nights = (depdt.Date - arrdt.Date).Days;
                             pax =  Convert.ToInt32(dr2["Adult"]);                            
                             strname = dr2["GuestName"].ToString();
                             rmno = dr2["room_no"].ToString();
