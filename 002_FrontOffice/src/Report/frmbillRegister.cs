@@ -306,6 +306,7 @@ namespace FrontOffice.Report
 
                     foreach (DataRow gr1 in DsRes1.Tables[0].Rows)
                     {
+                        GRNo = "";
                         // Unlike the summary, the detail view finds the check-in through Bill_No.
                         // The GR_No read from it drives the transaction query below.
                         DataSet DsRes2 = global.GetDataset("select * from Fo_Checkin a,Fo_checkin_Detail b,POS_Guest c where a.gr_no=b.gr_no and a.Property_id=b.property_id and b.guestid=c.id and c.flag='F' and b.sn=1 and Bill_No='" + gr1["bill_no"].ToString().Replace("'", "''") + "'", "misc");
