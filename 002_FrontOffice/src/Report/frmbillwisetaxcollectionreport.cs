@@ -126,8 +126,10 @@ namespace FrontOffice.Report
                 oDoc.DataDefinition.FormulaFields["hd"].Text = "'Tax Colection Report From " + dateTimePicker1.Value.ToString("dd/MM/yyyy")+" To " + dateTimePicker2.Value.ToString("dd/MM/yyyy") +" '";
                 global.objmain.showReportViewer(oDoc);
             }
-            catch (Exception)
-            {}
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         /// <summary>
         /// One gradient bitmap, sized from btnprint, is shared by every button. btnclose then gets
