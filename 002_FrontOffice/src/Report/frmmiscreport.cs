@@ -306,9 +306,9 @@ namespace FrontOffice.Report
                 DataSet ds;
                     // The left outer join with isnull keeps bills that have no receipts and shows
                     // their received amount as 0. The sum covers every receipt row carrying the
-                    // bill number, grouped per bill. For example, a bill of 5000 with receipts of
+                    // bill number that is not cancelled, grouped per bill. For example, a bill of 5000 with receipts of
                     // 2000 and 1000 shows amt 5000 and rec 3000.
-                    ds = global.GetDataset("select a.Bill_No,a.dt,a.Amount as amt,isnull(sum(b.Amount),0) rec,a.uid from fo_Bill_mst a left outer join FO_rec_Trn b on a.Bill_No=b.BILL_No where a.DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and a.DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "'  group by a.Bill_No,a.dt,a.Amount,a.uid ", "rec");
+                    ds = global.GetDataset("select a.Bill_No,a.dt,a.Amount as amt,isnull(sum(b.Amount),0) rec,a.uid from fo_Bill_mst a left outer join FO_rec_Trn b on a.Bill_No=b.BILL_No and b.Status<>'C' where a.DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and a.DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "'  group by a.Bill_No,a.dt,a.Amount,a.uid ", "rec");
                 Cursor.Current = Cursors.WaitCursor;
                 ReportDocument crystalreport = new ReportDocument();
                 
