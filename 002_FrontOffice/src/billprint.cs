@@ -245,9 +245,7 @@ namespace FrontOffice
                     dpr["refno"] = drsett["ref_No"].ToString();
                     
                     dpr["sn"] = i;
-                    // Payments are subtracted from subtotal and also added to advance, so both
-                    // values count each receipt.
-                    subtotal = subtotal - Convert.ToDouble(drsett["Amount"]);
+                    // Payments are added to advance only, so each receipt is counted once.
                     dtbillprint.Rows.Add(dpr);
                     advance = advance + Convert.ToDouble(drsett["Amount"]);
 
@@ -338,6 +336,12 @@ namespace FrontOffice
                 strdoccode = dr[0].ToString();
             }
             return strdoccode;
+        }
+        private double findtaxfactor(string taxid)
+        {
+            double factor;
+            double.TryParse(findcgstpercentage(taxid), out factor);
+            return factor;
         }
         string findtaxname(string taxid)
         {
@@ -1476,19 +1480,19 @@ namespace FrontOffice
                             dttax.Rows.Add(drtaxp);
                             if (drt["TaxType"].ToString() == "0")
                             {
-                                taxper = taxper + Convert.ToDouble(findcgstpercentage(drt["ID"].ToString()));
+                                taxper = taxper + findtaxfactor(drt["ID"].ToString());
                                 dpr["cgsttax"] = drt["TaxAmt"].ToString();
                                 dbltot = dbltot + Convert.ToDouble(drt["TaxAmt"].ToString());
                             }
                             else if (drt["TaxType"].ToString() == "1")
                             {
-                                taxper = taxper + Convert.ToDouble(findcgstpercentage(drt["ID"].ToString()));
+                                taxper = taxper + findtaxfactor(drt["ID"].ToString());
                                 dpr["sgsttax"] = drt["TaxAmt"].ToString();
                                 dbltot = dbltot + Convert.ToDouble(drt["TaxAmt"].ToString());
                             }
                             else
                             {
-                                taxper = taxper + Convert.ToDouble(findcgstpercentage(drt["ID"].ToString()));
+                                taxper = taxper + findtaxfactor(drt["ID"].ToString());
                                 dpr["igsttax"] = drt["TaxAmt"].ToString();
                                 dbltot = dbltot + Convert.ToDouble(drt["TaxAmt"].ToString());
                             }
@@ -1804,19 +1808,19 @@ namespace FrontOffice
                             dttax.Rows.Add(drtaxp);
                             if (drt["TaxType"].ToString() == "0")
                             {
-                                taxper = taxper + Convert.ToDouble(findcgstpercentage(drt["ID"].ToString()));
+                                taxper = taxper + findtaxfactor(drt["ID"].ToString());
                                 dpr["cgsttax"] = drt["TaxAmt"].ToString();
                                 dbltot = dbltot + Convert.ToDouble(drt["TaxAmt"].ToString());
                             }
                             else if (drt["TaxType"].ToString() == "1")
                             {
-                                taxper = taxper + Convert.ToDouble(findcgstpercentage(drt["ID"].ToString()));
+                                taxper = taxper + findtaxfactor(drt["ID"].ToString());
                                 dpr["sgsttax"] = drt["TaxAmt"].ToString();
                                 dbltot = dbltot + Convert.ToDouble(drt["TaxAmt"].ToString());
                             }
                             else
                             {
-                                taxper = taxper + Convert.ToDouble(findcgstpercentage(drt["ID"].ToString()));
+                                taxper = taxper + findtaxfactor(drt["ID"].ToString());
                                 dpr["igsttax"] = drt["TaxAmt"].ToString();
                                 dbltot = dbltot + Convert.ToDouble(drt["TaxAmt"].ToString());
                             }
