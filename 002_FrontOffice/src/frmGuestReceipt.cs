@@ -260,8 +260,10 @@ namespace FrontOffice
             // being placed in the SQL.
             DataSet ds = global.GetDataset("Select * from FO_Company_Master where (ID='" + txtGuestPhone.Text.Replace("'", "''") + "') ",
 "tbl");
-            // An ID with no master row runs no iteration, so the name and balance keep their
-            // previous text.
+            // The name and balance are cleared first, so an ID with no master row leaves them
+            // empty.
+            this.txtGuestName.Text = "";
+            this.txtGuestBalance.Text = "";
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 this.txtGuestName.Text = dr["Name"].ToString();
