@@ -105,10 +105,12 @@ namespace FrontOffice
                 MessageBox.Show("Select File, then try again", "Invalid File");
                 return;
             }
+            Excel.Application xlApp = null;
+            Excel.Workbook xlWorkBook = null;
             try
             {
-                Excel.Application xlApp = new Excel.Application();
-                Excel.Workbook xlWorkBook = xlApp.Workbooks.Open(txtFilePath.Text.Trim());
+                xlApp = new Excel.Application();
+                xlWorkBook = xlApp.Workbooks.Open(txtFilePath.Text.Trim());
                 Excel._Worksheet xlWorkSheet = xlWorkBook.Sheets[1];
                 Excel.Range range = xlWorkSheet.UsedRange;
 
@@ -125,7 +127,8 @@ namespace FrontOffice
                     // Value2 is null for a blank cell, and those fields then keep "".
                     if ((range.Cells[rCnt, 1] as Excel.Range).Value2 != null)
                         p = (range.Cells[rCnt, 1] as Excel.Range).Value2.ToString();
-                    nm = (range.Cells[rCnt, 2] as Excel.Range).Value2.ToString();
+                    if ((range.Cells[rCnt, 2] as Excel.Range).Value2 != null)
+                        nm = (range.Cells[rCnt, 2] as Excel.Range).Value2.ToString();
                     nm = nm.Trim();
                     if (nm.Length > 40)
                         nm = nm.Substring(0, 39);
@@ -258,6 +261,18 @@ namespace FrontOffice
                 // Any error ends the import at the current row. Rows already processed stay
                 // written, because each statement runs on its own.
                 MessageBox.Show(ex.Message.ToString(), "Error");
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                if (xlWorkBook != null)
+                {
+                    xlWorkBook.Close(false);
+                    releaseObject(xlWorkBook);
+                }
+                if (xlApp != null)
+                {
+                    xlApp.Quit();
+                    releaseObject(xlApp);
+                }
                 return;
             }
         }
