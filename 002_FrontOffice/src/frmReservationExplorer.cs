@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Collections;
 using CrystalDecisions.Shared;
@@ -143,7 +144,7 @@ namespace FrontOffice
 
                         countblock = 0;
                         // Counts blocks whose From..To range, both ends included, covers this day.
-                        DataSet dsblock = global.GetDataset("select count(*) from FO_Block_Room where From_Date<='" + studate.ToString("yyyy/MM/dd") + "' and To_Date>='" + studate.ToString("yyyy/MM/dd") + "'", "tbl");
+                        DataSet dsblock = global.GetDataset("select count(*) from FO_Block_Room a,FO_Room_mst r where a.Room_No=r.RoomNo and r.Room_Type=@roomtype and From_Date<='" + studate.ToString("yyyy/MM/dd") + "' and To_Date>='" + studate.ToString("yyyy/MM/dd") + "'", "tbl", new SqlParameter("@roomtype", dr["ID"]));
                         foreach (DataRow dr4 in dsblock.Tables[0].Rows)
                         {
                             if (dr4[0].ToString() != "")
@@ -155,7 +156,7 @@ namespace FrontOffice
                         // A stay counts from its arrival day up to the day before its expected
                         // departure. Example: arrival on the 5th and EXP_DEP on the 7th count on
                         // the 5th and 6th only.
-                        DataSet dschk = global.GetDataset("select count(*) from FO_Checkin a,FO_Checkin_Detail b where a.GR_No=b.GR_No and a.Arrival_Date<='" + studate.ToString("yyyy/MM/dd") + "' and EXP_DEP>'" + studate.ToString("yyyy/MM/dd") + "' and a.Status='I' and a.Dep_Date is null", "tbl");
+                        DataSet dschk = global.GetDataset("select count(*) from FO_Checkin a,FO_Checkin_Detail b,FO_Room_mst r where a.GR_No=b.GR_No and b.Room_No=r.RoomNo and r.Room_Type=@roomtype and a.Arrival_Date<='" + studate.ToString("yyyy/MM/dd") + "' and EXP_DEP>'" + studate.ToString("yyyy/MM/dd") + "' and a.Status='I' and a.Dep_Date is null", "tbl", new SqlParameter("@roomtype", dr["ID"]));
                         foreach (DataRow dr5 in dschk.Tables[0].Rows)
                         {
                             if (dr5[0].ToString() != "")
