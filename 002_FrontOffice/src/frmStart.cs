@@ -364,7 +364,8 @@ namespace FrontOffice {
                 // and 25 V give 65.
                 lbltotalrooms.Text = res.ToString();
             }
-            catch {
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message.ToString(), "Error");
             }
         }
         private void panel2_Paint(object sender, PaintEventArgs e) {
@@ -612,7 +613,7 @@ namespace FrontOffice {
             frmrocs.Show();
         }
         private void grdcheckin_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e) {
-            if (grdcheckin.Rows[e.RowIndex].Cells[1].FormattedValue.ToString() != "") {
+            if (e.RowIndex >= 0 && grdcheckin.Rows[e.RowIndex].Cells[1].FormattedValue.ToString() != "") {
                 frmRoomExplorer frmrocs = new frmRoomExplorer();
                 frmrocs.MdiParent = this.MdiParent;
                 frmrocs.Show();
