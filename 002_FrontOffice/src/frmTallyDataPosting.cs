@@ -297,7 +297,8 @@ namespace FrontOffice
                                 foreach (DataRow dr1 in ds1.Tables[0].Rows)
                                 {
                                     entryexist = true;
-                                    recamt = recamt + Convert.ToDouble(dr1["Amount"]);
+                                    tly = new List<Main.TallyData>();
+                                    recamt = Convert.ToDouble(dr1["Amount"]);
                                     DataSet dsbill = @global.GetDataset("Select * from FO_Bill_MST where DT='" + sdate.ToString("yyyy/MM/dd") + "' and Bill_No='" + SqlText(dr1["Bill_No"].ToString()) + "' and Status<>'C'", "tblBill");
                                     foreach (DataRow drb in dsbill.Tables[0].Rows)
                                     {
@@ -382,10 +383,9 @@ namespace FrontOffice
                         }
                         else
                         {
-                            // Only bills with STATUS 'P' whose DT falls between the two picker
-                            // dates are posted. Both limits are inclusive, and only the date part
-                            // is used.
-                            DataSet dsbillst = @global.GetDataset("select * from FO_BILL_MST where DT>='" + dateTimePicker1.Value.ToString("yyyy/MM/dd") + "' and DT<='" + dateTimePicker2.Value.ToString("yyyy/MM/dd") + "' and STATUS='P'", "tbl");
+                            // Only bills with STATUS 'P' whose DT is the day being processed are
+                            // posted. Only the date part is used.
+                            DataSet dsbillst = @global.GetDataset("select * from FO_BILL_MST where DT>='" + sdate.ToString("yyyy/MM/dd") + "' and DT<='" + sdate.ToString("yyyy/MM/dd") + "' and STATUS='P'", "tbl");
                             foreach (DataRow dr in dsbillst.Tables[0].Rows)
                             {
                                 DataSet dssett = @global.GetDataset("Select * from POS_Settlement_Mst", "Sett");
@@ -496,8 +496,8 @@ namespace FrontOffice
                             }
                             sdate = sdate.AddDays(1);
                         }
-                        obj.GenerateTallyVoucherFooter(writer);
                     }
+                    obj.GenerateTallyVoucherFooter(writer);
                 }
                 MessageBox.Show("Voucher File Exported, Path is " + path);
             }
