@@ -34,11 +34,11 @@ namespace FrontOffice
         private Label lbltrntoguest;
         private Label lbltrnfromguest;
         /// <summary>
-        /// fromgrno and togrno are shared by both tabs. Each Save uses whichever From or To room
-        /// was picked last, on either tab, so picking a room on one tab changes what the other
-        /// tab's Save moves.
+        /// fromgrno and togrno hold the charges tab's registration numbers; fromgrnor and togrnor
+        /// hold the receipt tab's, so each tab's Save uses only the rooms picked on that tab.
         /// </summary>
         string fromgrno = "", togrno = "";
+        string fromgrnor = "", togrnor = "";
 
         private Label label3;
         private Panel panel4;
@@ -228,6 +228,7 @@ namespace FrontOffice
                     + "left outer join FO_Company_Master c on  a.CompID=c.id ,POS_Guest b "
                     + " where a.GuestID=b.ID "
                     + " and a.Room_No='" + cbotto.Text.Replace("'", "''") + "' and b.flag='F' and a.Status='I'", "tbl");
+                togrno = "";
                 if (ds != null)
                 {
                     // Choosing the target room only records its registration number. The grid
@@ -245,7 +246,7 @@ namespace FrontOffice
         {
             // Receipts are joined to their settlement type so the pay mode description can be
             // shown. The grid is cleared first for the same reason as the charges grid.
-            DataSet ds = global.GetDataset("Select * from FO_Rec_trn a,POS_SETTLEMENT_MST b where a.PAY_MODE=b.ID and GR_No='" + fromgrno.Replace("'", "''") + "'", "tbl");
+            DataSet ds = global.GetDataset("Select * from FO_Rec_trn a,POS_SETTLEMENT_MST b where a.PAY_MODE=b.ID and GR_No='" + fromgrnor.Replace("'", "''") + "'", "tbl");
             grdr.Rows.Clear();
 
             foreach (DataRow dr in ds.Tables[0].Rows)
@@ -270,7 +271,7 @@ namespace FrontOffice
                     foreach (DataRow dr in ds.Tables[0].Rows)
                     {
                         lblrecfromguest.Text = dr["GuestName"].ToString();
-                        fromgrno = dr["GR_No"].ToString();
+                        fromgrnor = dr["GR_No"].ToString();
                         fillreceiptgrid();
                     }
                 }
@@ -286,12 +287,13 @@ namespace FrontOffice
                     + "left outer join FO_Company_Master c on  a.CompID=c.id ,POS_Guest b "
                     + " where a.GuestID=b.ID "
                     + " and a.Room_No='" + cborto.Text.Replace("'", "''") + "' and b.flag='F' and a.Status='I'", "tbl");
+                togrnor = "";
                 if (ds != null)
                 {
                     foreach (DataRow dr in ds.Tables[0].Rows)
                     {
                         lblrectoguest.Text = dr["GuestName"].ToString();
-                        togrno = dr["GR_No"].ToString();
+                        togrnor = dr["GR_No"].ToString();
                     }
                 }
             }
@@ -309,6 +311,12 @@ namespace FrontOffice
             }
             else
             {
+                cbotto_SelectedIndexChanged(this, EventArgs.Empty);
+                if (togrno == "")
+                {
+                    MessageBox.Show("To Room No Not Found", "To Room");
+                    return;
+                }
                 for (int i = 0; i <= grdtrn.Rows.Count - 1; i++)
                 {
                     // FormattedValue of an untouched checkbox cell converts to false, so only rows
@@ -384,6 +392,12 @@ namespace FrontOffice
             }
             else
             {
+                cborto_SelectedIndexChanged(this, EventArgs.Empty);
+                if (togrnor == "")
+                {
+                    MessageBox.Show("To Room No Not Found", "To Room");
+                    return;
+                }
                 for (int i = 0; i <= grdr.Rows.Count - 1; i++)
                 {
                     if (Convert.ToBoolean(grdr.Rows[i].Cells[0].FormattedValue))
@@ -392,8 +406,8 @@ namespace FrontOffice
                         // Receipts carry no room column, so only the registration number changes.
                         // Matching is on registration and reference number alone.
                         cmd.CommandText = "Update FO_REC_Trn Set GR_No=@togrno where GR_No=@fromgrno and Ref_No=@refno";
-                        cmd.Parameters.AddWithValue("@togrno", togrno);
-                        cmd.Parameters.AddWithValue("@fromgrno", fromgrno);
+                        cmd.Parameters.AddWithValue("@togrno", togrnor);
+                        cmd.Parameters.AddWithValue("@fromgrno", fromgrnor);
                         cmd.Parameters.AddWithValue("@refno", grdr.Rows[i].Cells[2].FormattedValue.ToString());
                         cmd.Connection = global.conn;
                         cmd.ExecuteNonQuery();
