@@ -391,8 +391,8 @@ namespace FrontOffice
                         webRequest.ContentType = "application/json";
                         webRequest.ContentLength = bt.Length;
 
+                        ((HttpWebRequest)webRequest).AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
                         Stream stream = webRequest.GetRequestStream();
-                        webRequest.Headers.Add("Accept-Encoding", "gzip, deflate, br");
                         stream.Write(bt, 0, bt.Length);
                         HttpWebResponse httpResponse1 = (HttpWebResponse)webRequest.GetResponse();
                         StreamReader streamReader = new StreamReader(httpResponse1.GetResponseStream(), System.Text.Encoding.ASCII);
