@@ -400,10 +400,10 @@ namespace FrontOffice
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString(), "Error");
+                return;
             }
-            // Control reaches the save block even when the validation block above caught an
-            // exception, because that catch only shows the message and does not return. Each
-            // failed rule that does return stops the save.
+            // Control reaches the save block only when the validation block above neither
+            // caught an exception nor returned. Each failed rule that does return stops the save.
             string flag = "";
 
 
@@ -415,8 +415,8 @@ namespace FrontOffice
                 if (cboFolio.Text != "")
                     folio = Convert.ToInt32(cboFolio.SelectedValue);
 
-                // The button stays disabled when an exception below leaves this block early,
-                // because it is only re-enabled after a check-in that succeeds.
+                // The button is disabled while the save runs and is enabled again when it ends,
+                // whether the check-in succeeds or an exception leaves this block early.
                 btnok.Enabled = false;
                 dtadroom.Rows.Clear();
                 System.Data.DataRow dr;
@@ -514,7 +514,7 @@ namespace FrontOffice
                 cmd.Parameters.AddWithValue("@nationality", nationality);
                 cmd.Parameters.AddWithValue("@phone", txtPhone.Text);
                 cmd.Parameters.AddWithValue("@email", txtEmail.Text);
-                if (mskdob.Text == "  /  /  ")
+                if (mskdob.Text == "  /  /")
                 {
                     cmd.Parameters.AddWithValue("@dob", "");
                 }
@@ -523,7 +523,7 @@ namespace FrontOffice
                     cmd.Parameters.AddWithValue("@dob", mskdob.Text);
                 }
 
-                if (mskdom.Text == "  /  /  ")
+                if (mskdom.Text == "  /  /")
                 {
                     cmd.Parameters.AddWithValue("@dom", "");
                 }
@@ -676,6 +676,7 @@ namespace FrontOffice
             }
             catch (Exception ex)
             {
+                btnok.Enabled = true;
                 MessageBox.Show(ex.Message.ToString(), "Error");
             }
         }
