@@ -169,8 +169,8 @@ namespace FrontOffice
                 cboVisitPurpose.Text = row["Visit_Purpose"].ToString();
                 txtAboutCheckin.Text = row["Remark"].ToString();
 
-                // Reads txtGuestID, which this method does not set. The guest shown is whichever
-                // ID is already in that box.
+                // The guest ID is taken from the registration row before the guest is loaded.
+                txtGuestID.Text = row["GuestID"].ToString();
                 fillguestdetail();
 
 
@@ -187,9 +187,8 @@ namespace FrontOffice
         {
             global.dtadpaxes.Rows.Clear();
 
-            // Extra pax rows are looked up by the text in txtRefNo, which was filled from
-            // Booking_No above.
-            DataSet dsd = getparamdataset("select * from FO_Checkin_Pax_Detail where GR_No=@GRNo", new SqlParameter("@GRNo", txtRefNo.Text));
+            // Extra pax rows are looked up by the registration number in txtRegNo.
+            DataSet dsd = getparamdataset("select * from FO_Checkin_Pax_Detail where GR_No=@GRNo", new SqlParameter("@GRNo", txtRegNo.Text));
 
             foreach (DataRow r in dsd.Tables[0].Rows)
             {
@@ -471,11 +470,12 @@ namespace FrontOffice
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Pressing Enter reloads the guest from txtGuestID and does not read the
-                    // selected row. If no row is selected, the index throws and the catch ignores
+                    // Pressing Enter copies the selected row's ID into txtGuestID and reloads the
+                    // guest. If no row is selected, the index throws and the catch ignores
                     // it.
                     if (grdguest.SelectedRows[0].Cells[0].Value !=null)
                     {
+                        txtGuestID.Text = grdguest.SelectedRows[0].Cells[0].Value.ToString();
                         fillguestdetail();
                         txtguestname.Focus();
                         pnlguest.Visible = false;
@@ -587,11 +587,10 @@ namespace FrontOffice
             {
                 if (optname.Checked)
                 {
-                    // The name search keys on a.GuestID, while the phone and company searches key
-                    // on a.ID. They also join the company on different columns. Column 0 of the
-                    // grid therefore differs between the modes. The last-stay join picks the
+                    // All three searches put a.ID in column 0 of the grid. They join the company
+                    // on different columns. The last-stay join picks the
                     // detail row with the latest DT for that guest.
-                    DataSet ds1 = global.GetDataset("select distinct a.GuestID,a.GuestName,a.Phone,b.GuestName As Company,d.dt,d.tariff from POS_Guest a left outer join "+
+                    DataSet ds1 = global.GetDataset("select distinct a.ID,a.GuestName,a.Phone,b.GuestName As Company,d.dt,d.tariff from POS_Guest a left outer join "+
                     "POS_Guest b on a.Company=b.ID and b.Flag='C' left outer join FO_Checkin_Detail d on a.ID=d.GuestID and "+
                     " d.DT=(select max(DT) from FO_Checkin_Detail e where d.Guestid=e.guestid) where a.Flag='F' and a.GuestName like '%"+txtsearch.Text.Replace("'", "''")+"%'", "tbl");
 
@@ -609,7 +608,7 @@ namespace FrontOffice
                 else if (optphone.Checked)
                 {
                     DataSet ds1 = global.GetDataset("select distinct a.ID,a.GuestName,a.Phone,b.GuestName As Company,d.dt,d.tariff from POS_Guest a left outer join "+
-                    "POS_Guest b on a.Company=b.GuestID and b.Flag='C' left outer join FO_Checkin_Detail d on a.GuestID=d.GuestID and "+
+                    "POS_Guest b on a.Company=b.GuestID and b.Flag='C' left outer join FO_Checkin_Detail d on a.ID=d.GuestID and "+
                     " d.DT=(select max(DT) from FO_Checkin_Detail e where d.Guestid=e.guestid) where a.Flag='F' and a.phone like '%" + txtsearch.Text.Replace("'", "''") + "%'", "tbl");
 
                     grdguest.Rows.Clear();
@@ -768,8 +767,8 @@ namespace FrontOffice
 
         private void commands_Click(object sender, EventArgs e)
         {
-            // tdt, tarriff and mealplan are declared once for the whole search and never reset. A
-            // guest with no stay history shows the last values from the previous guest.
+            // tdt, tarriff and mealplan are declared once for the whole search and cleared for
+            // each guest, so a guest with no stay history shows them empty.
             string tdt = "";
             string tarriff = "";
             string mealplan = "";
@@ -781,6 +780,7 @@ namespace FrontOffice
                 DataSet dset = global.GetDataset("select * from POS_Guest where GuestName like '%" + txtsearch.Text.Replace("'", "''") + "%'", "tbl");
                 foreach (DataRow row in dset.Tables[0].Rows)
                 {
+                    tdt = ""; tarriff = ""; mealplan = "";
 
                     DataSet dscd = getparamdataset("Select * from FO_Checkin_Detail where GuestID=@GuestID", new SqlParameter("@GuestID", row["ID"].ToString()));
 
@@ -818,6 +818,7 @@ namespace FrontOffice
                 DataSet dset = global.GetDataset("select * from POS_Guest where Phone like '%" + txtsearch.Text.Replace("'", "''") + "%'", "tbl");
                 foreach (DataRow row in dset.Tables[0].Rows)
                 {
+                    tdt = ""; tarriff = ""; mealplan = "";
 
                     DataSet dscd = getparamdataset("Select * from FO_Checkin_Detail where GuestID=@GuestID", new SqlParameter("@GuestID", row["ID"].ToString()));
 
@@ -849,6 +850,7 @@ namespace FrontOffice
                 DataSet dset = global.GetDataset("select * from POS_Guest where Company in(Select ID from FO_Company_Master where Name like '%" + txtsearch.Text.Replace("'", "''") + "%')", "tbl");
                 foreach (DataRow row in dset.Tables[0].Rows)
                 {
+                    tdt = ""; tarriff = ""; mealplan = "";
                     DataSet dscd = getparamdataset("Select * from FO_Checkin_Detail where GuestID=@GuestID", new SqlParameter("@GuestID", row["ID"].ToString()));
 
                     foreach (DataRow r in dscd.Tables[0].Rows)
