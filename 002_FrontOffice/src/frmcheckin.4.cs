@@ -29,6 +29,14 @@ namespace FrontOffice
                 return number.ToString(CultureInfo.InvariantCulture);
             return "NULL";
         }
+        private void focusCell(DataGridViewCell cell)
+        {
+            BeginInvoke(new Action(() =>
+            {
+                grdrooms.CurrentCell = cell;
+                grdrooms.BeginEdit(true);
+            }));
+        }
         /// <summary>
         /// For a row that has a room number, moves the editor to the first blank required cell in
         /// the order meal plan, adults, rate, tax template. Children (cell 3) is left optional.
@@ -39,23 +47,19 @@ namespace FrontOffice
             {
                 if (grdrooms.Rows[e.RowIndex].Cells[1].FormattedValue.ToString() == "")
                 {
-                    grdrooms.CurrentCell = grdrooms.Rows[e.RowIndex].Cells[1];
-                    grdrooms.BeginEdit(true);
+                    focusCell(grdrooms.Rows[e.RowIndex].Cells[1]);
                 }
                 else if (grdrooms.Rows[e.RowIndex].Cells[2].FormattedValue.ToString() == "")
                 {
-                    grdrooms.CurrentCell = grdrooms.Rows[e.RowIndex].Cells[2];
-                    grdrooms.BeginEdit(true);
+                    focusCell(grdrooms.Rows[e.RowIndex].Cells[2]);
                 }
                 else if (grdrooms.Rows[e.RowIndex].Cells[4].FormattedValue.ToString() == "")
                 {
-                    grdrooms.CurrentCell = grdrooms.Rows[e.RowIndex].Cells[4];
-                    grdrooms.BeginEdit(true);
+                    focusCell(grdrooms.Rows[e.RowIndex].Cells[4]);
                 }
                 else if (grdrooms.Rows[e.RowIndex].Cells[5].FormattedValue.ToString() == "")
                 {
-                    grdrooms.CurrentCell = grdrooms.Rows[e.RowIndex].Cells[5];
-                    grdrooms.BeginEdit(true);
+                    focusCell(grdrooms.Rows[e.RowIndex].Cells[5]);
                 }
             }
         }
@@ -429,6 +433,7 @@ namespace FrontOffice
 
                 // The last non-empty rate found wins. If none is found, txtrate keeps whatever it
                 // held before.
+                if (ds.Tables.Count > 0)
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
                     if (dr[0].ToString() != "")
@@ -773,6 +778,7 @@ namespace FrontOffice
 
                 }
 
+                if (ds.Tables.Count > 0)
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
                     if (dr[0].ToString() != "")
