@@ -633,7 +633,8 @@ namespace FrontOffice
             if (e.KeyCode == Keys.Return)
             {
                 Control control = this.GetNextControl(this.ActiveControl, true);
-                control.Focus();
+                if (control != null)
+                    control.Focus();
             }
             else if (e.KeyCode == Keys.Escape)
             {
