@@ -181,6 +181,8 @@ namespace FrontOffice
         private async void uploadmedia(string accessToken, string phoneNumberId, string filePath)
         {
             string result = "";
+            try
+            {
             using (var client = new HttpClient())
             {
                 // Set the access token in the headers
@@ -212,8 +214,16 @@ namespace FrontOffice
                     // document header of the template message.
                     whatsappmedia res = JsonConvert.DeserializeObject<whatsappmedia>(result);
 
-                    sendwhatsapp(res.id);
+                    if (response.IsSuccessStatusCode && res != null && !string.IsNullOrEmpty(res.id))
+                        sendwhatsapp(res.id);
+                    else
+                        MessageBox.Show(result, "Error");
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString(), "Error");
             }
         }
         private void sendwhatsapp(string mediaid)
