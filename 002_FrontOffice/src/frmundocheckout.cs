@@ -146,14 +146,17 @@ namespace FrontOffice
                 if (cboroomNo.Text != "")
                 {
                     // This repeats the filters from fillroomno (status 'O', departure on the
-                    // business date) and adds the guest flag 'F'. If no row matches, the fields
-                    // keep their earlier values. If several match, the last row's values stay.
+                    // business date) and adds the guest flag 'F'. If no row matches, Reg No. and
+                    // Bill No. are cleared and the other fields keep their earlier values. If
+                    // several match, the last row's values stay.
                     SqlCommand cmd = new SqlCommand("select a.GuestID,b.GuestName,a.Meal_Plan,a.GR_No,a.Room_No,a.compid as company,tariff,EXTRA_BED,ADULT,MINOR,TAX_STRU,Disc,x.Arrival_Date,x.Dep_Date,x.Bill_No from FO_Checkin x left outer join FO_Checkin_Detail a on x.GR_No=a.GR_No and x.Property_ID=a.Property_ID left outer join POS_Guest b  on a.GuestID=b.ID  where a.Room_No=@roomno and b.flag='F' and x.Dep_Date='" + global.AppDate.ToString("yyyy/MM/dd") + "' and a.Status='O'", global.conn);
                     cmd.Parameters.AddWithValue("@roomno", cboroomNo.Text);
                     var tbl = new DataSet();
                     new SqlDataAdapter(cmd).Fill(tbl, "tbl");
                     if (tbl != null)
                     {
+                        txtregno.Text = "";
+                        txtbillno.Text = "";
                         foreach (DataRow dt in tbl.Tables[0].Rows)
                         {
                             txtregno.Text = dt["GR_No"].ToString();
