@@ -136,7 +136,7 @@ namespace Main
         private void TaxCodeMaster_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
-                GetNextControl(ActiveControl, true).Focus();
+                GetNextControl(ActiveControl, true)?.Focus();
         }
     }
 }

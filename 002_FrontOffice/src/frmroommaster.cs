@@ -119,7 +119,7 @@ namespace FrontOffice
                 Control nextControl = this.GetNextControl(this.ActiveControl, true);
 
                 // Set the focus to the next control.
-                nextControl.Focus();
+                nextControl?.Focus();
             }
         }
 
