@@ -379,7 +379,7 @@ public class frmPrinterSetup : Form
     /// </summary>
     private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.ColumnIndex == 2 && dataGridView1.Rows[e.RowIndex].Cells[1].FormattedValue.ToString() != "")
+        if (e.ColumnIndex == 2 && e.RowIndex >= 0 && dataGridView1.Rows[e.RowIndex].Cells[1].FormattedValue.ToString() != "")
         {
             dataGridView1.Rows.RemoveAt(e.RowIndex);
         }

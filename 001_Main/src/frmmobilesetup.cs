@@ -137,7 +137,7 @@ namespace Main
 		{
 			// Column 2 is the Delete button column. Removing the row only changes the grid until
 			// Save is pressed.
-			if(e.ColumnIndex==2)
+			if(e.ColumnIndex==2 && e.RowIndex>=0)
 			{
 				grd.Rows.RemoveAt(e.RowIndex);
 			}

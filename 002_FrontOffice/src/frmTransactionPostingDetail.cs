@@ -414,7 +414,7 @@ namespace FrontOffice
         private void grd_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
                 grd.Rows[e.RowIndex].Cells[0].Value = global.objmain.Help_TwoColumn("FO_TRANSACTION_SUB_HEAD_MST", "Code", "Name", "Code", "Name", "Transaction Head Help", 100, 500, "Head='" + cbotransactionhead.SelectedValue.ToString() + "' and Status=1");
                 DataSet ds1 = new DataSet();

@@ -609,7 +609,7 @@ namespace FrontOffice
         /// </summary>
         private void grdguest_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (grdguest.Rows[e.RowIndex].Cells[0].FormattedValue.ToString() != "")
+            if (e.RowIndex >= 0 && grdguest.Rows[e.RowIndex].Cells[0].FormattedValue.ToString() != "")
             {
                 txtGuestID.Text = grdguest.Rows[e.RowIndex].Cells[0].FormattedValue.ToString();
                 fillguestdetail();
