@@ -199,6 +199,14 @@ namespace FrontOffice.Tests
             Assert.Equal(regno + " BL00001", printed);
             Assert.Equal("BL00001|1568.00", shown.DataTables.Single().Rows[0]["billno"] + "|" + shown.DataTables.Single().Rows[0]["BillAmount"]);
             Assert.Equal(new[] { "Bill No.: Bill No. Can't be Blank" }, Desk.Messages);
+            // Bill format 2 (1668, no discount line) takes each receipt (500 advance, 1068 at checkout) off once.
+            Desk.Exec("update FO_Config set Bill_Format='2'");
+            Dialog<frmbillreprint>(f => { Pick(Desk.Get<ComboBox>(f, "cboBillNo"), "BL00001"); Desk.Click(f, "btnok"); });
+            Desk.When<frmprintBill>(f => { Desk.Click(f, "btnok"); f.Close(); });
+            Desk.When<Main.frmreportViewer>(v => { shown = (ReportDocument)v.crystalReportViewer1.ReportSource; v.Close(); });
+            Open(Application.OpenForms["frmStart"], "toolprint");
+            var general = shown.DataTables.Single().Rows[0];
+            Assert.Equal("1668.00|1568.00|100.00", general["BillAmount"] + "|" + general["Advance"] + "|" + general["Balance"]);
         }
     }
 }

@@ -46,12 +46,14 @@ namespace FrontOffice.Tests
                 Desk.Get<TextBox>(f, "txtemail").Text = "desk@hotel.test";
                 Desk.Get<TextBox>(f, "txtpassword").Text = "secret";
                 Desk.Get<CheckBox>(f, "chkActivateEmail").Checked = true;
+                Desk.Get<TextBox>(f, "txtsubject").Text = "Day End Report";
+                Desk.Get<CheckBox>(f, "chkActEmailGuest").Checked = true;
                 Desk.Click(f, "btnok");
             });
             Assert.Contains("SMTP Server: Smtp Server Can't be Blank", Desk.Messages);
-            var r0 = Desk.Query("select SMTP_Server,Port,Email,Password,ACT_Email from POS_Config").Rows;
+            var r0 = Desk.Query("select SMTP_Server,Port,Email,Password,ACT_Email,Email_Subject,ACT_EmailGuest from POS_Config").Rows;
             Assert.Single(r0);
-            Assert.Equal("smtp.hotel.test|587|desk@hotel.test|secret|True", string.Join("|", r0[0].ItemArray));
+            Assert.Equal("smtp.hotel.test|587|desk@hotel.test|secret|True|Day End Report|True", string.Join("|", r0[0].ItemArray));
         }
 
         [Fact]
@@ -72,6 +74,8 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             Desk.Exec("insert into POS_POS_MST(POS_DESC,POS_TYP) values('Restaurant',0)");
+            // Another property's series stays.
+            Desk.Exec("insert into POS_OrderBill(Property_ID,POSID,ORD,Bill) values(2,1,'KOT0500','BL0500')");
             FromConfig<Main.frmKOTBILLMaster>("S", "btnKOTBillMaster", f =>
             {
                 var g = Desk.Get<DataGridView>(f, "dataGridView1");
@@ -82,9 +86,10 @@ namespace FrontOffice.Tests
                 Desk.Click(f, "cmdok");
             });
             Assert.Equal("P", Scalar("select Series_On from POS_Config"));
-            var r = Desk.Query("select b.ORD,b.Bill,b.Header from POS_OrderBill b join POS_POS_MST p on p.ID=b.POSID").Rows;
-            Assert.Single(r);
+            var r = Desk.Query("select b.ORD,b.Bill,b.Header from POS_OrderBill b join POS_POS_MST p on p.ID=b.POSID order by b.Property_ID").Rows;
+            Assert.Equal(2, r.Count);
             Assert.Equal("KOT0001|BL0001|SEA VIEW RESTAURANT", string.Join("|", r[0].ItemArray));
+            Assert.Equal("KOT0500|BL0500|", string.Join("|", r[1].ItemArray));
         }
 
         [Fact]

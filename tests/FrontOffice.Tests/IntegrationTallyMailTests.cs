@@ -71,12 +71,15 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             FoMasters();
+            // A mapping saved under another op stays.
+            Desk.Exec("insert into FO_Tally_Link_TRN (Code, Ledger, Flag, OP) values ('HALL', 'HALL RENT', 'I', 'B')");
             string path = Temp();
             LinkFoTally(Desk.OpenDesk(), path, true);
 
             Assert.Contains("Data Save: Process Completed", Desk.Messages);
             Assert.Contains("Tally XML: Tally XML File Generated", Desk.Messages);
             Assert.Equal("ROOM RENT", Desk.Query("select Ledger from FO_Tally_Link_TRN where Code='RENT' and Flag='I'").Rows[0][0]);
+            Assert.Equal("HALL RENT", Desk.Query("select Ledger from FO_Tally_Link_TRN where OP='B'").Rows[0][0]);
             var ledgers = XDocument.Load(Path.Combine(path, "FOMaster.xml")).Descendants("LEDGER").Select(l => (string)l.Attribute("NAME")).ToList();
             Assert.Contains("CASH", ledgers);
             Assert.Contains("ROOM RENT", ledgers);
@@ -125,9 +128,17 @@ namespace FrontOffice.Tests
             LinkFoTally(mdi, path, false, true);
 
             mdi = Desk.OpenDesk();
-            Desk.When<frmTallyDataPosting>(f => { Desk.Click(f, "btnok"); f.Close(); });
+            // From the day before: the bill is posted once and the file closed once.
+            Desk.When<frmTallyDataPosting>(f =>
+            {
+                var from = Desk.Get<DateTimePicker>(f, "dateTimePicker1");
+                from.Value = from.Value.AddDays(-1);
+                Desk.Click(f, "btnok");
+                f.Close();
+            });
             Desk.Run(() => Desk.Click(mdi, "tooltallyposting"));
 
+            Assert.Contains(Desk.Messages, m => m.Contains("Voucher File Exported"));
             // Advance 500 and settlement 1068, both cash, against room rent 900, restaurant 500 and GST 84 + 84.
             var voucher = XDocument.Load(Path.Combine(path, "Voucher.xml")).Descendants("VOUCHER").Single();
             var lines = voucher.Descendants("ALLLEDGERENTRIES.LIST").ToDictionary(l => (string)l.Element("LEDGERNAME"), l => (double)l.Element("AMOUNT"));
@@ -154,6 +165,7 @@ namespace FrontOffice.Tests
             Desk.FreshDatabase();
             Desk.Exec("insert into POS_Settlement_Mst (Sett_Desc, Sett_Typ) values ('CARD', 'C')");
             Desk.Exec("insert into POS_Item_Mst (Item_Desc) values ('MASALA DOSA')");
+            Desk.Exec("insert into POS_Tally_Link_TRN (Code, Ledger, Flag, OP) values ('9', 'HALL RENT', 'I', 'B')");
             string path = Temp();
             InConfig(Desk.OpenDesk(), cfg =>
             {
@@ -163,6 +175,7 @@ namespace FrontOffice.Tests
 
             Assert.Contains("Tally XML: Tally XML File Generated", Desk.Messages);
             Assert.Equal("MASALA DOSA", Desk.Query("select Ledger from POS_Tally_Link_TRN where OP='S' and Flag='I'").Rows[0][0]);
+            Assert.Equal("HALL RENT", Desk.Query("select Ledger from POS_Tally_Link_TRN where OP='B'").Rows[0][0]);
             Assert.Contains("MASALA DOSA", Ledgers(Path.Combine(path, "Master.xml")));
             Assert.Contains("CARD", Ledgers(Path.Combine(path, "Master.xml")));
         }

@@ -45,12 +45,13 @@ namespace FrontOffice.Tests
         public void J111_ModuleInformation_saves_the_module_flags_of_the_company()
         {
             Desk.FreshDatabase();
+            Desk.Exec("update POS_Comp set Payroll=1,CARD_Operation=1");
             FromAdmin<frmmoduleinfo>("mnuModuleInfo", f =>
             {
                 Desk.Get<CheckBox>(f, "chkbanquet").Checked = true;
                 Desk.Click(f, "cmdok");
             });
-            Assert.Equal("True", Scalar("select Banquet from POS_Comp"));
+            Assert.Equal("True|True|True", string.Join("|", Desk.Query("select Banquet,Payroll,CARD_Operation from POS_Comp").Rows[0].ItemArray));
         }
 
         [Fact]

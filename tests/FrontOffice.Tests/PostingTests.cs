@@ -39,7 +39,7 @@ namespace FrontOffice.Tests
             Sql("insert into POS_TAXSTRUTRN(TaxStruID,TaxSrNo,TaxCodeID,Factor,TaxOn) values(1,1,1,6,'Disc'),(1,2,2,6,'Disc')");
             Sql("insert into FO_TRANSACTION_HEAD_MST(Code,Name,Head,ORD,Status,Current_No) values('MB','Minibar','Minibar',1,'A','MB0001')");
             Sql("insert into FO_TRANSACTION_SUB_HEAD_MST(Code,Name,Head,Tax_Stru,Rate,Status) values('SODA','Soda','MB','1',50,1)");
-            Sql("insert into FO_ROOM_MST(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1),('102',1,'A','V',1)");
+            Sql("insert into FO_ROOM_MST(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('101',1,'A','V',1),('102',1,'A','V',1),('103',1,'A','V',1)");
         }
 
         // What the Transfer Transaction/Receipt screen lists for a room: tab 0 charges, tab 1 receipts.
@@ -186,6 +186,7 @@ namespace FrontOffice.Tests
             var mdi = Desk.OpenDesk();
             Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
             string to = Stay.CheckIn("Asha Rao", 0, 0, 0, ("102", 2000));
+            string other = Stay.CheckIn("Mohan Das", 0, 0, 0, ("103", 2000));
             Sql("insert into FO_BILL_TRN(TRN_REFNO,DT,REG_NO,Room_No,TRN_TYPE,Amount) select 'MB0001',App_Date,'GR00001','101','MB',100 from FO_Config");
             Sql("insert into FO_BILL_TRN(TRN_REFNO,DT,REG_NO,Room_No,TRN_TYPE,Amount) select 'MB0002',App_Date,'GR00001','101','MB',250 from FO_Config");
             Sql("insert into FO_REC_TRN(Ref_No,DT,GR_No,Room_No,Amount,Pay_Mode,Status) select 'RC00001',App_Date,'GR00001','101',500,1,'A' from FO_Config");
@@ -194,19 +195,22 @@ namespace FrontOffice.Tests
                 Desk.Click(f, "btnok");
                 Set(f, "cbotfrom", "101"); Set(f, "cbotto", "102");
                 foreach (DataGridViewRow r in Desk.Get<DataGridView>(f, "grdtrn").Rows) r.Cells[0].Value = true;
+                // The receipt goes to 103, picked on the receipt tab before the charges are saved to 102.
+                Desk.Get<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                Set(f, "cborfrom", "101"); Set(f, "cborto", "103");
+                Desk.Get<DataGridView>(f, "grdr").Rows[0].Cells[0].Value = true;
+                Desk.Get<TabControl>(f, "tabControl1").SelectedIndex = 0;
                 Desk.Click(f, "btnok");
                 Desk.Get<TabControl>(f, "tabControl1").SelectedIndex = 1;
-                Set(f, "cborfrom", "101"); Set(f, "cborto", "102");
-                Desk.Get<DataGridView>(f, "grdr").Rows[0].Cells[0].Value = true;
                 Desk.Click(f, "btnsaver");
             });
 
             Assert.Equal(new[] { "From Room: From Room No Can't be Blank" }, Desk.Messages);
             Assert.Equal("2", Stay.Scalar("select count(*) from FO_BILL_TRN where REG_NO='" + to + "' and Room_No='102'"));
-            Assert.Equal(to, Stay.Scalar("select GR_No from FO_REC_TRN where Ref_No='RC00001'"));
+            Assert.Equal(other, Stay.Scalar("select GR_No from FO_REC_TRN where Ref_No='RC00001'"));
             string ip = null;
             Desk.Run(() => ip = global.objmain.Get_IPADD());
-            Assert.Equal(new[] { ip + " MB0001 Transfer Transaction 101 To 102", ip + " MB0002 Transfer Transaction 101 To 102", ip + " RC00001 Transfer Receipt 101 To 102" },
+            Assert.Equal(new[] { ip + " MB0001 Transfer Transaction 101 To 102", ip + " MB0002 Transfer Transaction 101 To 102", ip + " RC00001 Transfer Receipt 101 To 103" },
                 Desk.Query("select IPADD,Ref_No,TRN,Remark from FO_Operation_Log order by Ref_No").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).ToArray());
             Assert.False(string.IsNullOrEmpty(ip));
             Assert.Equal(new[] { "MB0001 100 Minibar", "MB0002 250 Minibar" }, Listed(mdi, "102", false));

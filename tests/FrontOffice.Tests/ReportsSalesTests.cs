@@ -90,6 +90,9 @@ namespace FrontOffice.Tests
             Stay.Post(Stay.Scalar("select GR_No from FO_Checkin"), "LA", 2500, 10, name: "Laundry");
             rpt = Print<FrontOffice.Report.frmgstreport>("gstReportToolStripMenuItem", f => Check(f, "opttransaction"));
             Assert.Equal("LA0001|Arun Kumar|101|Laundry|2500|135|135|2520,LD0001|Arun Kumar|101|Room Rent|1000|60|60|1120", Rows(rpt, "billno", "guestname", "roomno", "head", "amount", "cgstamount", "sgstamount", "Total"));
+            // The posting made after checkout is on no bill, so the bill's rows stay as they were.
+            rpt = Print<FrontOffice.Report.frmgstreport>("gstReportToolStripMenuItem", f => { });
+            Assert.Equal("BL00001|Room Rent|1000|60|60", Rows(rpt, "billno", "head", "amount", "cgstamount", "sgstamount"));
         }
 
         [Fact]
