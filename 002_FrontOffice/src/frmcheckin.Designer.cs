@@ -1647,7 +1647,7 @@ namespace FrontOffice
 
         }
 
-        // Controls named only by handlers in frmcheckin.3.cs / frmcheckin.4.cs (the other fields are in frmcheckin.cs).
+        // Controls named only by handlers in frmcheckin.Lookups.cs / frmcheckin.FieldEvents.cs (the other fields are in frmcheckin.cs).
         private System.Windows.Forms.Button btnpnlclose;
         private System.Windows.Forms.Button btns;
         private System.Windows.Forms.ComboBox cboCheckinType;

@@ -8,7 +8,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace FrontOffice.Tests
 {
     /// <summary>
-    /// The stay the tests start from: masters by SQL, a guest checked in as frmcheckin.2.cs calls Checkin, postings
+    /// The stay the tests start from: masters by SQL, a guest checked in as frmcheckin.Save.cs calls Checkin, postings
     /// as the posting form calls FOTRANSACTIONDETAIL, checkout through the desk; and the reports the desk then shows.
     /// </summary>
     public static class Stay
