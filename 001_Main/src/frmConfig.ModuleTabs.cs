@@ -1127,9 +1127,7 @@ namespace Main
         }
 
         /// <summary>
-        /// Shows a copy of the chosen file in the picture box only, so the file is not left
-        /// locked. Nothing here writes it to Report_Logo. A file that is not an image shows the
-        /// error.
+        /// Shows the chosen file in the picture box only. Nothing here writes it to Report_Logo.
         /// </summary>
         private void pictReportlogo_Click(object sender, EventArgs e)
         {
@@ -1139,17 +1137,7 @@ namespace Main
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 string picdir = open.FileName;
-                try
-                {
-                    using (Image img = Image.FromFile(picdir))
-                    {
-                        this.pictReportlogo.Image = new Bitmap(img);
-                    }
-                }
-                catch (Exception e1)
-                {
-                    MessageBox.Show(e1.Message.ToString(), "Error");
-                }
+                ShowImageFile(this.pictReportlogo, picdir);
 
             }
         }

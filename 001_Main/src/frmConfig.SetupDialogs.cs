@@ -539,19 +539,9 @@ namespace Main
 
             {
                 string path = openFileDialog.FileName;
-                // A copy of the image is kept, so the chosen file is not left locked. No filter
-                // is set, so a file that is not an image throws here and the error is shown.
-                try
-                {
-                    using (Image img = Image.FromFile(path))
-                    {
-                        picpropertylogo.Image = new Bitmap(img);
-                    }
-                }
-                catch (Exception e1)
-                {
-                    MessageBox.Show(e1.Message.ToString(), "Error");
-                }
+                // No filter is set, so any file may be chosen; ShowImageFile shows the error for
+                // one that is not an image.
+                ShowImageFile(picpropertylogo, path);
             }
         }
 

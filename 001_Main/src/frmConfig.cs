@@ -349,6 +349,25 @@ namespace Main
         }
 
         /// <summary>
+        /// Shows a copy of the image file in the box, so the file is not left locked. A file that
+        /// is not an image shows the error and leaves the box as it was.
+        /// </summary>
+        private static void ShowImageFile(PictureBox box, string path)
+        {
+            try
+            {
+                using (Image img = Image.FromFile(path))
+                {
+                    box.Image = new Bitmap(img);
+                }
+            }
+            catch (Exception e1)
+            {
+                MessageBox.Show(e1.Message.ToString(), "Error");
+            }
+        }
+
+        /// <summary>
         /// Paints every direct Button child of the form and of the listed tab pages with one shared
         /// gradient. Buttons nested inside group boxes or panels are not reached.
         /// </summary>
