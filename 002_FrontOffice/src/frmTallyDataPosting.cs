@@ -289,16 +289,14 @@ namespace FrontOffice
                             foreach (DataRow drsn in dscmpn.Tables[0].Rows)
                             {
                                 bool entryexist = false;
-                                List<Main.TallyData> tly = new List<Main.TallyData>();
-                                double recamt = 0;
                                 bool bb = false;
                                 string ldgnm = "";
                                 DataSet ds1 = @global.GetDataset("Select * from FO_REC_TRN where DT='" + sdate.ToString("yyyy/MM/dd") + "' and Pay_Mode='" + SqlText(drsn["ID"].ToString()) + "'", "tblsett");
                                 foreach (DataRow dr1 in ds1.Tables[0].Rows)
                                 {
                                     entryexist = true;
-                                    tly = new List<Main.TallyData>();
-                                    recamt = Convert.ToDouble(dr1["Amount"]);
+                                    List<Main.TallyData> tly = new List<Main.TallyData>();
+                                    double recamt = Convert.ToDouble(dr1["Amount"]);
                                     DataSet dsbill = @global.GetDataset("Select * from FO_Bill_MST where DT='" + sdate.ToString("yyyy/MM/dd") + "' and Bill_No='" + SqlText(dr1["Bill_No"].ToString()) + "' and Status<>'C'", "tblBill");
                                     foreach (DataRow drb in dsbill.Tables[0].Rows)
                                     {
@@ -385,7 +383,7 @@ namespace FrontOffice
                         {
                             // Only bills with STATUS 'P' whose DT is the day being processed are
                             // posted. Only the date part is used.
-                            DataSet dsbillst = @global.GetDataset("select * from FO_BILL_MST where DT>='" + sdate.ToString("yyyy/MM/dd") + "' and DT<='" + sdate.ToString("yyyy/MM/dd") + "' and STATUS='P'", "tbl");
+                            DataSet dsbillst = @global.GetDataset("select * from FO_BILL_MST where DT='" + sdate.ToString("yyyy/MM/dd") + "' and STATUS='P'", "tbl");
                             foreach (DataRow dr in dsbillst.Tables[0].Rows)
                             {
                                 DataSet dssett = @global.GetDataset("Select * from POS_Settlement_Mst", "Sett");
