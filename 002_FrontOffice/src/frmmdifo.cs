@@ -395,6 +395,12 @@ namespace FrontOffice
 
         private void toolcheckin_Click(object sender, EventArgs e)
         {
+            // The same "CI" right as the Checkin menu item.
+            if (global.objmain.GetUserAdmin() != "VELRITOR" && global.objmain.Get_UserRight(global.objmain.GetUID(), "CI", "F", "AD") == false)
+            {
+                MessageBox.Show("Not Authorized","Permission");
+                return;
+            }
             frmcheckin lstfroocheck = new frmcheckin();
             lstfroocheck.MdiParent = this;
             lstfroocheck.Show();
@@ -402,6 +408,11 @@ namespace FrontOffice
 
         private void toolcheckout_Click(object sender, EventArgs e)
         {
+            if (global.objmain.GetUserAdmin() != "VELRITOR" && global.objmain.Get_UserRight(global.objmain.GetUID(), "CO", "F", "AD") == false)
+            {
+                MessageBox.Show("Not Authorized","Permission");
+                return;
+            }
             frmcheckout lsfrmcheckout = new frmcheckout();
             lsfrmcheckout.MdiParent = this;
             lsfrmcheckout.Show();
@@ -438,9 +449,9 @@ namespace FrontOffice
             lstfrmtransfer.ShowDialog();
             // ShowDialog has returned by this point, so the guest list refreshes after the
             // transfer dialog closes. OpenForms returns null when no form named "frmStart" is
-            // open, and the next line then throws.
+            // open (the user closed it), and then there is no list to refresh.
             frmStart frm = (frmStart)System.Windows.Forms.Application.OpenForms["frmStart"];
-            frm.fillcheckinguest();
+            frm?.fillcheckinguest();
         }
 
         private void checkinCheckoutChecklistToolStripMenuItem_Click(object sender, EventArgs e)
@@ -465,7 +476,7 @@ namespace FrontOffice
             frmRoomSplit lstfrmroomsplit = new frmRoomSplit();
             lstfrmroomsplit.ShowDialog();
            frmStart frm = (frmStart)System.Windows.Forms.Application.OpenForms["frmStart"];
-            frm.fillcheckinguest();
+            frm?.fillcheckinguest();
         }
 
         private void nightAuditReportToolStripMenuItem_Click(object sender, EventArgs e)
@@ -597,7 +608,7 @@ namespace FrontOffice
             frmcancelcheckin obj = new frmcancelcheckin();
             obj.ShowDialog();
             frmStart frm = (frmStart)System.Windows.Forms.Application.OpenForms["frmStart"];
-            frm.fillcheckinguest();
+            frm?.fillcheckinguest();
         }
 
         private void mergeCheckinToolStripMenuItem_Click(object sender, EventArgs e)
@@ -616,7 +627,7 @@ namespace FrontOffice
             frmmergecheckin obj = new frmmergecheckin();
             obj.ShowDialog();
             frmStart frm = (frmStart)System.Windows.Forms.Application.OpenForms["frmStart"];
-            frm.fillcheckinguest();
+            frm?.fillcheckinguest();
         }
 
         private void checkoutSingleRoomFromGroupCheckinToolStripMenuItem_Click(object sender, EventArgs e)
@@ -636,7 +647,7 @@ namespace FrontOffice
             frmcheckoutsingleroom obj = new frmcheckoutsingleroom();
             obj.ShowDialog();
             frmStart frm = (frmStart)System.Windows.Forms.Application.OpenForms["frmStart"];
-            frm.fillcheckinguest();
+            frm?.fillcheckinguest();
         }
 
         private void undoCheckoutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -655,7 +666,7 @@ namespace FrontOffice
             frmundocheckout obj = new frmundocheckout();
             obj.ShowDialog();
             frmStart frm = (frmStart)System.Windows.Forms.Application.OpenForms["frmStart"];
-            frm.fillcheckinguest();
+            frm?.fillcheckinguest();
         }
 
         /// <summary>
@@ -906,7 +917,7 @@ namespace FrontOffice
             frmcheckinguestUpdate objtemp = new frmcheckinguestUpdate();
             objtemp.ShowDialog();
             frmStart frm = (frmStart)System.Windows.Forms.Application.OpenForms["frmStart"];
-            frm.fillcheckinguest();
+            frm?.fillcheckinguest();
         }
 
         private void statusStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)

@@ -108,6 +108,11 @@ namespace FrontOffice.Tests
             Assert.Equal(new[] { reg + " 103 Asha Rao 2800.00" }, InHouse(mdi));
             Assert.Equal("V O", string.Join(" ", Desk.Query("select Room_Status from FO_Room_Mst where RoomNo in ('101','103') order by RoomNo").Rows.Cast<DataRow>().Select(r => r[0])));
             Assert.Equal("103", Desk.Query("select Room_No from FO_BILL_TRN where TRN_REFNO='FB0001'").Rows[0][0]);
+            // With the desk's guest list closed, the transfer screen closes without an error.
+            Desk.Run(() => Start(mdi).Close());
+            Act<frmtransferroom>(f => f.Close());
+            Desk.Run(() => Desk.Click(mdi, "updateInformationToolStripMenuItem"));
+            Check();
 
             DataTable shown = null;
             Act<FrontOffice.Report.frmmiscreport>(f => { Desk.Click(f, "btnprint"); shown = Viewed(); f.Close(); });
