@@ -356,9 +356,9 @@ namespace FrontOffice
             {
                 DataSet ds2;
                 if (checkoutguest)
-                    ds2 = global.GetDataset("select a.GuestID,b.GuestName,a.Meal_Plan,a.GR_No from FO_Checkin_Detail a,POS_Guest b where a.GuestID=b.GuestID and a.GR_No='" + txtregno.Text + "' and Sn=1 and b.flag='F' and a.Status='O'", "tbl");
+                    ds2 = GetDatasetByCode("select a.GuestID,b.GuestName,a.Meal_Plan,a.GR_No from FO_Checkin_Detail a,POS_Guest b where a.GuestID=b.GuestID and a.GR_No=@code and Sn=1 and b.flag='F' and a.Status='O'", txtregno.Text);
                 else
-                    ds2 = global.GetDataset("select a.GuestID,b.GuestName,a.Meal_Plan,a.GR_No from FO_Checkin_Detail a,POS_Guest b where a.GuestID=b.GuestID and a.Room_No='" + cboRoomNo.Text + "' and Sn=1 and b.flag='F' and a.Status='I'", "tbl");
+                    ds2 = GetDatasetByCode("select a.GuestID,b.GuestName,a.Meal_Plan,a.GR_No from FO_Checkin_Detail a,POS_Guest b where a.GuestID=b.GuestID and a.Room_No=@code and Sn=1 and b.flag='F' and a.Status='I'", cboRoomNo.Text);
 
                 if (ds2 != null)
                 {
@@ -584,9 +584,10 @@ namespace FrontOffice
             
         }
 
+        // Set when an item is picked with F1 and read when Return follows, in a later key event.
+        Boolean isopen=false;
         private void txtcode_KeyDown(object sender, KeyEventArgs e)
         {
-            Boolean isopen=false;
             if (e.KeyCode == System.Windows.Forms.Keys.F1)
             {
                 this.txtcode.Text = global.objmain.Help_TwoColumn("FO_TRANSACTION_SUB_HEAD_MST", "Code", "Name", "Code", "Name", "Transaction Head Help", 100, 500, "Head='" + cbotransactionhead.SelectedValue.ToString() + "' and Status=1");

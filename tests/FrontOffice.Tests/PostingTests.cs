@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -156,7 +157,9 @@ namespace FrontOffice.Tests
             Masters();
             var mdi = Desk.OpenDesk();
             string regno = Stay.CheckIn("Ravi Kumar", 0, 0, 0, ("101", 2000));
+            Sql("insert into FO_TRANSACTION_SUB_HEAD_MST(Code,Name,Head,Tax_Stru,Rate,Status,IsOpen) values('MISC','Sundry','MB','1',0,1,1)");
             string total = null;
+            bool open = false;
             Open<frmTransactionPostingDetail>(mdi, "detailToolStripMenuItem", f =>
             {
                 Set(f, "cboRoomNo", "101"); Set(f, "cbotransactionhead", "Minibar");
@@ -169,9 +172,16 @@ namespace FrontOffice.Tests
                 total = Desk.Get<Label>(f, "lbltotal").Text;
                 Set(f, "cboRoomNo", "101"); Set(f, "cbotransactionhead", "Minibar");
                 Desk.Click(f, "btnok");
+                // An open-priced item picked with F1 takes its name and rate on Return.
+                Set(f, "cboRoomNo", "101"); Set(f, "cbotransactionhead", "Minibar");
+                Desk.When<Main.frmcodeDescription>(h => { Desk.Get<TextBox>(h, "txtsearch").Text = "MISC"; Desk.Click(h, "btnok"); });
+                foreach (Keys key in new[] { Keys.F1, Keys.Return })
+                    typeof(frmTransactionPostingDetail).GetMethod("txtcode_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { Desk.Get<TextBox>(f, "txtcode"), new KeyEventArgs(key) });
+                open = Desk.Get<TextBox>(f, "txtcode").Text == "MISC" && Desk.Get<TextBox>(f, "txtname").Enabled && Desk.Get<TextBox>(f, "txtrate").Enabled;
             });
 
             Assert.Equal("224.00", total);
+            Assert.True(open);
             Assert.Equal(new[] { "Select Item: No any Item", "Tax Structure: Tax Structure Can't be Blank" }, Desk.Messages);
             Assert.Equal(new[] { "SODA", "Soda", "4", "50", "1" }, Row("select Item_Code,Item_Name,Item_Qty,Item_Rate,Tax_Stru from FO_BILL_TRN_DETAIL where TRN_REFNO='MB0001'"));
             Assert.Equal(new[] { regno, "101", "MB", "200", "12", "12" }, Row("select REG_NO,Room_No,TRN_TYPE,Amount,CGST,SGST from FO_BILL_TRN where TRN_REFNO='MB0001'"));
