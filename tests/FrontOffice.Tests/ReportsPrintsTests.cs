@@ -233,5 +233,18 @@ namespace FrontOffice.Tests
             });
             Assert.Equal("Arun Kumar|Chennai", string.Join("|", rpt.DataTables[0].Rows.Cast<DataRow>().Select(r => r["GuestName"] + "|" + r["City"])));
         }
+
+        [Fact]
+        public void J89_Guest_report_of_birthdays_without_a_date_lists_the_guests()
+        {
+            Desk.FreshDatabase();
+            Stay.Exec("insert into POS_GUEST(PropertyID,GuestName,Flag,DOB) values(1,'Zara Khan','F','1990/07/01'),(1,'Anil Rao','F',null)");
+            var rpt = Print<FrontOffice.Report.frmCustomerReport>("guestReportToolStripMenuItem", f =>
+            {
+                Desk.Get<RadioButton>(f, "optdob").Checked = true;
+                Desk.Get<RadioButton>(f, "optdate").Checked = true;
+            });
+            Assert.Equal("Zara Khan,Anil Rao", Col(rpt, "GuestName"));
+        }
     }
 }

@@ -296,7 +296,7 @@ namespace FrontOffice.Report
                                                                     ",Email" +
                                                                     ",Address_Line1 + ' ' + Address_Line2 as [Address]" +
                                                                     ",DOM " +
-                                                                    "from POS_Guest where flag='F'  and month(dom)=" + findmonthname(cbomonth.Text) + " order by Name ", global.conn);
+                                                                    "from POS_Guest where flag='F'  and month(dom)=" + findmonthname(cbomonth.Text) + " order by GuestName ", global.conn);
 
                         }
                         else
@@ -472,7 +472,7 @@ namespace FrontOffice.Report
                                                                        ",Email" +
                                                                        ",Address_Line1 + ' ' +Address_Line2 as [Address]" +
                                                                        ",DOB " +
-                                                                       "from POS_Guest  where flag='D' order by ID ", global.conn);
+                                                                       "from POS_Guest  where flag='F' order by ID ", global.conn);
                             else
                                 da = new SqlDataAdapter("SELECT ID as GuestID" +
                                                                        ",GuestName" +
@@ -480,7 +480,7 @@ namespace FrontOffice.Report
                                                                        ",Email" +
                                                                        ",Address_Line1 + ' ' +Address_Line2 as [Address]" +
                                                                        ",DOB " +
-                                                                       "from POS_Guest  where flag='D' order by GuestName ", global.conn);
+                                                                       "from POS_Guest  where flag='F' order by GuestName ", global.conn);
                         }
                     }
                     da.Fill(ds, "GuestDOB");
