@@ -110,9 +110,12 @@ namespace FrontOffice.Tests
         {
             Desk.FreshDatabase();
             CheckedOut();
+            // A bill without receipts totals its Amount, as a paid bill does.
+            Stay.Exec("insert into FO_BILL_MST(Bill_No,Reg_No,DT,Amount,Total,Status) select 'BL00002',Reg_No,DT,1121,1120.5,'A' from FO_BILL_MST");
             var rpt = Print<FrontOffice.Report.frmbillRegister>("billRegisterToolStripMenuItem", f => { });
             Assert.Equal("Fo_Bill_Register_receipt", rpt.Name);
             Assert.Contains("BL00001|Arun Kumar|Acme Ltd|1120", Rows(rpt, "billno", "guestname", "companyname", "Total"));
+            Assert.Contains("BL00002|Pending|1121", Rows(rpt, "billno", "head", "Total"));
             rpt = Print<FrontOffice.Report.frmbillRegister>("billRegisterToolStripMenuItem", f => Check(f, "opdetail"));
             Assert.Equal("FO_BILL_REGISTER_DETAIL", rpt.Name);
             Assert.Equal("BL00001|LD0001|Room Rent|1000|60|60", Rows(rpt, "billno", "Trn_RefNo", "head", "amount", "cgst", "sgst"));

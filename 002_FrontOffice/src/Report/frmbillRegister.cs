@@ -235,7 +235,7 @@ namespace FrontOffice.Report
                             dr["sgstamount"] = (Convert.ToDouble(gr1["SGST"]).ToString());
                             dr["igstamount"] = (Convert.ToDouble(gr1["IGST"]).ToString());
                             dr["othamount"] = (Convert.ToDouble(gr1["CESS"]).ToString());
-                            dr["Total"] = (Convert.ToDouble(gr1["Total"]).ToString());
+                            dr["Total"] = (Convert.ToDouble(gr1["Amount"]).ToString());
                             dr["RegNo"] = (gr1["Reg_no"].ToString());
                             Dt.Rows.Add(dr);
                         }
