@@ -194,9 +194,9 @@ namespace FrontOffice
                 }
                
                 DataSet  ds1 = new DataSet();
-                // Whether to update or insert is decided by RoomNo alone. The update below is
-                // further limited to the current property.
-                ds1 = global.GetDataset("Select * from FO_Room_Mst where RoomNo='" + EscapeSql(cboroomno.Text) + "'", "Tbl");
+                // Whether to update or insert is decided by RoomNo in the current property, the
+                // property the update below is limited to.
+                ds1 = global.GetDataset("Select * from FO_Room_Mst where RoomNo='" + EscapeSql(cboroomno.Text) + "' and Property_ID='" + global.objmain.getPropertyID().ToString() + "'", "Tbl");
                 if (ds1.Tables[0].Rows.Count > 0)
                 {
                     // Status is stored as the first letter of the combo text, 'A' or 'I'. bindgrid
@@ -435,7 +435,7 @@ namespace FrontOffice
         {
             // Help_OneColum's result goes straight into the room number box. Details are loaded
             // only when something was picked.
-            cboroomno.Text = global.objmain.Help_OneColum("FO_Room_MST", "Room_No", "Room Number", "Room Help", 100, 500, "");
+            cboroomno.Text = global.objmain.Help_OneColum("FO_Room_MST", "RoomNo", "Room Number", "Room Help", 100, 500, "");
             if (cboroomno.Text.Trim() != "")
             {
                 fillroomdetails();

@@ -103,6 +103,17 @@ namespace FrontOffice.Tests
             Assert.Equal(new[] { "Deluxe", "First", "1500", "1800", "2500" }, shown);
             Assert.Equal(new[] { floor, "1500", "1700" }, Desk.Query("select Floor,EP_Single,CP_Single from FO_Room_Mst a,FO_Room_Rate b where a.RoomNo=b.Room_No").Rows[0].ItemArray.Select(x => x.ToString()).ToArray());
             Assert.Empty(Desk.Messages);
+
+            // A room number that another property has is saved for this property too.
+            Desk.Exec("insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('102',0,'A','V',2)");
+            Desk.When<frmRoomMaster>(f =>
+            {
+                Set(f, "cboroomno", "102"); Set(f, "cboroomtype", "Deluxe"); Set(f, "cboStatus", "Active");
+                Desk.Click(f, "cmdok");
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "mnuRoomMaster"));
+            Assert.Equal("1,2", Scalar("select group_concat(Property_ID order by Property_ID) from FO_Room_Mst where RoomNo='102'"));
         }
 
         // Transaction > Check In; returns the form the menu opened.
