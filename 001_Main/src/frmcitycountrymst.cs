@@ -337,8 +337,8 @@ namespace Main
 		{
 			DataTable dataTable = new DataTable();
 			// Shows only areas whose City value is the ID of a city row. cboarealocality on the
-			// Locality tab is filled only here, so its area list is as fresh as the last Area tab
-			// entry or area save.
+			// Locality tab is filled only here, on entering the Area or Locality tab and after an
+			// area save.
 			SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("Select a.ID as ID,a.area as [Area],b.city as City,case a.status when 'A' then 'Active' else 'Inactive' end as [Status]  from POS_Geography a,POS_Geography b where a.flag='A' and a.city=b.ID and b.flag='T'", globalclass.conn);
 			sqlDataAdapter.Fill(dataTable);
 			grdarea.DataSource = dataTable;
@@ -946,10 +946,12 @@ namespace Main
 
 		/// <summary>
 		/// Binds first and then clears, the reverse of the Area tab. Both orders end with empty
-		/// fields and localityedit off.
+		/// fields and localityedit off. The area list is bound too, as the Area tab may not have
+		/// been entered yet.
 		/// </summary>
 		private void tabPage3_Enter(object sender, EventArgs e)
 		{
+			bindAreaGrid();
 			bindLocalityGrid();
 			btnlocalityclear_Click(this, new EventArgs());
 		}
@@ -998,10 +1000,10 @@ namespace Main
 				// NATIONALITY.
 				txtStateCode.Text = grdState.Rows[e.RowIndex].Cells[3].FormattedValue.ToString();
 				cboStatusState.Text = ((!(grdState.Rows[e.RowIndex].Cells[4].FormattedValue.ToString() == "Active")) ? "Inactive" : "Active");
-				stateedit = true;
-				// stateedit is set before stateid. If the ID conversion fails, the flag is on
-				// while stateid keeps its previous value.
+				// stateedit is set after stateid, so a row without an ID (the blank new row) leaves
+				// edit mode off and the next OK inserts.
 				stateid = Convert.ToInt32(grdState.Rows[e.RowIndex].Cells[0].FormattedValue.ToString());
+				stateedit = true;
 			}
 			catch
 			{
@@ -1015,8 +1017,8 @@ namespace Main
 				cboCity.Text = grdcity.Rows[e.RowIndex].Cells[1].FormattedValue.ToString();
 				cboStateCity.Text = grdcity.Rows[e.RowIndex].Cells[2].FormattedValue.ToString();
 				cboStatusCity.Text = ((!(grdcity.Rows[e.RowIndex].Cells[3].FormattedValue.ToString() == "Active")) ? "Inactive" : "Active");
-				cityedit = true;
 				cityid = Convert.ToInt32(grdcity.Rows[e.RowIndex].Cells[0].FormattedValue.ToString());
+				cityedit = true;
 			}
 			catch
 			{
@@ -1030,8 +1032,8 @@ namespace Main
 				cboarea.Text = grdarea.Rows[e.RowIndex].Cells[1].FormattedValue.ToString();
 				cbocityarea.Text = grdarea.Rows[e.RowIndex].Cells[2].FormattedValue.ToString();
 				cbostatusarea.Text = ((!(grdarea.Rows[e.RowIndex].Cells[3].FormattedValue.ToString() == "Active")) ? "Inactive" : "Active");
-				areaedit = true;
 				areaid = Convert.ToInt32(grdarea.Rows[e.RowIndex].Cells[0].FormattedValue.ToString());
+				areaedit = true;
 			}
 			catch
 			{
@@ -1045,8 +1047,8 @@ namespace Main
 				cbolocality.Text = grdlocality.Rows[e.RowIndex].Cells[1].FormattedValue.ToString();
 				cboarealocality.Text = grdlocality.Rows[e.RowIndex].Cells[2].FormattedValue.ToString();
 				cbostatuslocality.Text = ((!(grdlocality.Rows[e.RowIndex].Cells[3].FormattedValue.ToString() == "Active")) ? "Inactive" : "Active");
-				localityedit = true;
 				localityid = Convert.ToInt32(grdlocality.Rows[e.RowIndex].Cells[0].FormattedValue.ToString());
+				localityedit = true;
 			}
 			catch
 			{

@@ -43,8 +43,8 @@ namespace Main
 		}
 
 			/// <summary>
-			/// Resets the entry fields and drops edit mode. settid is left unchanged, so Delete
-			/// still targets the last loaded row.
+			/// Resets the entry fields and drops edit mode. settid goes back to 0, so Delete no
+			/// longer targets the row that was loaded.
 			/// </summary>
 			private void cmdclearsett_Click(object sender, System.EventArgs e)
 		{
@@ -58,6 +58,7 @@ namespace Main
 			cboRoundType.SelectedIndex=1;
 			globalclass.ClearPick(cbostatus, cbosetttype);
 			boleditsett=false;
+			settid=0;
 			
 		}
 

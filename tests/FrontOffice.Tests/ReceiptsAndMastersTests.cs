@@ -148,6 +148,9 @@ namespace FrontOffice.Tests
                 Desk.ClickCell(Desk.Get<DataGridView>(f, "dataGridView1"), "UPI");
                 Set(f, "cbosetttype", "CREDIT CARD");
                 Desk.Click(f, "cmdok");
+                // Delete on the fields the save cleared: the row saved last stays.
+                Desk.Answers.Enqueue("OK");
+                Desk.Click(f, "btnDelete");
                 Set(f, "txtsettdescription", "Coupon"); Set(f, "cbostatus", "Active");
                 Desk.Click(f, "cmdok");
                 coupons = Main.globalclass.GetDataset("select * from POS_Settlement_Mst where Sett_Desc='Coupon' and Status='A'", "tbl").Tables[0].Rows.Count;
@@ -206,20 +209,44 @@ namespace FrontOffice.Tests
                     Type(f, "cboState", state); Type(f, "cboCountry", "India"); Type(f, "cboStatusState", "Active");
                     Desk.Click(f, "btnokState");
                 }
+                // A row saved, then a click on the blank new row: the next entry is a new state, and so a new city.
+                var grid = Desk.Get<DataGridView>(f, "grdState");
+                Desk.ClickCell(grid, "Goa");
+                Desk.Click(f, "btnokState");
+                Desk.ClickCell(grid, grid.NewRowIndex, 1);
+                Type(f, "cboState", "Kerala"); Type(f, "cboCountry", "India"); Type(f, "cboStatusState", "Active");
+                Desk.Click(f, "btnokState");
                 Open(f, "tabPage1", "cboCity");
                 foreach (string city in new[] { "Pune", "Mumbai" })
                 {
                     Type(f, "cboCity", city); Type(f, "cboStateCity", "Maharashtra"); Type(f, "cboStatusCity", "Active");
                     Desk.Click(f, "btnok");
                 }
+                grid = Desk.Get<DataGridView>(f, "grdcity");
+                Desk.ClickCell(grid, "Pune");
+                Desk.Click(f, "btnok");
+                Desk.ClickCell(grid, grid.NewRowIndex, 1);
+                Type(f, "cboCity", "Nashik"); Type(f, "cboStateCity", "Maharashtra"); Type(f, "cboStatusCity", "Active");
+                Desk.Click(f, "btnok");
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "geographyMasterToolStripMenuItem"));
+            // The Locality tab opened first offers the areas.
+            Desk.Exec("insert into POS_Geography(Flag,Area,City,Status) select 'A','Kothrud',ID,'A' from POS_Geography where Flag='T' and City='Pune'");
+            Desk.When<Main.frmcitycountrymst>(f =>
+            {
+                Open(f, "tabPage3", "cbolocality");
+                Type(f, "cbolocality", "Paud Road"); Type(f, "cboarealocality", "Kothrud"); Type(f, "cbostatuslocality", "Active");
+                Desk.Click(f, "btnlocalityok");
                 f.Close();
             });
             Desk.Run(() => Desk.Click(mdi, "geographyMasterToolStripMenuItem"));
 
             Assert.Contains("Country: Country Can't be Blank", Desk.Messages);
             Assert.Equal("India,Nepal|A|A", Row("select group_concat(Country order by Country),min(Status),max(Status) from POS_Geography where Flag='C'"));
-            Assert.Equal("Goa,Maharashtra|1", Row("select group_concat(State order by State),count(distinct Country) from POS_Geography where Flag='S' and Status='A' and Country=(select ID from POS_Geography where Country='India')"));
-            Assert.Equal("Mumbai,Pune|1", Row("select group_concat(City order by City),count(distinct State) from POS_Geography where Flag='T' and Status='A' and State=(select ID from POS_Geography where Flag='S' and State='Maharashtra')"));
+            Assert.Equal("Goa,Kerala,Maharashtra|1", Row("select group_concat(State order by State),count(distinct Country) from POS_Geography where Flag='S' and Status='A' and Country=(select ID from POS_Geography where Country='India')"));
+            Assert.Equal("Mumbai,Nashik,Pune|1", Row("select group_concat(City order by City),count(distinct State) from POS_Geography where Flag='T' and Status='A' and State=(select ID from POS_Geography where Flag='S' and State='Maharashtra')"));
+            Assert.Equal("Paud Road", Row("select Locality from POS_Geography where Flag='L' and Area=(select ID from POS_Geography where Flag='A')"));
             Assert.Contains("Pune", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cbocity")));
         }
     }
