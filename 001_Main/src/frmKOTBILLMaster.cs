@@ -37,14 +37,17 @@ namespace Main
 
         /// <summary>
         /// Saves the numbering mode, then rewrites the numbering table from the grid. The
-        /// statements run one at a time on the shared connection, so an error partway leaves the
-        /// earlier changes in place and the form stays open.
+        /// statements run in one transaction on the shared connection, so an error partway rolls
+        /// back the earlier changes, shows the message and leaves the form open.
         /// </summary>
         private void cmdok_Click(object sender, EventArgs e)
         {
+            SqlTransaction trn = null;
             try
             {
                 SqlCommand cmd = new SqlCommand();
+                trn = globalclass.conn.BeginTransaction();
+                cmd.Transaction = trn;
                 // The update has no filter, so the mode is written to every row of POS_Config.
                 if (optCommon.Checked == true)
                 {
@@ -112,6 +115,7 @@ namespace Main
                         // The insert uses a fresh command. The earlier one was disposed and
                         // carried lookup parameters.
                         cmd = new SqlCommand();
+                        cmd.Transaction = trn;
                         cmd.CommandText = @"INSERT INTO POS_OrderBill
                         (Property_ID, POSID, ORD, Bill, NC, GRPID, upd_date, Reset_Daily, KOT_Manual, Header)
                         VALUES (@propertyid, @poscode, @ord, @Bill, @NC, @GRPID, @upddate, @ResetDaily, @KOTManual, @Header)";
@@ -139,14 +143,19 @@ namespace Main
                         // One log entry per saved row, with the KOT and bill text as shown in the
                         // grid.
                         objmain.InsertTransactionLog("UPDATE", "KOT: " + dataGridView1.Rows[i].Cells[2].FormattedValue.ToString(), "Bill: " + dataGridView1.Rows[i].Cells[3].FormattedValue.ToString()
-                                                    , "KOT/BILL", "S", "M");
+                                                    , "KOT/BILL", "S", "M", trn);
                     }
                 }
 
+                trn.Commit();
                 this.Close();
             }
             catch (Exception ex)
             {
+                if (trn != null)
+                {
+                    try { trn.Rollback(); } catch { }
+                }
                 MessageBox.Show(ex.Message.ToString(), "Error");
             }
         }

@@ -3398,9 +3398,10 @@ namespace Main
 
             }
         }
-        public static void InsertTransactionLog(string Trn, string remark, string reason, string refno, string mod, string transtype)
+        public static void InsertTransactionLog(string Trn, string remark, string reason, string refno, string mod, string transtype, SqlTransaction trn = null)
         {
             SqlCommand cmd = new SqlCommand();
+            cmd.Transaction = trn;
             cmd.CommandText = "Insert into POS_Transaction_log(IPADD,DT,UID,TRN,Remark,Reason,Ref_No,MODI,Trans_Type) values(@IPADD,@DT,@UID,@TRN,@Remark,@Reason,@Ref_No,@MODI,@Trans_Type)";
             cmd.Parameters.AddWithValue("@IPADD", IPADD ?? "");
             cmd.Parameters.AddWithValue("@DT", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
