@@ -286,6 +286,8 @@ namespace Main
                         // The "id" in the POST reply names the job that is polled below.
                         JObject obj = JObject.Parse(result);
                         string jobId = (string)obj["id"];
+                        // A refused request or one without a job id has nothing to poll; the reply goes to this item's message.
+                        if (!response.IsSuccessStatusCode || string.IsNullOrEmpty(jobId)) throw new Exception(result);
 
                         Console.WriteLine("Job ID: " + jobId);
 
@@ -294,7 +296,8 @@ namespace Main
                         string imageUrl = null;
 
                         // Polls every five seconds until the status reply carries a non-empty
-                        // "generations" array, then takes the URL of the first image.
+                        // "generations" array, then takes the URL of the first image. A failed poll or
+                        // a faulted job ends the wait with its reply as this item's message.
                         while (imageUrl == null)
                         {
                             await Task.Delay(5000); // wait 5 seconds
@@ -308,6 +311,10 @@ namespace Main
                             if (generations != null && generations.HasValues)
                             {
                                 imageUrl = (string)generations[0]["img"];
+                            }
+                            else if (!pollResponse.IsSuccessStatusCode || (bool?)pollObj["faulted"] == true)
+                            {
+                                throw new Exception(pollResult);
                             }
                             else
                             {
