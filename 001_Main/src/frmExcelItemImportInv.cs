@@ -385,11 +385,11 @@ namespace Main
                                     // the new one is inserted, so each item and POS pair keeps one
                                     // rate row.
                                     cmd2.CommandText = "delete from POS_ITEM_RATE where POSID=@pos and ID=@itemcode ";
-                                    cmd2.Parameters.AddWithValue("@pos", r2["POS_Code"].ToString());
+                                    cmd2.Parameters.AddWithValue("@pos", r2["ID"].ToString());
                                     cmd2.Parameters.AddWithValue("@itemcode", r["Item Code"].ToString());
                                     cmd2.Connection = globalclass.conn;
                                     cmd2.ExecuteNonQuery();
-                                    cmd2.CommandText = "Insert into POS_ITEM_RATE(Property_ID,POSID,ID,From_Date,Item_Rate,Status,TAXID) values(@property,@pos,@itemcode,@fromdate,@rate,1,@tax,'')";
+                                    cmd2.CommandText = "Insert into POS_ITEM_RATE(Property_ID,POSID,ID,From_Date,Item_Rate,Status,TAXID) values(@property,@pos,@itemcode,@fromdate,@rate,1,@tax)";
                                     cmd2.Parameters.AddWithValue("@property", objmain.propertyID.ToString());
                                     // The system date is stored as yyyy/MM/dd text, so SYSDATE
                                     // must parse with Convert.ToDateTime.
@@ -410,7 +410,7 @@ namespace Main
                                 {
                                     cmd2.Parameters.Clear();
                                     cmd2.CommandText = "delete from POS_ITEM_RATE where POSID=@pos and ID=@itemcode ";
-                                    cmd2.Parameters.AddWithValue("@pos", r2["POS_Code"].ToString());
+                                    cmd2.Parameters.AddWithValue("@pos", r2["ID"].ToString());
                                     cmd2.Parameters.AddWithValue("@itemcode", r["Item Code"].ToString());
                                     cmd2.Connection = globalclass.conn;
                                     cmd2.ExecuteNonQuery();
