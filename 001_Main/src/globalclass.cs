@@ -306,8 +306,7 @@ namespace Main
         }
         /// <summary>
         /// Runs a statement on the shared connection. ExecuteNonQuery needs conn to be open
-        /// already. Every exception is swallowed, so a failed statement looks the same as a
-        /// successful one.
+        /// already. A failed statement shows its error in a message box; the caller goes on.
         /// </summary>
         public static void ExecuteNon(string strsql)
         {
@@ -319,8 +318,10 @@ namespace Main
                 cmd.Connection = globalclass.conn;
                 cmd.ExecuteNonQuery();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString(), "Error");
+            }
         }
 
         /// <summary>
