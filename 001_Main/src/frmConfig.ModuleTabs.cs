@@ -827,6 +827,7 @@ namespace Main
                         // stream for as long as the image lives.
                         MemoryStream stream = new MemoryStream();
                         stream.Write(data, 0, data.Length);
+                        stream.Position = 0;
                         Bitmap btmap = new Bitmap(stream);
                         pictReportlogo.Image = btmap;
                     }

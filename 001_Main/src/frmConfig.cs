@@ -344,6 +344,7 @@ namespace Main
             // for its whole lifetime.
             MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length);
             ms.Write(imageBytes, 0, imageBytes.Length);
+            ms.Position = 0;
             Image image = Image.FromStream(ms, true);
             return image;
         }
