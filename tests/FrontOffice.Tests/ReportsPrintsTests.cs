@@ -159,11 +159,15 @@ namespace FrontOffice.Tests
         public void J64_Night_audit_report_shows_the_stays_of_the_date_with_their_charges()
         {
             Desk.FreshDatabase();
-            GuestInHouse();
+            Stay.Mdi();
+            Stay.Masters("101,102", food: false);
+            Stay.CheckIn("Arun Kumar", 500, 0, 0, ("101", 1000), ("102", 1000));
             var rpt = Print<FrontOffice.Report.frmNightAuditReport>("nightAuditReportToolStripMenuItem",
                 f => Desk.Get<RadioButton>(f, "optAll").Checked = true, "btnprint");
             Assert.Equal("Naudit", rpt.DataTables[0].TableName);
-            Assert.Equal("Arun Kumar", Col(rpt, "GuestName"));
+            Assert.Equal("Arun Kumar,Arun Kumar", Col(rpt, "GuestName"));
+            // The registration's advance is received once, not once a room.
+            Assert.Equal(500.0, rpt.DataTables[0].Rows.Cast<DataRow>().Sum(x => (double)x["CASH"] + (double)x["CREDIT"]));
         }
 
         [Fact]

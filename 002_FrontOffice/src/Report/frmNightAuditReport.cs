@@ -112,6 +112,9 @@ namespace FrontOffice.Report
                 dt.Columns.Add("BillNo", typeof(string));
 
                 CrystalDecisions.CrystalReports.Engine.ReportDocument rdoc;
+                // Receipts match on GR_No, not room: they belong to the whole registration, so they
+                // are counted on its first row only and its other rooms' rows show none.
+                System.Collections.Generic.HashSet<string> receiptregs = new System.Collections.Generic.HashSet<string>();
                 if (optcheckout.Checked)
                 {
                     // Stays overlapping the chosen date are selected: arrived on or before it, and
@@ -156,16 +159,16 @@ namespace FrontOffice.Report
                             GST = GST + (dr2["CGST"].ToString() != "" ? Convert.ToDouble(dr2["CGST"]) : 0) + (dr2["SGST"].ToString() != "" ? Convert.ToDouble(dr2["SGST"]) : 0) + (dr2["IGST"].ToString() != "" ? Convert.ToDouble(dr2["IGST"]) : 0);
                         }
                         double Cash = 0, CR = 0;
-                        // Receipts match on GR_No only, not room, so every detail row of one
-                        // registration shows the same cash and credit totals.
+                        bool firstrow = receiptregs.Add(dr["GR_NO"].ToString());
                         DataSet dset3 = global.GetDataset("select * from FO_rec_Trn a,POS_settlement_Mst b where a.Pay_Mode=b.ID and GR_No='" + SqlText(dr["GR_NO"].ToString()) + "' and a.Status<>'C' and DT='" + dtpdate.Value.ToString("yyyy/MM/dd") + "' ", "tbl");
-                        foreach (DataRow dr2 in dset3.Tables[0].Rows)
-                        {
-                            // Only settlement type "C" counts as cash; any other value, including
-                            // empty, counts as credit.
-                            if (dr2["Sett_Typ"].ToString() == "C") Cash += Convert.ToDouble(dr2["Amount"]);
-                            else CR += Convert.ToDouble(dr2["Amount"]);
-                        }
+                        if (firstrow)
+                            foreach (DataRow dr2 in dset3.Tables[0].Rows)
+                            {
+                                // Only settlement type "C" counts as cash; any other value,
+                                // including empty, counts as credit.
+                                if (dr2["Sett_Typ"].ToString() == "C") Cash += Convert.ToDouble(dr2["Amount"]);
+                                else CR += Convert.ToDouble(dr2["Amount"]);
+                            }
                         double BF2 = 0;
 
                         // Balance brought forward is bills before the date plus their tax, minus
@@ -179,8 +182,9 @@ namespace FrontOffice.Report
                                 BF2 = BF2 + Convert.ToDouble(dr2["CGST"]) + Convert.ToDouble(dr2["SGST"]) + Convert.ToDouble(dr2["IGST"]);
                         }
                         DataSet dset6 = global.GetDataset("select * from FO_rec_Trn a,POS_settlement_Mst b where a.Pay_Mode=b.ID and GR_No='" + SqlText(dr["GR_NO"].ToString()) + "' and a.Status<>'C' and DT<'" + dtpdate.Value.ToString("yyyy/MM/dd") + "' ", "tbl");
-                        foreach (DataRow dr2 in dset6.Tables[0].Rows)
-                            if (dr2["Amount"].ToString() != "") BF2 -= Convert.ToDouble(dr2["Amount"]);
+                        if (firstrow)
+                            foreach (DataRow dr2 in dset6.Tables[0].Rows)
+                                if (dr2["Amount"].ToString() != "") BF2 -= Convert.ToDouble(dr2["Amount"]);
                         newrow["FD"] = FD;
                         newrow["LD"] = LD;
                         newrow["Oth"] = Oth;
@@ -270,12 +274,14 @@ namespace FrontOffice.Report
                             GST = GST + (dr2["CGST"].ToString() != "" ? Convert.ToDouble(dr2["CGST"]) : 0) + (dr2["SGST"].ToString() != "" ? Convert.ToDouble(dr2["SGST"]) : 0) + (dr2["IGST"].ToString() != "" ? Convert.ToDouble(dr2["IGST"]) : 0);
                         }
                         double Cash = 0, CR = 0;
+                        bool firstrow = receiptregs.Add(dr["GR_NO"].ToString());
                         DataSet dset3 = global.GetDataset("select * from FO_rec_Trn a,POS_settlement_Mst b where a.Pay_Mode=b.ID and GR_No='" + SqlText(dr["GR_NO"].ToString()) + "' and a.Status<>'C' and DT='" + dtpdate.Value.ToString("yyyy/MM/dd") + "' ", "tbl");
-                        foreach (DataRow dr2 in dset3.Tables[0].Rows)
-                        {
-                            if (dr2["Sett_Typ"].ToString() == "C") Cash += Convert.ToDouble(dr2["Amount"]);
-                            else CR += Convert.ToDouble(dr2["Amount"]);
-                        }
+                        if (firstrow)
+                            foreach (DataRow dr2 in dset3.Tables[0].Rows)
+                            {
+                                if (dr2["Sett_Typ"].ToString() == "C") Cash += Convert.ToDouble(dr2["Amount"]);
+                                else CR += Convert.ToDouble(dr2["Amount"]);
+                            }
                         double BF2 = 0;
 
                         DataSet dset5 = global.GetDataset("select * from FO_Bill_Trn a,FO_Transaction_Head_Mst b where a.TRN_Type=b.Code and REG_No='" + SqlText(dr["GR_NO"].ToString()) + "' and a.Status<>'C' and DT<'" + dtpdate.Value.ToString("yyyy/MM/dd") + "' and Room_No='" + SqlText(dr["Room_No"].ToString()) + "' ", "tbl");
@@ -286,8 +292,9 @@ namespace FrontOffice.Report
                                 BF2 = BF2 + Convert.ToDouble(dr2["CGST"]) + Convert.ToDouble(dr2["SGST"]) + Convert.ToDouble(dr2["IGST"]);
                         }
                         DataSet dset6 = global.GetDataset("select * from FO_rec_Trn a,POS_settlement_Mst b where a.Pay_Mode=b.ID and GR_No='" + SqlText(dr["GR_NO"].ToString()) + "' and a.Status<>'C' and DT<'" + dtpdate.Value.ToString("yyyy/MM/dd") + "' ", "tbl");
-                        foreach (DataRow dr2 in dset6.Tables[0].Rows)
-                            if (dr2["Amount"].ToString() != "") BF2 -= Convert.ToDouble(dr2["Amount"]);
+                        if (firstrow)
+                            foreach (DataRow dr2 in dset6.Tables[0].Rows)
+                                if (dr2["Amount"].ToString() != "") BF2 -= Convert.ToDouble(dr2["Amount"]);
                         newrow["FD"] = FD;
                         newrow["LD"] = LD;
                         newrow["Oth"] = Oth;
