@@ -336,8 +336,9 @@ namespace FrontOffice
        
         /// <summary>
         /// If no room matches for this property, the fields keep whatever they held. The rate
-        /// lookup inside is keyed on Room_No only. The room type is set through its display text,
-        /// and that text has to match an entry in the bound list.
+        /// lookup inside is keyed on Room_No and the property, and a room without a rate row
+        /// shows empty rates. The room type is set through its display text, and that text has to
+        /// match an entry in the bound list.
         /// </summary>
         private void fillroomdetails()
         {
@@ -353,7 +354,8 @@ namespace FrontOffice
                     cboStatus.Text = "Active";
                 else
                     cboStatus.Text = "Inactive";
-                DataSet ds1 = global.GetDataset("Select * from FO_ROOM_Rate where Room_No='" + EscapeSql(cboroomno.Text)  + "'", "tbl");
+                for (int i = 0; i < 4; i++) grdrate.Rows[i].Cells[1].Value = grdrate.Rows[i].Cells[2].Value = "";
+                DataSet ds1 = global.GetDataset("Select * from FO_ROOM_Rate where Room_No='" + EscapeSql(cboroomno.Text)  + "' and Property_ID='" + global.objmain.Get_PropertyId().ToString() + "'", "tbl");
                 foreach (DataRow dr1 in ds1.Tables[0].Rows)
                 {
 

@@ -114,6 +114,21 @@ namespace FrontOffice.Tests
             });
             Desk.Run(() => Desk.Click(mdi, "mnuRoomMaster"));
             Assert.Equal("1,2", Scalar("select group_concat(Property_ID order by Property_ID) from FO_Room_Mst where RoomNo='102'"));
+
+            // Each room picked shows its own rates of this property, and a room without a rate row none.
+            Desk.Exec("insert into FO_Room_Mst(RoomNo,Room_Type,Status,Room_Status,Property_ID) values('103'," + type + ",'A','V',1)");
+            Desk.Exec("insert into FO_Room_Rate(Property_ID,Room_No,EP_Single) values(2,'101',9999)");
+            Desk.When<frmRoomMaster>(f =>
+            {
+                var rate = Desk.Get<DataGridView>(f, "grdrate");
+                PickRow(f, "grd", "101");
+                shown = new[] { rate.Rows[0].Cells[1].FormattedValue.ToString(), "" };
+                PickRow(f, "grd", "103");
+                shown[1] = rate.Rows[0].Cells[1].FormattedValue.ToString();
+                f.Close();
+            });
+            Desk.Run(() => Desk.Click(mdi, "mnuRoomMaster"));
+            Assert.Equal(new[] { "1500", "" }, shown);
         }
 
         // Transaction > Check In; returns the form the menu opened.
