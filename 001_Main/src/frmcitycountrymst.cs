@@ -968,8 +968,8 @@ namespace Main
 
 		private void grdcountry_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			// Any failure reading the clicked row is swallowed. The edit flag then stays as it
-			// was.
+			// Any failure reading the clicked row is swallowed. A row without an ID (the blank
+			// new row) ends edit mode, so the next OK inserts.
 			try
 			{
 				txtCountryName.Text = grdcountry.Rows[e.RowIndex].Cells[1].FormattedValue.ToString();
@@ -979,12 +979,13 @@ namespace Main
 				// Column 0 is hidden but still holds the row ID, which the next OK uses for its
 				// update.
 				contryid = Convert.ToInt32(grdcountry.Rows[e.RowIndex].Cells[0].FormattedValue.ToString());
-				// From here the next OK updates this row instead of inserting. Only Clear, or a
-				// successful save that calls Clear, turns this off.
+				// From here the next OK updates this row instead of inserting. Only Clear, a
+				// successful save that calls Clear, or a click on the blank new row turns this off.
 				countryedit = true;
 			}
 			catch
 			{
+				countryedit = false;
 			}
 		}
 
@@ -1000,13 +1001,14 @@ namespace Main
 				// NATIONALITY.
 				txtStateCode.Text = grdState.Rows[e.RowIndex].Cells[3].FormattedValue.ToString();
 				cboStatusState.Text = ((!(grdState.Rows[e.RowIndex].Cells[4].FormattedValue.ToString() == "Active")) ? "Inactive" : "Active");
-				// stateedit is set after stateid, so a row without an ID (the blank new row) leaves
-				// edit mode off and the next OK inserts.
+				// stateedit is set after stateid, so a row without an ID (the blank new row) turns
+				// edit mode off in the catch and the next OK inserts.
 				stateid = Convert.ToInt32(grdState.Rows[e.RowIndex].Cells[0].FormattedValue.ToString());
 				stateedit = true;
 			}
 			catch
 			{
+				stateedit = false;
 			}
 		}
 
@@ -1022,6 +1024,7 @@ namespace Main
 			}
 			catch
 			{
+				cityedit = false;
 			}
 		}
 
@@ -1037,6 +1040,7 @@ namespace Main
 			}
 			catch
 			{
+				areaedit = false;
 			}
 		}
 
@@ -1052,6 +1056,7 @@ namespace Main
 			}
 			catch
 			{
+				localityedit = false;
 			}
 		}
 

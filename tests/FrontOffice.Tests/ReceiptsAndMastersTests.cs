@@ -203,6 +203,13 @@ namespace FrontOffice.Tests
                 // Each tab takes a second entry with the same picks as the first, after the save cleared them.
                 Type(f, "txtCountryName", "Nepal"); Type(f, "cboStatusCountry", "Active");
                 Desk.Click(f, "btnokCountry");
+                // A row picked, then a click on the blank new row: the next entry is a new one (here and on the
+                // area and locality tabs below).
+                var grid = Desk.Get<DataGridView>(f, "grdcountry");
+                Desk.ClickCell(grid, "Nepal");
+                Desk.ClickCell(grid, grid.NewRowIndex, 1);
+                Type(f, "txtCountryName", "Bhutan"); Type(f, "cboStatusCountry", "Active");
+                Desk.Click(f, "btnokCountry");
                 Open(f, "tabPage5", "cboState");
                 foreach (string state in new[] { "Maharashtra", "Goa" })
                 {
@@ -210,7 +217,7 @@ namespace FrontOffice.Tests
                     Desk.Click(f, "btnokState");
                 }
                 // A row saved, then a click on the blank new row: the next entry is a new state, and so a new city.
-                var grid = Desk.Get<DataGridView>(f, "grdState");
+                grid = Desk.Get<DataGridView>(f, "grdState");
                 Desk.ClickCell(grid, "Goa");
                 Desk.Click(f, "btnokState");
                 Desk.ClickCell(grid, grid.NewRowIndex, 1);
@@ -238,15 +245,29 @@ namespace FrontOffice.Tests
                 Open(f, "tabPage3", "cbolocality");
                 Type(f, "cbolocality", "Paud Road"); Type(f, "cboarealocality", "Kothrud"); Type(f, "cbostatuslocality", "Active");
                 Desk.Click(f, "btnlocalityok");
+                Open(f, "tabPage2", "cboarea");
+                var grid = Desk.Get<DataGridView>(f, "grdarea");
+                Desk.ClickCell(grid, "Kothrud");
+                Desk.ClickCell(grid, grid.NewRowIndex, 1);
+                Type(f, "cboarea", "Andheri"); Type(f, "cbocityarea", "Mumbai"); Type(f, "cbostatusarea", "Active");
+                Desk.Click(f, "btnareaok");
+                Open(f, "tabPage3", "cbolocality");
+                grid = Desk.Get<DataGridView>(f, "grdlocality");
+                Desk.ClickCell(grid, "Paud Road");
+                Desk.ClickCell(grid, grid.NewRowIndex, 1);
+                Type(f, "cbolocality", "Versova"); Type(f, "cboarealocality", "Andheri"); Type(f, "cbostatuslocality", "Active");
+                Desk.Click(f, "btnlocalityok");
                 f.Close();
             });
             Desk.Run(() => Desk.Click(mdi, "geographyMasterToolStripMenuItem"));
 
             Assert.Contains("Country: Country Can't be Blank", Desk.Messages);
-            Assert.Equal("India,Nepal|A|A", Row("select group_concat(Country order by Country),min(Status),max(Status) from POS_Geography where Flag='C'"));
+            Assert.Equal("Bhutan,India,Nepal|A|A", Row("select group_concat(Country order by Country),min(Status),max(Status) from POS_Geography where Flag='C'"));
             Assert.Equal("Goa,Kerala,Maharashtra|1", Row("select group_concat(State order by State),count(distinct Country) from POS_Geography where Flag='S' and Status='A' and Country=(select ID from POS_Geography where Country='India')"));
             Assert.Equal("Mumbai,Nashik,Pune|1", Row("select group_concat(City order by City),count(distinct State) from POS_Geography where Flag='T' and Status='A' and State=(select ID from POS_Geography where Flag='S' and State='Maharashtra')"));
-            Assert.Equal("Paud Road", Row("select Locality from POS_Geography where Flag='L' and Area=(select ID from POS_Geography where Flag='A')"));
+            Assert.Equal("Andheri,Kothrud", Row("select group_concat(Area order by Area) from POS_Geography where Flag='A'"));
+            Assert.Equal("Paud Road", Row("select Locality from POS_Geography where Flag='L' and Area=(select ID from POS_Geography where Flag='A' and Area='Kothrud')"));
+            Assert.Equal("Versova", Row("select Locality from POS_Geography where Flag='L' and Area=(select ID from POS_Geography where Flag='A' and Area='Andheri')"));
             Assert.Contains("Pune", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cbocity")));
         }
     }
