@@ -643,7 +643,7 @@ namespace Main
                             cmd2.Parameters.AddWithValue("@item", r["Item"].ToString());
                             cmd2.Parameters.AddWithValue("@category", categorycode);
                             cmd2.Parameters.AddWithValue("@kitchen", kitchencode);
-                            cmd2.Parameters.AddWithValue("@unit", r["unit"].ToString());
+                            cmd2.Parameters.AddWithValue("@unit", itemuom);
                             cmd2.Parameters.AddWithValue("@manufacture", manufacturecode);
                             cmd2.Parameters.AddWithValue("@packing", packingcode);
                             cmd2.Parameters.AddWithValue("@factor", r["factor"].ToString());
@@ -655,7 +655,7 @@ namespace Main
                             cmd2.Parameters.AddWithValue("@code", r["Code"].ToString());
                             cmd2.Parameters.AddWithValue("@item", r["Item"].ToString());
                             cmd2.Parameters.AddWithValue("@category", categorycode);
-                            cmd2.Parameters.AddWithValue("@unit", r["unit"].ToString());
+                            cmd2.Parameters.AddWithValue("@unit", itemuom);
                             cmd2.Connection = globalclass.conn;
                             cmd2.ExecuteNonQuery();
                             cmd2.Parameters.Clear();
