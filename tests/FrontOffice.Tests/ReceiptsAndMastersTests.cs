@@ -167,6 +167,14 @@ namespace FrontOffice.Tests
             Assert.Contains("UPI", Items(Desk.Get<ComboBox>(OpenCheckin(mdi), "cboSettlement")));
         }
 
+        // Clicks the grid row that shows the text, then the grid's blank new row.
+        static void PickThenNewRow(Form f, string grid, string text)
+        {
+            var g = Desk.Get<DataGridView>(f, grid);
+            Desk.ClickCell(g, text);
+            Desk.ClickCell(g, g.NewRowIndex, 1);
+        }
+
         // Picks a tab and moves into its first box.
         static void Open(Form f, string page, string box)
         {
@@ -205,9 +213,7 @@ namespace FrontOffice.Tests
                 Desk.Click(f, "btnokCountry");
                 // A row picked, then a click on the blank new row: the next entry is a new one (here and on the
                 // area and locality tabs below).
-                var grid = Desk.Get<DataGridView>(f, "grdcountry");
-                Desk.ClickCell(grid, "Nepal");
-                Desk.ClickCell(grid, grid.NewRowIndex, 1);
+                PickThenNewRow(f, "grdcountry", "Nepal");
                 Type(f, "txtCountryName", "Bhutan"); Type(f, "cboStatusCountry", "Active");
                 Desk.Click(f, "btnokCountry");
                 Open(f, "tabPage5", "cboState");
@@ -217,7 +223,7 @@ namespace FrontOffice.Tests
                     Desk.Click(f, "btnokState");
                 }
                 // A row saved, then a click on the blank new row: the next entry is a new state, and so a new city.
-                grid = Desk.Get<DataGridView>(f, "grdState");
+                var grid = Desk.Get<DataGridView>(f, "grdState");
                 Desk.ClickCell(grid, "Goa");
                 Desk.Click(f, "btnokState");
                 Desk.ClickCell(grid, grid.NewRowIndex, 1);
@@ -246,15 +252,11 @@ namespace FrontOffice.Tests
                 Type(f, "cbolocality", "Paud Road"); Type(f, "cboarealocality", "Kothrud"); Type(f, "cbostatuslocality", "Active");
                 Desk.Click(f, "btnlocalityok");
                 Open(f, "tabPage2", "cboarea");
-                var grid = Desk.Get<DataGridView>(f, "grdarea");
-                Desk.ClickCell(grid, "Kothrud");
-                Desk.ClickCell(grid, grid.NewRowIndex, 1);
+                PickThenNewRow(f, "grdarea", "Kothrud");
                 Type(f, "cboarea", "Andheri"); Type(f, "cbocityarea", "Mumbai"); Type(f, "cbostatusarea", "Active");
                 Desk.Click(f, "btnareaok");
                 Open(f, "tabPage3", "cbolocality");
-                grid = Desk.Get<DataGridView>(f, "grdlocality");
-                Desk.ClickCell(grid, "Paud Road");
-                Desk.ClickCell(grid, grid.NewRowIndex, 1);
+                PickThenNewRow(f, "grdlocality", "Paud Road");
                 Type(f, "cbolocality", "Versova"); Type(f, "cboarealocality", "Andheri"); Type(f, "cbostatuslocality", "Active");
                 Desk.Click(f, "btnlocalityok");
                 f.Close();
